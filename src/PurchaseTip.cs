@@ -1,0 +1,18 @@
+public enum PurchaseTip
+{
+	TIP_NOTSUPPORT = 119,
+	/// <summary>
+	/// Unnumbered members count on from the one above: BUYFAIL is 120, VARIFYFAIL 121, and
+	/// SERVERERROR to PARAMERROR are 126 to 128.
+	/// </summary>
+	TIP_BUYFAIL,
+	TIP_VARIFYFAIL,
+	TIP_BUYSUCCESS = 129,
+	TIP_NOTREVEIVED = 125,
+	TIP_SERVERERROR,
+	TIP_ORDEREXIST,
+	TIP_PARAMERROR,
+	TIP_UNKNOWERROR = 123,
+	TIP_PAYCANCEL = 122,
+	TIP_VARIFYORDERFAIL = 124
+}

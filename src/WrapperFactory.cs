@@ -1,0 +1,4 @@
+/// <summary>
+/// Any parameterless method or lambda that returns an IJsonWrapper fits this delegate.
+/// </summary>
+public delegate IJsonWrapper WrapperFactory();

@@ -1,0 +1,51 @@
+using System;
+using Google.ProtocolBuffers;
+namespace zendara.message {
+  /// <summary>
+  /// Request to delete friend mail. It has no fields, so it always serializes to zero bytes and is
+  /// always initialized.
+  /// </summary>
+  [global::System.Serializable]
+  public class CSFriendMailDelete : PacketDistributed {
+    private int memoizedSerializedSize = -1;
+    public   CSFriendMailDelete () {
+    }
+    
+    public override int SerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      memoizedSerializedSize = size;
+      return size;
+      
+    }
+    public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
+      int size = SerializedSize();
+    }
+    
+    /// <summary>
+    /// Loops until tag 0. Any other tag is discarded without reading its value.
+    /// </summary>
+    public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
+      CSFriendMailDelete output = (CSFriendMailDelete) _base;
+      while (true) {
+        uint tag = input.ReadTag();
+        switch (tag) {
+          case 0: {
+            return output;
+          }
+          default: {
+            break;
+          }
+        }
+      }
+      
+    }
+    
+    public override bool IsInitialized() {
+      return true;
+    }
+  }
+  
+}

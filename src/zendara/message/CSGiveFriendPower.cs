@@ -1,0 +1,80 @@
+using System;
+using Google.ProtocolBuffers;
+namespace zendara.message {
+  /// <summary>
+  /// Request to give stamina to a friend by 64-bit guid. IsInitialized requires the guid.
+  /// </summary>
+  [global::System.Serializable]
+  public class CSGiveFriendPower : PacketDistributed {
+    public const int friend_guidFieldNumber = 1;
+    private bool hasFriend_guid;
+    private long friend_guid_;
+    public bool HasFriend_guid {
+      get { return hasFriend_guid; }
+    }
+    public long Friend_guid {
+      get { return friend_guid_; }
+      set { SetFriend_guid(value); }
+    }
+    public  void SetFriend_guid(long value) {
+      hasFriend_guid = true;
+      friend_guid_ = value;
+    }
+    
+    /// <summary>
+    /// The size is cached on first use. Set Friend_guid before sizing or writing.
+    /// </summary>
+    private int memoizedSerializedSize = -1;
+    public   CSGiveFriendPower () {
+    }
+    
+    public override int SerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      // A guid of 127 costs two bytes and a guid of 128 costs three, because the varint grows
+      // every seven bits.
+      if(HasFriend_guid) {
+        size += Google.ProtocolBuffers.CodedOutputStream.ComputeInt64Size(1, Friend_guid);
+      }
+      memoizedSerializedSize = size;
+      return size;
+      
+    }
+    public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
+      int size = SerializedSize();
+      if (HasFriend_guid) {
+        output.WriteInt64(1, Friend_guid);
+      }
+    }
+    
+    public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
+      CSGiveFriendPower output = (CSGiveFriendPower) _base;
+      while (true) {
+        uint tag = input.ReadTag();
+        switch (tag) {
+          case 0: {
+            return output;
+          }
+          default: {
+            break;
+          }
+          // Field 1 is read as int64. Tags other than 0 and 8 are ignored without consuming their
+          // payload.
+          case 8: {
+            output.Friend_guid = input.ReadInt64();
+            break;
+          }
+        }
+      }
+      
+    }
+    
+    public override bool IsInitialized() {
+      if (!hasFriend_guid) return false;
+      return true;
+    }
+  }
+  
+}

@@ -1,0 +1,284 @@
+namespace zendara.message
+{
+    #region Using
+
+    using Google.ProtocolBuffers;
+
+    using UnityEngine;
+
+    #endregion
+
+    /// <summary>
+    /// Server reply sent when a tower run ends: money and ruby totals, the start and end floors,
+    /// and the player's base data.
+    /// </summary>
+    [System.Serializable]
+    public class SCPataBattleOver : PacketDistributed
+    {
+        #region TagNumber
+
+        public const int moneynumFieldNumber = 1;
+
+        public const int rubynumFieldNumber = 2;
+
+        public const int startfloorFieldNumber = 3;
+
+        public const int endfloorFieldNumber = 4;
+
+        public const int baseDataFieldNumber = 5;
+
+        private bool hasMoneynum;
+
+        private int moneynum_;
+
+        private bool hasRubynum;
+
+        private int rubynum_;
+
+        private bool hasStartfloor;
+
+        private int startfloor_;
+
+        private bool hasEndfloor;
+
+        private int endfloor_;
+
+        private bool hasBaseData;
+
+        private PBUserBaseData baseData_ = new PBUserBaseData();
+
+        #endregion
+
+        #region Interfaces
+
+        public bool HasMoneynum
+        {
+            get { return hasMoneynum; }
+        }
+
+        public bool HasRubynum
+        {
+            get { return hasRubynum; }
+        }
+
+        public bool HasStartfloor
+        {
+            get { return hasStartfloor; }
+        }
+
+        public bool HasEndfloor
+        {
+            get { return hasEndfloor; }
+        }
+
+        public bool HasBaseData
+        {
+            get { return hasBaseData; }
+        }
+
+        public int Moneynum
+        {
+            get { return moneynum_; }
+            set { SetMoneynum(value); }
+        }
+
+        public int Rubynum
+        {
+            get { return rubynum_; }
+            set { SetRubynum(value); }
+        }
+
+        public int Startfloor
+        {
+            get { return startfloor_; }
+            set { SetStartfloor(value); }
+        }
+
+        public int Endfloor
+        {
+            get { return endfloor_; }
+            set { SetEndfloor(value); }
+        }
+
+        public PBUserBaseData BaseData
+        {
+            get { return baseData_; }
+            set { SetBaseData(value); }
+        }
+
+        public void SetMoneynum(int value)
+        {
+            hasMoneynum = true;
+            moneynum_ = value;
+        }
+
+        public void SetRubynum(int value)
+        {
+            hasRubynum = true;
+            rubynum_ = value;
+        }
+
+        public void SetStartfloor(int value)
+        {
+            hasStartfloor = true;
+            startfloor_ = value;
+        }
+
+        public void SetEndfloor(int value)
+        {
+            hasEndfloor = true;
+            endfloor_ = value;
+        }
+
+        public void SetBaseData(PBUserBaseData value)
+        {
+            hasBaseData = true;
+            baseData_ = value;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Size cache, with -1 meaning not computed. Setting a field afterwards does not clear it.
+        /// </summary>
+        private int memoizedSerializedSize = -1;
+
+        /// <summary>
+        /// The four int fields count only when set. BaseData is always counted, as an empty default
+        /// instance if it was never set.
+        /// </summary>
+        public override int SerializedSize()
+        {
+            int num = memoizedSerializedSize;
+            if (num != -1)
+                return num;
+
+            num = 0;
+            if (HasMoneynum)
+            {
+                num += CodedOutputStream.ComputeInt32Size(1, Moneynum);
+            }
+            if (HasRubynum)
+            {
+                num += CodedOutputStream.ComputeInt32Size(2, Rubynum);
+            }
+            if (HasStartfloor)
+            {
+                num += CodedOutputStream.ComputeInt32Size(3, Startfloor);
+            }
+            if (HasEndfloor)
+            {
+                num += CodedOutputStream.ComputeInt32Size(4, Endfloor);
+            }
+            {
+                int size = BaseData.SerializedSize();
+                num += CodedOutputStream.ComputeTagSize(5)
+                       + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+            }
+            memoizedSerializedSize = num;
+            return num;
+        }
+
+        public override void WriteTo(CodedOutputStream output)
+        {
+            // This call fills the size cache; the returned value is unused.
+            int dummy = SerializedSize();
+            if (HasMoneynum)
+            {
+                output.WriteInt32(1, Moneynum);
+            }
+            if (HasRubynum)
+            {
+                output.WriteInt32(2, Rubynum);
+            }
+            if (HasStartfloor)
+            {
+                output.WriteInt32(3, Startfloor);
+            }
+            if (HasEndfloor)
+            {
+                output.WriteInt32(4, Endfloor);
+            }
+            {
+                output.WriteTag(5, WireFormat.WireType.LengthDelimited);
+                output.WriteRawVarint32((uint) BaseData.SerializedSize());
+                BaseData.WriteTo(output);
+            }
+        }
+
+        /// <summary>
+        /// Fills the instance passed in and stops when ReadTag returns 0 at the end of the input.
+        /// Unknown tags only break out of the switch. Tags 8 to 32 are varint fields 1 to 4; tag 42
+        /// = (5 &lt;&lt; 3) | 2 is the base data.
+        /// </summary>
+        public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
+        {
+            SCPataBattleOver result = (SCPataBattleOver) _base;
+
+            while (true)
+            {
+                uint tag = input.ReadTag();
+                switch (tag)
+                {
+                    case 0:
+                        {
+                            return result;
+                        }
+                    default:
+                        {
+                            break;
+                        }
+                    case 8:
+                        {
+                            result.Moneynum = input.ReadInt32();
+                            break;
+                        }
+                    case 16:
+                        {
+                            result.Rubynum = input.ReadInt32();
+                            break;
+                        }
+                    case 24:
+                        {
+                            result.Startfloor = input.ReadInt32();
+                            break;
+                        }
+                    case 32:
+                        {
+                            result.Endfloor = input.ReadInt32();
+                            break;
+                        }
+                    case 42:
+                        {
+                            PBUserBaseData subBuilder = new PBUserBaseData();
+                            input.ReadMessage(subBuilder);
+                            result.BaseData = subBuilder;
+                            break;
+                        }
+                }
+            }
+        }
+
+        /// <summary>
+        /// All four int fields are required. Base data is checked only when it was set.
+        /// </summary>
+        public override bool IsInitialized()
+        {
+            if (!hasMoneynum)
+                return false;
+            if (!hasRubynum)
+                return false;
+            if (!hasStartfloor)
+                return false;
+            if (!hasEndfloor)
+                return false;
+            if (HasBaseData)
+            {
+                if (!BaseData.IsInitialized())
+                    return false;
+            }
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,164 @@
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+using System;
+
+namespace zendara.message {
+  #region Messages
+  /// <summary>
+  /// Update reply with the same layout as SCStudySkill: a required result, base data and bag data.
+  /// </summary>
+  [global::System.SerializableAttribute()]
+  public class SCStudySkillUpdate : PacketDistributed {
+    public const int combine_resultFieldNumber = 1;
+
+    private bool hasCombine_result;
+    private int combine_result_;
+    private int memoizedSerializedSize = -1;
+    public bool HasCombine_result {
+      get { return hasCombine_result; }
+    }
+
+    public int Combine_result {
+      get { return combine_result_; }
+      set { SetCombine_result(value); }
+    }
+    public void SetCombine_result(int value) {
+      hasCombine_result = true;
+      combine_result_ = value;
+    }
+
+    public const int baseDataFieldNumber = 2;
+
+    private bool hasBaseData;
+
+    private global::zendara.message.PBUserBaseData baseData_ = new global::zendara.message.PBUserBaseData();
+    public bool HasBaseData {
+      get { return hasBaseData; }
+    }
+
+    public global::zendara.message.PBUserBaseData BaseData {
+      get { return baseData_; }
+      set { SetBaseData(value); }
+    }
+    public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      hasBaseData = true;
+      baseData_ = value;
+    }
+
+    public const int bagDataFieldNumber = 3;
+
+    private bool hasBagData;
+
+    private global::zendara.message.PBUserBagData bagData_ = new global::zendara.message.PBUserBagData();
+    public bool HasBagData {
+      get { return hasBagData; }
+    }
+
+    public global::zendara.message.PBUserBagData BagData {
+      get { return bagData_; }
+      set { SetBagData(value); }
+    }
+    public void SetBagData(global::zendara.message.PBUserBagData value) {
+      hasBagData = true;
+      bagData_ = value;
+    }
+
+    /// <summary>
+    /// The memoized total is never reset; any setter called after the first size call leaves it
+    /// stale.
+    /// </summary>
+    public override int SerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      if (HasCombine_result) {
+        size += pb::CodedOutputStream.ComputeInt32Size(1, Combine_result);
+      }
+      {
+        // Each sub-message adds tag + length varint + body; a 130-byte body takes a 2-byte length,
+        // giving 1 + 2 + 130 = 133 bytes.
+        int msgSize = BaseData.SerializedSize();
+        size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
+      }
+      {
+        int msgSize = BagData.SerializedSize();
+        size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
+      }
+      memoizedSerializedSize = size;
+      return size;
+    }
+    
+    /// <summary>
+    /// Base and bag data are always written, so an unset field still appears on the wire as an
+    /// empty message.
+    /// </summary>
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize();
+      if (HasCombine_result) {
+        output.WriteInt32(1, Combine_result);
+      }
+
+      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+      output.WriteRawVarint32((uint) BaseData.SerializedSize());
+      BaseData.WriteTo(output);
+
+      output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
+      output.WriteRawVarint32((uint) BagData.SerializedSize());
+      BagData.WriteTo(output);
+    }
+    
+    /// <summary>
+    /// Unknown tags fall through to default and are skipped without reading their payload from the
+    /// stream.
+    /// </summary>
+    public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
+      SCStudySkillUpdate _this = (SCStudySkillUpdate) _base;
+      while (true) {
+        uint tag = input.ReadTag();
+        switch (tag) {
+          case 0:
+            return _this;
+          default: {
+            break;
+          }
+          case 8: {
+            _this.Combine_result = input.ReadInt32();
+            break;
+          }
+          case 18: {
+            global::zendara.message.PBUserBaseData subBuilder = new global::zendara.message.PBUserBaseData();
+            input.ReadMessage(subBuilder);
+            _this.BaseData = subBuilder;
+            break;
+          }
+          // Tag 26 is field 3, length-delimited; the fresh instance replaces any earlier bag data.
+          case 26: {
+            global::zendara.message.PBUserBagData subBuilder = new global::zendara.message.PBUserBagData();
+            input.ReadMessage(subBuilder);
+            _this.BagData = subBuilder;
+            break;
+          }
+        }
+      }
+    }
+
+    
+    /// <summary>
+    /// Combine_result must be present; the sub-messages are checked only if set.
+    /// </summary>
+    public override bool IsInitialized() {
+      if (!hasCombine_result) return false;
+      if (HasBaseData) {
+        if (!BaseData.IsInitialized()) return false;
+      }
+      if (HasBagData) {
+        if (!BagData.IsInitialized()) return false;
+      }
+      return true;
+    }
+  }
+  #endregion
+}
