@@ -1,3 +1,5 @@
+using LitJson;
+
 /// <summary>
 /// Any parameterless method or lambda that returns an IJsonWrapper fits this delegate.
 /// </summary>
