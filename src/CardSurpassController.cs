@@ -202,18 +202,18 @@ public class CardSurpassController : MonoBehaviour
 
             if (Games.CharacterLogic.Obj_MyselfPlayer.GetMe().surpassMaterialItem != null)
             {
-                GameObject surpassLevel = materialCard.transform.FindChild("SurpassInfo").gameObject;
-                if (surpassLevel != null)
+                GameObject materialSurpassLevel = materialCard.transform.FindChild("SurpassInfo").gameObject;
+                if (materialSurpassLevel != null)
                 {
                     if (Games.CharacterLogic.Obj_MyselfPlayer.GetMe().surpassMaterialItem.surpassLev > 0)
                     {
-                        surpassLevel.SetActive(true);
-                        surpassLevel.transform.FindChild("Lev").GetComponent<UISprite>().spriteName =
+                        materialSurpassLevel.SetActive(true);
+                        materialSurpassLevel.transform.FindChild("Lev").GetComponent<UISprite>().spriteName =
                                 "Surpass" + Games.CharacterLogic.Obj_MyselfPlayer.GetMe().surpassMaterialItem.surpassLev;
                     }
                     else
                     {
-                        surpassLevel.SetActive(false);
+                        materialSurpassLevel.SetActive(false);
                     }
                 }
                 materialCard.transform.FindChild("Icon").gameObject.SetActive(true);

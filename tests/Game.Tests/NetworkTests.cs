@@ -11,7 +11,7 @@ public class NetworkTests
     [Fact]
     public void UserDataFillsThePlayerAndItsCards()
     {
-        GameServer server = Servers.Start();
+        Scene.Start();
         Obj_MyselfPlayer me = Obj_MyselfPlayer.GetMe();
         Assert.Equal(30000, me.money);
         Assert.Equal(500, me.dollar);
@@ -25,13 +25,12 @@ public class NetworkTests
         Assert.Equal(1860 + 186, card.GetHp());
         Assert.Equal(250 + 12 * 11 + 38, card.GetAttack());
         Assert.Equal(6, me.missionList[0].tblCopyDetail.CostValue);
-        server.Stop();
     }
 
     [Fact]
     public void VipShopBuyUpdatesTheBoughtCount()
     {
-        GameServer server = Servers.Start();
+        Scene.Start();
         List<bool> results = new List<bool>();
         NetworkSender.Instance().RequestBuyVIPShopItem(1, results.Add, 3);
         Assert.Equal(new[] { true }, results);
@@ -42,32 +41,15 @@ public class NetworkTests
         NetworkSender.Instance().RequestBuyVIPShopItem(1, results.Add, 6);
         Assert.Equal(new[] { true, false }, results);
         Assert.Equal(5, Obj_MyselfPlayer.GetMe().vipMoneyCount);
-        server.Stop();
     }
 
     [Fact]
     public void NoServerCallsBackFalse()
     {
-        GameServer server = Servers.Start();
-        server.Stop();
+        Scene.Start();
+        Scene.server.Stop();
         List<bool> results = new List<bool>();
         NetworkSender.Instance().RequestVIPInfo(results.Add);
         Assert.Equal(new[] { false }, results);
-    }
-}
-
-static class Servers
-{
-    /// <summary>
-    /// Starts the stand-in with the seed player, points the client at it and loads the player.
-    /// </summary>
-    public static GameServer Start()
-    {
-        GameServer server = GameServer.Start();
-        NetworkSender.ServerUrl = server.Url;
-        bool loaded = false;
-        NetworkSender.Instance().RequestUserData(ok => loaded = ok);
-        Assert.True(loaded);
-        return server;
     }
 }
