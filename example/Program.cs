@@ -19,6 +19,7 @@ public static class Program
         HelpScreen();
         InstructionScreen();
         RankRows();
+        SurpassScreen();
         Scene.server.Stop();
     }
 
@@ -58,5 +59,53 @@ public static class Program
             Scene.Print("rank row " + rank, row);
             UnityEngine.Object.Destroy(row);
         }
+    }
+
+    static GameObject SurpassWindow
+    {
+        get { return Scene.Window(MainUILogic.ChildIndex.CardSurpassController); }
+    }
+
+    /// <summary>
+    /// Opens the picker from the surpass screen and picks the card with that id.
+    /// </summary>
+    public static void Pick(string slotHandler, long cardID)
+    {
+        SurpassWindow.SendMessage(slotHandler);
+        Scene.Click(Scene.Window(MainUILogic.ChildIndex.SelectHeroController).transform.FindChild("Grid/" + cardID).gameObject);
+    }
+
+    /// <summary>
+    /// Presses surpass, confirms in the box, then runs frames until the animation has ended.
+    /// </summary>
+    public static void Surpass()
+    {
+        SurpassWindow.SendMessage("OnSurpassBtnPress");
+        Scene.Print("confirm box", BoxManager.buttonYes.transform.parent.gameObject);
+        Scene.Click(BoxManager.buttonYes);
+        MonoBehaviour.RunFrame();
+        MonoBehaviour.RunFrame();
+    }
+
+    static void SurpassScreen()
+    {
+        Console.WriteLine();
+        Console.WriteLine("# Hero surpass screen");
+        Scene.logic.OnCardSurpassController();
+        Scene.Print("no hero", SurpassWindow);
+        Pick("OnSelectHero", 1);
+        Scene.Print("hero 1 (level 0) picked", SurpassWindow);
+        Pick("OnSelectMaterial", 2);
+        Scene.Print("material 2 picked", SurpassWindow);
+        Surpass();
+        Scene.Print("after the surpass", SurpassWindow);
+        Console.WriteLine("  top bar: coins " + Scene.top.moneyLabel.text);
+        Pick("OnSelectHero", 4);
+        Scene.Print("hero 4 (level 3) picked", SurpassWindow);
+        Pick("OnSelectHero", 3);
+        Pick("OnSelectMaterial", 6);
+        Scene.Print("hero 3 (level 1) with material 6, coins short", SurpassWindow);
+        SurpassWindow.SendMessage("OnTopLeftBtn");
+        Console.WriteLine("  back: main UI shown " + Scene.Window(MainUILogic.ChildIndex.MainUI).activeSelf);
     }
 }

@@ -13,7 +13,7 @@ public class NetworkTests
     {
         Scene.Start();
         Obj_MyselfPlayer me = Obj_MyselfPlayer.GetMe();
-        Assert.Equal(30000, me.money);
+        Assert.Equal(12000, me.money);
         Assert.Equal(500, me.dollar);
         Assert.Equal(12, me.bagMax);
         Assert.Equal(1, me.vipLev);
@@ -35,7 +35,7 @@ public class NetworkTests
         NetworkSender.Instance().RequestBuyVIPShopItem(1, results.Add, 3);
         Assert.Equal(new[] { true }, results);
         Assert.Equal(5, Obj_MyselfPlayer.GetMe().vipMoneyCount);
-        Assert.Equal(30000 + 30000, Obj_MyselfPlayer.GetMe().money);
+        Assert.Equal(12000 + 30000, Obj_MyselfPlayer.GetMe().money);
         Assert.Equal(500 - 30 - 40 - 50, Obj_MyselfPlayer.GetMe().dollar);
 
         NetworkSender.Instance().RequestBuyVIPShopItem(1, results.Add, 6);
