@@ -20,6 +20,7 @@ public static class Program
         InstructionScreen();
         RankRows();
         SurpassScreen();
+        VIPMainScreen();
         Scene.server.Stop();
     }
 
@@ -107,5 +108,50 @@ public static class Program
         Scene.Print("hero 3 (level 1) with material 6, coins short", SurpassWindow);
         SurpassWindow.SendMessage("OnTopLeftBtn");
         Console.WriteLine("  back: main UI shown " + Scene.Window(MainUILogic.ChildIndex.MainUI).activeSelf);
+    }
+
+    public static UIVIPMainItemView GiftPage(GameObject vip)
+    {
+        return vip.transform.FindChild("Show/Panel/Grid/VIPMainItem").GetComponent<UIVIPMainItemView>();
+    }
+
+    static void VIPMainScreen()
+    {
+        Console.WriteLine();
+        Console.WriteLine("# VIP main screen (VIP 1)");
+        GameObject vip = Scene.Window(MainUILogic.ChildIndex.VIPMainController);
+        Scene.logic.OnVIPMainWindow();
+        Scene.Print("VIP 1, own page", vip);
+        Scene.Click(GiftPage(vip).GetDetailBtn());
+        Scene.Print("gift detail button", BoxManager.buttonYes.transform.parent.gameObject);
+        Scene.Click(BoxManager.buttonYes);
+        vip.SendMessage("Next");
+        vip.SendMessage("Next");
+        Scene.Print("next twice", vip);
+        vip.SendMessage("Last");
+        Scene.Print("last once", vip);
+        vip.SendMessage("ToPurchase");
+        Console.WriteLine("  ToPurchase: purchase window shown " + Scene.Window(MainUILogic.ChildIndex.PurchaseWindow).activeSelf);
+        Scene.logic.OnVIPMainWindow();
+        vip.SendMessage("OnTopLeftBtn");
+        Console.WriteLine("  back: main UI shown " + Scene.Window(MainUILogic.ChildIndex.MainUI).activeSelf);
+
+        GameObject newVip = GameObject.Find("MainUILogic").transform.FindChild("GetNewVIPLev").gameObject;
+        newVip.SetActive(true);
+        Console.WriteLine("  new VIP level popup shown for VIP " + Obj_MyselfPlayer.GetMe().vipLev);
+        newVip.SetActive(false);
+
+        Console.WriteLine();
+        Console.WriteLine("# VIP main screen (a VIP 5 player whose level-5 gift is taken)");
+        Scene.Start("vipLev 5", "rubyNum 6000", "vipGiftFlag 16");
+        vip = Scene.Window(MainUILogic.ChildIndex.VIPMainController);
+        Scene.logic.OnVIPMainWindow();
+        Scene.Print("VIP 5, own page", vip);
+        vip.SendMessage("Last");
+        Scene.Print("last once", vip);
+        Scene.Click(GiftPage(vip).GetBuyBtn().gameObject);
+        Scene.Print("gift buy button", BoxManager.buttonYes.transform.parent.gameObject);
+        Scene.Click(BoxManager.buttonYes);
+        Scene.logic.ReturnToMainUI();
     }
 }

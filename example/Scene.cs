@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using card.net;
 using UnityEngine;
@@ -16,12 +17,20 @@ public static class Scene
     public static GameObject help;
 
     /// <summary>
-    /// Starts the game server stand-in, loads the player and builds a new scene.
+    /// Starts the game server stand-in, loads the player and builds a new scene. Seed lines given
+    /// here are read after those of player.txt, so they override them.
     /// </summary>
-    public static void Start()
+    public static void Start(params string[] seedLines)
     {
         if (server != null) server.Stop();
-        server = GameServer.Start();
+        string seed = Path.Combine(AppContext.BaseDirectory, "player.txt");
+        if (seedLines.Length > 0)
+        {
+            string changed = Path.GetTempFileName();
+            File.WriteAllLines(changed, File.ReadAllLines(seed).Concat(seedLines));
+            seed = changed;
+        }
+        server = GameServer.Start(seed);
         NetworkSender.ServerUrl = server.Url;
         NetworkSender.Instance().RequestUserData(ok => { if (!ok) throw new InvalidOperationException("no user data"); });
         Build();
@@ -149,11 +158,12 @@ public static class Scene
         vip.spriteNextLev = Add<UISprite>(vip.nextLevGo, "Sprite");
         vip.vipProgress = Add<UILabel>(vip.showGo, "Progress");
         vip.spriteLoad = Child(vip.showGo, "MaxLev");
+        vip.spriteLoad.AddComponent<UISprite>().spriteName = "vip_max_lev";
         vip.gridVIP = Add<UIGrid>(vip.showGo, "Panel/Grid").gameObject;
         vip.dragPanel = Add<UIDraggablePanel>(vip.showGo, "Panel");
         vip.dragPanel.horizontalScrollBar = Add<UIScrollBar>(vip.showGo, "ScrollBar");
-        vip.lastBtn = Child(vip.showGo, "Last");
-        vip.nextBtn = Child(vip.showGo, "Next");
+        vip.lastBtn = Add<UIImageButton>(vip.showGo, "Last").gameObject;
+        vip.nextBtn = Add<UIImageButton>(vip.showGo, "Next").gameObject;
         vip.giftInfoGo = Child(window, "GiftInfo");
         vip.showGo.SetActive(false);
     }
