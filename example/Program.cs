@@ -21,6 +21,7 @@ public static class Program
         RankRows();
         SurpassScreen();
         VIPMainScreen();
+        VIPShopScreen();
         Scene.server.Stop();
     }
 
@@ -152,6 +153,68 @@ public static class Program
         Scene.Click(GiftPage(vip).GetBuyBtn().gameObject);
         Scene.Print("gift buy button", BoxManager.buttonYes.transform.parent.gameObject);
         Scene.Click(BoxManager.buttonYes);
+        Scene.logic.ReturnToMainUI();
+    }
+
+    /// <summary>
+    /// Opens the VIP shop window and presses the buy button of the row of that item type.
+    /// </summary>
+    public static GameObject ChooseShopItem(int type)
+    {
+        GameObject shop = Scene.Window(MainUILogic.ChildIndex.VIPShopController);
+        Scene.Click(shop.transform.FindChild("Grid/" + type).GetComponent<UIVipShopItemView>().GetBuyBtn().gameObject);
+        return shop;
+    }
+
+    static void PrintBox(string title)
+    {
+        Scene.Print(title, BoxManager.buttonYes.transform.parent.gameObject);
+    }
+
+    static void VIPShopScreen()
+    {
+        Console.WriteLine();
+        Console.WriteLine("# VIP shop (VIP 1, 2 coin buys done today)");
+        Scene.Start();
+        Scene.logic.SwitchWindow(MainUILogic.ChildIndex.VIPShopController);
+        GameObject shop = Scene.Window(MainUILogic.ChildIndex.VIPShopController);
+        Scene.Print("rows", shop);
+        ChooseShopItem(1);
+        Scene.Print("coins chosen", shop.transform.FindChild("SelectCount").gameObject);
+        foreach (string press in new[] { "PlusCount", "PlusTenCount", "DecTenCount", "PlusCount" })
+        {
+            shop.SendMessage(press);
+            Scene.Print(press, shop.transform.FindChild("SelectCount").gameObject);
+        }
+        shop.SendMessage("BuyItem");
+        PrintBox("bought");
+        Scene.Click(BoxManager.buttonYes);
+        Scene.Print("rows after the buy", shop);
+        Console.WriteLine("  top bar: coins " + Scene.top.moneyLabel.text + ", dollars " + Scene.top.dollarLabel.text);
+
+        Console.WriteLine();
+        Console.WriteLine("# VIP shop refusals (a full card bag, stamina 460)");
+        Scene.Start("bagCapacity 6", "power 460");
+        Scene.logic.SwitchWindow(MainUILogic.ChildIndex.VIPShopController);
+        shop = ChooseShopItem(0);
+        shop.SendMessage("BuyItem");
+        PrintBox("EXP with a full bag");
+        ChooseShopItem(2).SendMessage("BuyItem");
+        PrintBox("stamina over 500");
+        ChooseShopItem(1).SendMessage("PlusTenCount");
+        shop.SendMessage("BuyItem");
+        PrintBox("8 coin buys for " + shop.GetComponent<VIPShopController>().labelPrice.text + " dollars");
+        Console.WriteLine("  counts still: exp " + Obj_MyselfPlayer.GetMe().vipExpCount + ", coins " + Obj_MyselfPlayer.GetMe().vipMoneyCount + ", stamina " + Obj_MyselfPlayer.GetMe().vipPowerCount);
+        Scene.Click(BoxManager.buttonYes);
+        Console.WriteLine("  Yes: purchase window shown " + Scene.Window(MainUILogic.ChildIndex.PurchaseWindow).activeSelf);
+        Scene.logic.SwitchWindow(MainUILogic.ChildIndex.VIPShopController);
+        ChooseShopItem(1).SendMessage("CancleBuyItem");
+        Console.WriteLine("  cancel: count panel shown " + shop.transform.FindChild("SelectCount").gameObject.activeSelf);
+        shop.SendMessage("ToVIPMain");
+        Console.WriteLine("  VIP main: VIP main window shown " + Scene.Window(MainUILogic.ChildIndex.VIPMainController).activeSelf);
+        Scene.logic.SwitchWindow(MainUILogic.ChildIndex.VIPShopController);
+        shop.SendMessage("OnTopLeftBtn");
+        Console.WriteLine("  back: shop window shown " + Scene.Window(MainUILogic.ChildIndex.ShopWindow).activeSelf);
         Scene.logic.ReturnToMainUI();
     }
 }
