@@ -22,6 +22,7 @@ public static class Program
         SurpassScreen();
         VIPMainScreen();
         VIPShopScreen();
+        SweepScreen();
         Scene.server.Stop();
     }
 
@@ -216,5 +217,40 @@ public static class Program
         shop.SendMessage("OnTopLeftBtn");
         Console.WriteLine("  back: shop window shown " + Scene.Window(MainUILogic.ChildIndex.ShopWindow).activeSelf);
         Scene.logic.ReturnToMainUI();
+    }
+
+    /// <summary>
+    /// Plays the stage screen's part: chooses the player's first stage and opens the sweep tip.
+    /// </summary>
+    public static PVESaoDangTip OpenSweepTip()
+    {
+        Obj_MyselfPlayer.GetMe().chooseSaoDangSub = Obj_MyselfPlayer.GetMe().missionList[0];
+        return ResourceManager.Instance.loadWidget("PVESaoDangTip").GetComponent<PVESaoDangTip>();
+    }
+
+    static void SweepScreen()
+    {
+        Console.WriteLine();
+        Console.WriteLine("# PVE sweep (stamina 40, 6 cards in a bag of 12)");
+        Scene.Start();
+        PVESaoDangTip tip = OpenSweepTip();
+        Scene.Print("tip", tip.gameObject);
+        foreach (GameObject button in new[] { tip.AddTimeBtn, tip.AddTimeBtn, tip.minusTimeBtn, tip.AddTimeBtn, tip.AddTimeBtn, tip.AddTimeBtn, tip.AddTimeBtn, tip.AddTimeBtn })
+        {
+            Scene.Click(button);
+            Scene.Print("after " + button.name, tip.gameObject);
+        }
+        Scene.Click(tip.OkBtn);
+        GameObject box = GameObject.Find("PVESaoDangJieSuanBox");
+        Scene.Print("result box", box);
+        Console.WriteLine("  top bar: coins " + Scene.top.moneyLabel.text + ", stamina " + Scene.top.powerLabel.text + "; tip closed " + (GameObject.Find("PVESaoDangTip") == null));
+        Scene.Click(box.GetComponent<PVESaoDangJieSuanBox>().OkBtn);
+        Console.WriteLine("  OK: result box closed " + (GameObject.Find("PVESaoDangJieSuanBox") == null));
+
+        tip = OpenSweepTip();
+        Scene.Click(tip.OkBtn);
+        PrintBox("OK with " + Obj_MyselfPlayer.GetMe().cardBagList.Count + " cards in a bag of " + Obj_MyselfPlayer.GetMe().bagMax);
+        Scene.Click(tip.CannelBtn);
+        Console.WriteLine("  cancel: tip closed " + (GameObject.Find("PVESaoDangTip") == null));
     }
 }

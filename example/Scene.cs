@@ -261,10 +261,16 @@ public static class Scene
     }
 
     /// <summary>
-    /// A click on a button, as NGUI sends it.
+    /// A click on a button, as NGUI sends it; a disabled UIImageButton takes no clicks.
     /// </summary>
     public static void Click(GameObject button)
     {
+        UIImageButton image = button.GetComponent<UIImageButton>();
+        if (image != null && !image.isEnabled)
+        {
+            Console.WriteLine("  (" + button.name + " is off: no click)");
+            return;
+        }
         button.SendMessage("OnClick");
     }
 
