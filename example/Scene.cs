@@ -31,6 +31,7 @@ public static class Scene
             seed = changed;
         }
         server = GameServer.Start(seed);
+        if (seedLines.Length > 0) File.Delete(seed);
         NetworkSender.ServerUrl = server.Url;
         NetworkSender.Instance().RequestUserData(ok => { if (!ok) throw new InvalidOperationException("no user data"); });
         Build();

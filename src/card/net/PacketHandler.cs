@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Games.CharacterLogic;
 using zendara.message;
 
@@ -88,7 +89,7 @@ namespace card.net
                     me.nShuiSaoDang = msg.Shui;
                     me.nHuoSaoDang = msg.Huo;
                     me.nTuSaoDang = msg.Tu;
-                    me.cardTempleIDList = new System.Collections.Generic.List<int>(msg.cardTempleIdList);
+                    me.cardTempleIDList = new List<int>(msg.cardTempleIdList);
                     me.UpdateBaseData(msg.BaseData);
                     me.UpdateBagData(msg.BagData);
                     break;
