@@ -134,6 +134,15 @@ namespace Google.ProtocolBuffers
             return input.ReadTag();
         }
 
+        /// <summary>
+        /// Reads past the value of the tag last read, whatever its wire type.
+        /// </summary>
+        public bool SkipField()
+        {
+            input.SkipLastField();
+            return true;
+        }
+
         public int ReadInt32()
         {
             return input.ReadInt32();

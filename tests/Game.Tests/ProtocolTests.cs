@@ -93,4 +93,42 @@ public class ProtocolTests
         data.FengshuiInfo.AddSuipianInfo(incomplete);
         Assert.False(data.IsInitialized());
     }
+
+    [Fact]
+    public void UnknownFieldIsSkippedAndTheFieldsAfterItAreRead()
+    {
+        MemoryStream stream = new MemoryStream();
+        CodedOutputStream output = CodedOutputStream.CreateInstance(stream);
+        // A field this side doesn't know, whose bytes would read as tag 8 with value 5.
+        output.WriteString(9, "\b\u0005");
+        output.WriteInt32(3, 7);
+        output.Flush();
+        FengshuiInfo read = new FengshuiInfo();
+        read.MergeFrom(CodedInputStream.CreateInstance(stream.ToArray()), read);
+        Assert.Equal(7, read.StarNum);
+        Assert.Empty(read.wuxingInfoList);
+    }
+
+    [Fact]
+    public void FriendChangedAfterItsSizeWasTakenIsWrittenWithItsNewSize()
+    {
+        SCSearchFriend reply = new SCSearchFriend();
+        reply.Friend_info = new PBFriend();
+        reply.Friend_info.Level = 5;
+        reply.Friend_info.SerializedSize();
+        reply.Friend_info.Name = "张飞";
+        Assert.Equal("张飞", RoundTrip<SCSearchFriend>(reply).Friend_info.Name);
+    }
+
+    [Fact]
+    public void ReplyWithoutBaseOrBagDataReadsBackWithoutThem()
+    {
+        SCGuide reply = new SCGuide();
+        reply.Player_guid = 1;
+        reply.Finish_step = 3;
+        SCGuide read = RoundTrip<SCGuide>(reply);
+        Assert.False(read.HasBaseData);
+        Assert.False(read.HasBagData);
+        Assert.True(read.IsInitialized());
+    }
 }

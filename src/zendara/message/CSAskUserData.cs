@@ -27,6 +27,7 @@ namespace zendara.message {
     /// written on the wire.
     /// </summary>
     public void SetIsNewUser(int value) {
+      memoizedSerializedSize = -1;
       hasIsNewUser = true;
       isNewUser_ = value;
     }
@@ -42,6 +43,7 @@ namespace zendara.message {
       set { SetUserName(value); }
     }
     public void SetUserName(string value) {
+      memoizedSerializedSize = -1;
       hasUserName = true;
       userName_ = value;
     }
@@ -57,6 +59,7 @@ namespace zendara.message {
       set { SetCardTempletId(value); }
     }
     public void SetCardTempletId(int value) {
+      memoizedSerializedSize = -1;
       hasCardTempletId = true;
       cardTempletId_ = value;
     }
@@ -72,6 +75,7 @@ namespace zendara.message {
       set { SetFinishehGuideStep(value); }
     }
     public void SetFinishehGuideStep(int value) {
+      memoizedSerializedSize = -1;
       hasFinishehGuideStep = true;
       finishehGuideStep_ = value;
     }
@@ -83,8 +87,8 @@ namespace zendara.message {
     private int memoizedSerializedSize = -1;
 
     /// <summary>
-    /// Computes the encoded length once and caches it. Later calls return the cached value even if
-    /// a field is set afterwards, so set every field before the first call.
+    /// Computes the encoded length once and caches it. Later calls return the cached value until a
+    /// setter clears it.
     /// </summary>
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
@@ -157,6 +161,10 @@ namespace zendara.message {
           }
           case 32: {
             _this.FinishehGuideStep = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

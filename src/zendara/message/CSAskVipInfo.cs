@@ -41,6 +41,9 @@ namespace zendara.message {
         switch (tag) {
           case 0:
             return _this;
+          default:
+            input.SkipField();
+            break;
         }
       }
     }

@@ -30,8 +30,8 @@ namespace zendara.message {
       int size = SerializedSize();
     }
     /// <summary>
-    /// The only exit is tag 0 at the end of input. Other tags match no case and are passed over by
-    /// the next ReadTag.
+    /// The only exit is tag 0 at the end of input. Other tags match no case and their values are
+    /// skipped.
     /// </summary>
     public override PacketDistributed MergeFrom(global::Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
       CSAskVipShopInfo _this = (CSAskVipShopInfo) _base;
@@ -40,6 +40,9 @@ namespace zendara.message {
         switch (tag) {
           case 0:
             return _this;
+          default:
+            input.SkipField();
+            break;
         }
       }
     }

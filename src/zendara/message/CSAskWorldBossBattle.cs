@@ -27,6 +27,7 @@ namespace zendara.message {
       set { SetBossid(value); }
     }
     public void SetBossid(int value) {
+      memoizedSerializedSize = -1;
       hasBossid = true;
       bossid_ = value;
     }
@@ -42,6 +43,7 @@ namespace zendara.message {
       set { SetRound(value); }
     }
     public void SetRound(int value) {
+      memoizedSerializedSize = -1;
       hasRound = true;
       round_ = value;
     }
@@ -68,6 +70,7 @@ namespace zendara.message {
     /// Duplicates are kept. Adding the same card twice writes it twice.
     /// </summary>
     public void AddInto(global::zendara.message.BattleCard value) {
+      memoizedSerializedSize = -1;
       into_.Add(value);
     }
 
@@ -82,6 +85,7 @@ namespace zendara.message {
       set { SetZhufuTimes(value); }
     }
     public void SetZhufuTimes(int value) {
+      memoizedSerializedSize = -1;
       hasZhufuTimes = true;
       zhufuTimes_ = value;
     }
@@ -158,6 +162,10 @@ namespace zendara.message {
           }
           case 32: {
             _this.ZhufuTimes = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

@@ -22,6 +22,7 @@ namespace zendara.message {
       set { SetGuid(value); }
     }
     public void SetGuid(long value) {
+      memoizedSerializedSize = -1;
       hasGuid = true;
       guid_ = value;
     }
@@ -62,6 +63,10 @@ namespace zendara.message {
             return _this;
           case 8: {
             _this.Guid = input.ReadInt64();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

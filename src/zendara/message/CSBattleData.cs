@@ -27,6 +27,7 @@ namespace zendara.message {
       set { SetMissionID(value); }
     }
     public void SetMissionID(long value) {
+      memoizedSerializedSize = -1;
       hasMissionID = true;
       missionID_ = value;
     }
@@ -42,6 +43,7 @@ namespace zendara.message {
       set { SetRound(value); }
     }
     public void SetRound(int value) {
+      memoizedSerializedSize = -1;
       hasRound = true;
       round_ = value;
     }
@@ -61,6 +63,7 @@ namespace zendara.message {
       set { SetFriendguid(value); }
     }
     public void SetFriendguid(ulong value) {
+      memoizedSerializedSize = -1;
       hasFriendguid = true;
       friendguid_ = value;
     }
@@ -81,6 +84,7 @@ namespace zendara.message {
       return info_[index];
     }
     public void AddInfo(global::zendara.message.BattleCard value) {
+      memoizedSerializedSize = -1;
       info_.Add(value);
     }
 
@@ -95,6 +99,7 @@ namespace zendara.message {
       set { SetCost_money(value); }
     }
     public void SetCost_money(int value) {
+      memoizedSerializedSize = -1;
       hasCost_money = true;
       cost_money_ = value;
     }
@@ -184,6 +189,10 @@ namespace zendara.message {
           }
           case 40: {
             _this.Cost_money = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

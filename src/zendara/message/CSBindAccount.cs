@@ -23,6 +23,7 @@ namespace zendara.message {
       set { SetAccountid(value); }
     }
     public void SetAccountid(int value) {
+      memoizedSerializedSize = -1;
       hasAccountid = true;
       accountid_ = value;
     }
@@ -42,6 +43,7 @@ namespace zendara.message {
       set { SetUsername(value); }
     }
     public void SetUsername(string value) {
+      memoizedSerializedSize = -1;
       hasUsername = true;
       username_ = value;
     }
@@ -57,6 +59,7 @@ namespace zendara.message {
       set { SetPassword(value); }
     }
     public void SetPassword(string value) {
+      memoizedSerializedSize = -1;
       hasPassword = true;
       password_ = value;
     }
@@ -72,6 +75,7 @@ namespace zendara.message {
       set { SetType(value); }
     }
     public void SetType(int value) {
+      memoizedSerializedSize = -1;
       hasType = true;
       type_ = value;
     }
@@ -87,6 +91,7 @@ namespace zendara.message {
       set { SetDeviceSystem(value); }
     }
     public void SetDeviceSystem(string value) {
+      memoizedSerializedSize = -1;
       hasDeviceSystem = true;
       deviceSystem_ = value;
     }
@@ -102,6 +107,7 @@ namespace zendara.message {
       set { SetDownloadType(value); }
     }
     public void SetDownloadType(string value) {
+      memoizedSerializedSize = -1;
       hasDownloadType = true;
       downloadType_ = value;
     }
@@ -199,6 +205,10 @@ namespace zendara.message {
           }
           case 50: {
             _this.DownloadType = input.ReadString();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

@@ -22,6 +22,7 @@ namespace zendara.message {
       set { SetPlayer_guid(value); }
     }
     public void SetPlayer_guid(int value) {
+      memoizedSerializedSize = -1;
       hasPlayer_guid = true;
       player_guid_ = value;
     }
@@ -37,6 +38,7 @@ namespace zendara.message {
       set { SetTimes(value); }
     }
     public void SetTimes(int value) {
+      memoizedSerializedSize = -1;
       hasTimes = true;
       times_ = value;
     }
@@ -87,6 +89,10 @@ namespace zendara.message {
           }
           case 16: {
             _this.Times = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

@@ -23,6 +23,7 @@ namespace zendara.message {
       set { SetPlayer_guid(value); }
     }
     public void SetPlayer_guid(int value) {
+      memoizedSerializedSize = -1;
       hasPlayer_guid = true;
       player_guid_ = value;
     }
@@ -38,6 +39,7 @@ namespace zendara.message {
       set { SetTimes(value); }
     }
     public void SetTimes(int value) {
+      memoizedSerializedSize = -1;
       hasTimes = true;
       times_ = value;
     }
@@ -88,6 +90,10 @@ namespace zendara.message {
           }
           case 16: {
             _this.Times = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

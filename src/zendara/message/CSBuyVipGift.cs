@@ -22,6 +22,7 @@ namespace zendara.message {
       set { SetGiftId(value); }
     }
     public void SetGiftId(int value) {
+      memoizedSerializedSize = -1;
       hasGiftId = true;
       giftId_ = value;
     }
@@ -62,6 +63,10 @@ namespace zendara.message {
             return _this;
           case 8: {
             _this.GiftId = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

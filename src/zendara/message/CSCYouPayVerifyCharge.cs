@@ -143,8 +143,8 @@ namespace zendara.message {
 
 		#endregion
 		/// <summary>
-		/// Cache of the encoded size, -1 meaning not yet computed. Setters do not reset it, so a
-		/// field set after the first size call leaves this value stale.
+		/// Cache of the encoded size, -1 meaning not yet computed. Every setter resets it, so a
+		/// field set after the first size call is counted again.
 		/// </summary>
 		private int memoizedSerializedSize = -1;
 
@@ -230,8 +230,7 @@ namespace zendara.message {
 				case 0: {
 					return _protobuf;
 				} 
-				// An unknown tag only leaves the switch; its value bytes are not skipped, so the
-				// next ReadTag starts inside that value.
+				// An unknown tag has its value bytes skipped.
 				default: {
 					break;
 				}

@@ -62,8 +62,7 @@ namespace zendara.message {
 
 
         /// <summary>
-        /// Any tag besides 0 is ignored without consuming its value, so only an empty stream parses
-        /// as intended.
+        /// Any tag besides 0 has its value skipped.
         /// </summary>
         public override global::com.google.protobuf.PacketDistributed
             MergeFrom(

@@ -19,6 +19,7 @@ namespace zendara.message {
       set { SetCombine_result(value); }
     }
     public void SetCombine_result(int value) {
+      memoizedSerializedSize = -1;
       hasCombine_result = true;
       combine_result_ = value;
     }
@@ -38,6 +39,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -53,6 +55,7 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
@@ -65,11 +68,14 @@ namespace zendara.message {
       if (HasCombine_result) {
         size += CodedOutputStream.ComputeInt32Size(1, Combine_result);
       }
-      // Base data and bag data are counted even when their Has flags are false. An unset one still
-      // adds a tag and a zero length, 1 + 1 = 2 bytes. This must match WriteTo, which also writes
-      // them without any condition.
-      size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BaseData.SerializedSize()) + BaseData.SerializedSize();
-      size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BagData.SerializedSize()) + BagData.SerializedSize();
+      // Base data and bag data are counted only when their Has flags are set. This must match
+      // WriteTo, which writes them under the same conditions.
+      if (HasBaseData) {
+        size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BaseData.SerializedSize()) + BaseData.SerializedSize();
+      }
+      if (HasBagData) {
+        size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BagData.SerializedSize()) + BagData.SerializedSize();
+      }
       memoizedSerializedSize = size;
       return size;
     }
@@ -80,12 +86,16 @@ namespace zendara.message {
       }
       // The length must be written before the message body so the reader can bound it. Both values
       // come from the same SerializedSize, so they agree.
-      output.WriteTag(2, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BaseData.SerializedSize());
-      BaseData.WriteTo(output);
-      output.WriteTag(3, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BagData.SerializedSize());
-      BagData.WriteTo(output);
+      if (HasBaseData) {
+        output.WriteTag(2, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
+      if (HasBagData) {
+        output.WriteTag(3, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BagData.SerializedSize());
+        BagData.WriteTo(output);
+      }
     }
 
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
@@ -97,6 +107,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {
@@ -156,6 +167,7 @@ namespace zendara.message {
       set { SetEvolve_result(value); }
     }
     public void SetEvolve_result(int value) {
+      memoizedSerializedSize = -1;
       hasEvolve_result = true;
       evolve_result_ = value;
     }
@@ -171,6 +183,7 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
@@ -186,6 +199,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -198,9 +212,13 @@ namespace zendara.message {
       if (HasEvolve_result) {
         size += CodedOutputStream.ComputeInt32Size(1, Evolve_result);
       }
-      // Always counted, whether set or not, to match the unconditional writes in WriteTo.
-      size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BagData.SerializedSize()) + BagData.SerializedSize();
-      size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BaseData.SerializedSize()) + BaseData.SerializedSize();
+      // Counted only when set, to match the writes in WriteTo.
+      if (HasBagData) {
+        size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BagData.SerializedSize()) + BagData.SerializedSize();
+      }
+      if (HasBaseData) {
+        size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BaseData.SerializedSize()) + BaseData.SerializedSize();
+      }
       memoizedSerializedSize = size;
       return size;
     }
@@ -209,12 +227,16 @@ namespace zendara.message {
       if (HasEvolve_result) {
         output.WriteInt32(1, Evolve_result);
       }
-      output.WriteTag(2, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BagData.SerializedSize());
-      BagData.WriteTo(output);
-      output.WriteTag(3, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BaseData.SerializedSize());
-      BaseData.WriteTo(output);
+      if (HasBagData) {
+        output.WriteTag(2, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BagData.SerializedSize());
+        BagData.WriteTo(output);
+      }
+      if (HasBaseData) {
+        output.WriteTag(3, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
     }
 
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
@@ -226,6 +248,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {
@@ -281,6 +304,7 @@ namespace zendara.message {
       set { SetStreng_result(value); }
     }
     public void SetStreng_result(int value) {
+      memoizedSerializedSize = -1;
       hasStreng_result = true;
       streng_result_ = value;
     }
@@ -296,6 +320,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -311,6 +336,7 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
@@ -323,10 +349,13 @@ namespace zendara.message {
       if (HasStreng_result) {
         size += CodedOutputStream.ComputeInt32Size(1, Streng_result);
       }
-      // Always counted, whether set or not, to match WriteTo. Empty nested messages cost 2 bytes
-      // each.
-      size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BaseData.SerializedSize()) + BaseData.SerializedSize();
-      size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BagData.SerializedSize()) + BagData.SerializedSize();
+      // Counted only when set, to match WriteTo.
+      if (HasBaseData) {
+        size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BaseData.SerializedSize()) + BaseData.SerializedSize();
+      }
+      if (HasBagData) {
+        size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BagData.SerializedSize()) + BagData.SerializedSize();
+      }
       memoizedSerializedSize = size;
       return size;
     }
@@ -335,12 +364,16 @@ namespace zendara.message {
       if (HasStreng_result) {
         output.WriteInt32(1, Streng_result);
       }
-      output.WriteTag(2, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BaseData.SerializedSize());
-      BaseData.WriteTo(output);
-      output.WriteTag(3, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BagData.SerializedSize());
-      BagData.WriteTo(output);
+      if (HasBaseData) {
+        output.WriteTag(2, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
+      if (HasBagData) {
+        output.WriteTag(3, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BagData.SerializedSize());
+        BagData.WriteTo(output);
+      }
     }
 
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
@@ -352,6 +385,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {
@@ -407,6 +441,7 @@ namespace zendara.message {
       set { SetResult(value); }
     }
     public void SetResult(int value) {
+      memoizedSerializedSize = -1;
       hasResult = true;
       result_ = value;
     }
@@ -422,6 +457,7 @@ namespace zendara.message {
       set { SetSurpassLv(value); }
     }
     public void SetSurpassLv(int value) {
+      memoizedSerializedSize = -1;
       hasSurpassLv = true;
       surpassLv_ = value;
     }
@@ -437,6 +473,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -452,6 +489,7 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
@@ -467,9 +505,13 @@ namespace zendara.message {
       if (HasSurpassLv) {
         size += CodedOutputStream.ComputeInt32Size(2, SurpassLv);
       }
-      // Always counted, whether set or not. SurpassLv is counted only when it has been set.
-      size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BaseData.SerializedSize()) + BaseData.SerializedSize();
-      size += pb::CodedOutputStream.ComputeTagSize(4) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BagData.SerializedSize()) + BagData.SerializedSize();
+      // Counted only when set, like SurpassLv.
+      if (HasBaseData) {
+        size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BaseData.SerializedSize()) + BaseData.SerializedSize();
+      }
+      if (HasBagData) {
+        size += pb::CodedOutputStream.ComputeTagSize(4) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)BagData.SerializedSize()) + BagData.SerializedSize();
+      }
       memoizedSerializedSize = size;
       return size;
     }
@@ -481,12 +523,16 @@ namespace zendara.message {
       if (HasSurpassLv) {
         output.WriteInt32(2, SurpassLv);
       }
-      output.WriteTag(3, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BaseData.SerializedSize());
-      BaseData.WriteTo(output);
-      output.WriteTag(4, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BagData.SerializedSize());
-      BagData.WriteTo(output);
+      if (HasBaseData) {
+        output.WriteTag(3, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
+      if (HasBagData) {
+        output.WriteTag(4, global::Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BagData.SerializedSize());
+        BagData.WriteTo(output);
+      }
     }
 
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
@@ -498,6 +544,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

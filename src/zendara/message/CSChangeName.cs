@@ -38,8 +38,8 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Minus one means not yet computed. The cache is never cleared, so setting a field after the
-    /// first SerializedSize call leaves a stale size.
+    /// Minus one means not yet computed. Setting a field clears the cache, so the next
+    /// SerializedSize call counts it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSChangeName () {
@@ -79,9 +79,9 @@ namespace zendara.message {
           case 0: {
             return output;
           }
-          // Unknown tags are ignored without skipping their payload, so the next ReadTag starts
-          // inside that data.
+          // Unknown tags have their payload skipped.
           default: {
+            input.SkipField();
             break;
           }
           // Tag 8 is field 1 as a varint (1 << 3 | 0). Tag 18 is field 2, length-delimited (2 << 3

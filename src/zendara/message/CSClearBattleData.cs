@@ -38,7 +38,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Computed once and then reused. Changing a field after sizing does not update this value.
+    /// Computed once and then reused until a setter clears it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSClearBattleData () {
@@ -79,8 +79,9 @@ namespace zendara.message {
           case 0: {
             return output;
           }
-          // Any other tag is dropped without consuming its value bytes.
+          // Any other tag has its value bytes skipped.
           default: {
+            input.SkipField();
             break;
           }
           // Tags 8 and 16 are fields 1 and 2 as varints. Reading a tag of 0 ends the loop, and

@@ -38,8 +38,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// The size is cached on the first call and never invalidated. Set all fields before sizing or
-    /// writing.
+    /// The size is cached on the first call and cleared by every setter.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSClearPaiTaBattleData () {
@@ -80,8 +79,9 @@ namespace zendara.message {
           case 0: {
             return output;
           }
-          // Unrecognized tags fall through without reading their payload.
+          // Unrecognized tags have their payload skipped.
           default: {
+            input.SkipField();
             break;
           }
           // Field 1 is read as int64. A sender writing int32 here reads back the same for values

@@ -23,7 +23,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Minus one marks the size as not computed. Later setter calls are not reflected in it.
+    /// Minus one marks the size as not computed. Every setter call clears it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSCommonProductList () {
@@ -58,6 +58,7 @@ namespace zendara.message {
             return output;
           }
           default: {
+            input.SkipField();
             break;
           }
           // Only tag 8 (field 1, varint) is recognized. Tag 0 signals the end of input.

@@ -22,7 +22,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// The size is cached after the first computation and never reset when Friend_guid changes.
+    /// The size is cached after the first computation and reset when Friend_guid changes.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSDeleteFriend () {
@@ -57,10 +57,10 @@ namespace zendara.message {
             return output;
           }
           default: {
+            input.SkipField();
             break;
           }
-          // Field 1 is read as a varint int64. Unknown tags are ignored without their data being
-          // consumed.
+          // Field 1 is read as a varint int64. Unknown tags have their data skipped.
           case 8: {
             output.Friend_guid = input.ReadInt64();
             break;

@@ -38,8 +38,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// This cache is filled once. Set Player_guid and Templet_id before SerializedSize or WriteTo,
-    /// or the cached size goes out of sync with the written bytes.
+    /// This cache is filled once and cleared when Player_guid or Templet_id is set.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSFinishTask () {
@@ -80,8 +79,9 @@ namespace zendara.message {
           case 0: {
             return output;
           }
-          // Other tags are skipped without their payload being read.
+          // Other tags have their payload skipped.
           default: {
+            input.SkipField();
             break;
           }
           // Tag 8 is field 1 as int64, and tag 16 is field 2 as int32. Tag 0 returns the merged

@@ -25,7 +25,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Loops until tag 0. Any other tag is discarded without reading its value.
+    /// Loops until tag 0. Any other tag has its value skipped.
     /// </summary>
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
       CSFriendMailDelete output = (CSFriendMailDelete) _base;
@@ -36,6 +36,7 @@ namespace zendara.message {
             return output;
           }
           default: {
+            input.SkipField();
             break;
           }
         }

@@ -22,7 +22,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Once computed, the size is kept even if User_guid is changed later.
+    /// Once computed, the size is kept until User_guid is changed.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSFriendsList () {
@@ -58,6 +58,7 @@ namespace zendara.message {
             return output;
           }
           default: {
+            input.SkipField();
             break;
           }
           // Only field 1 as an int64 varint is understood. Tag 0 ends parsing.

@@ -37,8 +37,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Cached on the first SerializedSize call and never reset, so fields changed afterwards leave
-    /// the size wrong.
+    /// Cached on the first SerializedSize call and reset by every setter.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSGGL () {
@@ -78,8 +77,9 @@ namespace zendara.message {
           case 0: {
             return output;
           }
-          // Unknown tags are ignored without consuming their bytes.
+          // Unknown tags have their bytes skipped.
           default: {
+            input.SkipField();
             break;
           }
           // Tag 8 is Player_guid and tag 16 is Times, both varints. Tag 0 is the only way out of

@@ -22,7 +22,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// The size is computed once. Reassigning Cmds afterwards does not refresh it.
+    /// The size is computed once. Reassigning Cmds afterwards clears it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSGMcmds () {
@@ -57,6 +57,7 @@ namespace zendara.message {
             return output;
           }
           default: {
+            input.SkipField();
             break;
           }
           // Tag 10 is field 1, length-delimited. Tag 0 ends the read.

@@ -38,7 +38,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Cached after the first computation. Set Type and Times first.
+    /// Cached after the first computation, until Type or Times is set.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSGamble () {
@@ -79,8 +79,9 @@ namespace zendara.message {
           case 0: {
             return output;
           }
-          // Unrecognized tags do not have their payload read.
+          // Unrecognized tags have their payload skipped.
           default: {
+            input.SkipField();
             break;
           }
           // Tags 8 and 16 are fields 1 and 2 as int32 varints. A later duplicate tag overwrites

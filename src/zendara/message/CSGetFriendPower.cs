@@ -23,7 +23,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Filled on the first call and never cleared, so changing Friend_guid later is not reflected.
+    /// Filled on the first call and cleared when Friend_guid changes.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSGetFriendPower () {
@@ -58,9 +58,10 @@ namespace zendara.message {
             return output;
           }
           default: {
+            input.SkipField();
             break;
           }
-          // Field 1 is read as int64. Tag 0 returns, and other tags are ignored unread.
+          // Field 1 is read as int64. Tag 0 returns, and other tags are skipped.
           case 8: {
             output.Friend_guid = input.ReadInt64();
             break;

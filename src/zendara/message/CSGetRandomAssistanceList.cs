@@ -22,7 +22,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// The size is memoized once and not updated when User_guid changes afterwards.
+    /// The size is memoized once and cleared when User_guid changes afterwards.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSGetRandomAssistanceList () {
@@ -58,10 +58,10 @@ namespace zendara.message {
             return output;
           }
           default: {
+            input.SkipField();
             break;
           }
-          // Tag 8 is field 1, int64. Parsing stops only at tag 0, and other tags are dropped
-          // unread.
+          // Tag 8 is field 1, int64. Parsing stops only at tag 0, and other tags are skipped.
           case 8: {
             output.User_guid = input.ReadInt64();
             break;

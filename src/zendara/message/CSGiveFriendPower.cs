@@ -22,7 +22,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// The size is cached on first use. Set Friend_guid before sizing or writing.
+    /// The size is cached on first use and cleared when Friend_guid is set.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSGiveFriendPower () {
@@ -58,10 +58,11 @@ namespace zendara.message {
             return output;
           }
           default: {
+            input.SkipField();
             break;
           }
-          // Field 1 is read as int64. Tags other than 0 and 8 are ignored without consuming their
-          // payload.
+          // Field 1 is read as int64. Tags other than 0 and 8 have their payload
+          // skipped.
           case 8: {
             output.Friend_guid = input.ReadInt64();
             break;

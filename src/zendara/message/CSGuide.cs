@@ -38,7 +38,7 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Memoized once. Later changes to Player_guid or Finish_step leave this size out of date.
+    /// Memoized once. Later changes to Player_guid or Finish_step clear it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public   CSGuide () {
@@ -79,9 +79,9 @@ namespace zendara.message {
           case 0: {
             return output;
           }
-          // Unknown tags are skipped without their value bytes being read, and tag 0 is the only
-          // return.
+          // Unknown tags have their value bytes skipped, and tag 0 is the only return.
           default: {
+            input.SkipField();
             break;
           }
           // Tag 8 is Player_guid read as int32, and tag 16 is Finish_step. If a tag repeats, the

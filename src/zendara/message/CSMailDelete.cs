@@ -10,8 +10,8 @@ namespace zendara.message {
     private bool hasMail_id;
     private long mail_id_;
     /// <summary>
-    /// -1 marks the size as not yet computed; setters do not reset it, so a size cached before a
-    /// later Set stays stale.
+    /// -1 marks the size as not yet computed; setters reset it, so a size cached before a later
+    /// Set is computed again.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public bool HasMail_id {
@@ -28,6 +28,7 @@ namespace zendara.message {
       }
     }
     public void SetMail_id(long value) {
+      memoizedSerializedSize = -1;
       hasMail_id = true;
       mail_id_ = value;
     }
@@ -63,8 +64,12 @@ namespace zendara.message {
           }
           case 8: {
             // Tag 8 is field 1 with varint wire type 0 (1 << 3 | 0); tags not matched by a case
-            // are neither stored nor skipped.
+            // are skipped.
             _b.Mail_id = input.ReadInt64();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

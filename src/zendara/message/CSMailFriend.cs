@@ -24,6 +24,7 @@ namespace zendara.message {
       }
     }
     public void SetMail_id(long value) {
+      memoizedSerializedSize = -1;
       hasMail_id = true;
       mail_id_ = value;
     }
@@ -31,7 +32,7 @@ namespace zendara.message {
     private bool hasState;
     private int state_;
     /// <summary>
-    /// Cached size, shared by both fields and never cleared by SetMail_id or SetState.
+    /// Cached size, shared by both fields and cleared by SetMail_id or SetState.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public bool HasState {
@@ -48,6 +49,7 @@ namespace zendara.message {
       }
     }
     public void SetState(int value) {
+      memoizedSerializedSize = -1;
       hasState = true;
       state_ = value;
     }
@@ -97,6 +99,10 @@ namespace zendara.message {
             // Tag 16 is field 2 as a varint; a negative state reads back as a sign-extended 64-bit
             // varint.
             _b.State = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

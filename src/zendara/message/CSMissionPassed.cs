@@ -22,6 +22,7 @@ namespace zendara.message {
       set { SetMissionId(value); }
     }
     public void SetMissionId(int value) {
+      memoizedSerializedSize = -1;
       hasMissionId = true;
       missionId_ = value;
     }
@@ -39,6 +40,7 @@ namespace zendara.message {
       set { SetTimes(value); }
     }
     public void SetTimes(int value) {
+      memoizedSerializedSize = -1;
       hasTimes = true;
       times_ = value;
     }
@@ -78,6 +80,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -25,6 +25,7 @@ namespace zendara.message {
       set { SetPlayer_guid(value); }
     }
     public void SetPlayer_guid(int value) {
+      memoizedSerializedSize = -1;
       hasPlayer_guid = true;
       player_guid_ = value;
     }
@@ -38,6 +39,7 @@ namespace zendara.message {
       set { SetType(value); }
     }
     public void SetType(int value) {
+      memoizedSerializedSize = -1;
       hasType = true;
       type_ = value;
     }
@@ -77,6 +79,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -27,6 +27,7 @@ namespace zendara.message {
       set { SetHero_cardguid(value); }
     }
     public void SetHero_cardguid(long value) {
+      memoizedSerializedSize = -1;
       hasHero_cardguid = true;
       hero_cardguid_ = value;
     }
@@ -40,6 +41,7 @@ namespace zendara.message {
       set { SetSwallowed_cardguid(value); }
     }
     public void SetSwallowed_cardguid(long value) {
+      memoizedSerializedSize = -1;
       hasSwallowed_cardguid = true;
       swallowed_cardguid_ = value;
     }
@@ -79,6 +81,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {
@@ -113,6 +116,7 @@ namespace zendara.message {
       set { SetHero_cardguid(value); }
     }
     public void SetHero_cardguid(long value) {
+      memoizedSerializedSize = -1;
       hasHero_cardguid = true;
       hero_cardguid_ = value;
     }
@@ -127,6 +131,7 @@ namespace zendara.message {
       return swallowed_cardguid_[index];
     }
     public void AddSwallowed_cardguid(long value) {
+      memoizedSerializedSize = -1;
       swallowed_cardguid_.Add(value);
     }
     private int memoizedSerializedSize = -1;
@@ -170,6 +175,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -24,6 +24,7 @@ namespace zendara.message {
       set { SetGuid(value); }
     }
     public void SetGuid(long value) {
+      memoizedSerializedSize = -1;
       hasGuid = true;
       guid_ = value;
     }
@@ -57,6 +58,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -28,6 +28,7 @@ namespace zendara.message {
       set { SetGoodsId(value); }
     }
     public void SetGoodsId(int value) {
+      memoizedSerializedSize = -1;
       hasGoodsId = true;
       goodsId_ = value;
     }
@@ -41,6 +42,7 @@ namespace zendara.message {
       set { SetProductId(value); }
     }
     public void SetProductId(string value) {
+      memoizedSerializedSize = -1;
       hasProductId = true;
       productId_ = value;
     }
@@ -54,6 +56,7 @@ namespace zendara.message {
       set { SetOrderId(value); }
     }
     public void SetOrderId(string value) {
+      memoizedSerializedSize = -1;
       hasOrderId = true;
       orderId_ = value;
     }
@@ -67,6 +70,7 @@ namespace zendara.message {
       set { SetPlatform(value); }
     }
     public void SetPlatform(int value) {
+      memoizedSerializedSize = -1;
       hasPlatform = true;
       platform_ = value;
     }
@@ -80,6 +84,7 @@ namespace zendara.message {
       set { SetGoodprice(value); }
     }
     public void SetGoodprice(int value) {
+      memoizedSerializedSize = -1;
       hasGoodprice = true;
       goodprice_ = value;
     }
@@ -137,6 +142,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -25,6 +25,7 @@ namespace zendara.message {
       set { SetShopTypeId(value); }
     }
     public void SetShopTypeId(int value) {
+      memoizedSerializedSize = -1;
       hasShopTypeId = true;
       shopTypeId_ = value;
     }
@@ -38,6 +39,7 @@ namespace zendara.message {
       set { SetCount(value); }
     }
     public void SetCount(int value) {
+      memoizedSerializedSize = -1;
       hasCount = true;
       count_ = value;
     }
@@ -77,6 +79,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -24,6 +24,7 @@ namespace zendara.message {
       set { SetId(value); }
     }
     public void SetId(int value) {
+      memoizedSerializedSize = -1;
       hasId = true;
       id_ = value;
     }
@@ -57,6 +58,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

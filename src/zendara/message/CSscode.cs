@@ -24,6 +24,7 @@ namespace zendara.message {
       set { SetScode(value); }
     }
     public void SetScode(string value) {
+      memoizedSerializedSize = -1;
       hasScode = true;
       scode_ = value;
     }
@@ -57,6 +58,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 10: {

@@ -45,6 +45,7 @@ namespace zendara.message
 
         public void AddWuxingInfo(WuxingInfo value)
         {
+            memoizedSerializedSize = -1;
             wuxingInfo_.Add(value);
         }
 
@@ -65,6 +66,7 @@ namespace zendara.message
 
         public void AddSuipianInfo(SuipianInfo value)
         {
+            memoizedSerializedSize = -1;
             suipianInfo_.Add(value);
         }
 
@@ -77,6 +79,7 @@ namespace zendara.message
 
         public void SetStarNum(int value)
         {
+            memoizedSerializedSize = -1;
             hasStarNum = true;
             starNum_ = value;
         }
@@ -175,6 +178,11 @@ namespace zendara.message
 				case 24:
 				{
 					_this.StarNum = input.ReadInt32();
+					break;
+				}
+				default:
+				{
+					input.SkipField();
 					break;
 				}
 				}

@@ -27,6 +27,7 @@ namespace zendara.message {
       set { SetResult(value); }
     }
     public void SetResult(int value) {
+      memoizedSerializedSize = -1;
       hasResult = true;
       result_ = value;
     }
@@ -42,6 +43,7 @@ namespace zendara.message {
       set { SetGoodsId(value); }
     }
     public void SetGoodsId(int value) {
+      memoizedSerializedSize = -1;
       hasGoodsId = true;
       goodsId_ = value;
     }
@@ -57,6 +59,7 @@ namespace zendara.message {
       set { SetPlayerDollar(value); }
     }
     public void SetPlayerDollar(int value) {
+      memoizedSerializedSize = -1;
       hasPlayerDollar = true;
       playerDollar_ = value;
     }
@@ -75,6 +78,7 @@ namespace zendara.message {
       set { SetOrderId(value); }
     }
     public void SetOrderId(string value) {
+      memoizedSerializedSize = -1;
       hasOrderId = true;
       orderId_ = value;
     }
@@ -90,12 +94,13 @@ namespace zendara.message {
       set { SetGoodsPrice(value); }
     }
     public void SetGoodsPrice(int value) {
+      memoizedSerializedSize = -1;
       hasGoodsPrice = true;
       goodsPrice_ = value;
     }
     /// <summary>
-    /// -1 means the size has not been computed yet. Once computed, it is kept. The setters do not
-    /// reset it, so later calls return the first result.
+    /// -1 means the size has not been computed yet. Once computed, it is kept until a setter resets
+    /// it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize() {
@@ -158,6 +163,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           // Tag = (field number << 3) | wire type. For example, field 1 as a varint gives (1 << 3)
@@ -217,6 +223,7 @@ namespace zendara.message {
       return product_[index];
     }
     public void AddProduct(global::zendara.message.ProductInfo value) {
+      memoizedSerializedSize = -1;
       product_.Add(value);
     }
     private int memoizedSerializedSize = -1;
@@ -254,6 +261,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           // (1 << 3) | 2 = 10. Every occurrence appends a new ProductInfo, so the order on the
@@ -295,6 +303,7 @@ namespace zendara.message {
       set { SetResult(value); }
     }
     public void SetResult(int value) {
+      memoizedSerializedSize = -1;
       hasResult = true;
       result_ = value;
     }
@@ -310,6 +319,7 @@ namespace zendara.message {
       set { SetGoodsId(value); }
     }
     public void SetGoodsId(int value) {
+      memoizedSerializedSize = -1;
       hasGoodsId = true;
       goodsId_ = value;
     }
@@ -325,6 +335,7 @@ namespace zendara.message {
       set { SetPlayerDollar(value); }
     }
     public void SetPlayerDollar(int value) {
+      memoizedSerializedSize = -1;
       hasPlayerDollar = true;
       playerDollar_ = value;
     }
@@ -340,11 +351,13 @@ namespace zendara.message {
       set { SetOrderId(value); }
     }
     public void SetOrderId(string value) {
+      memoizedSerializedSize = -1;
       hasOrderId = true;
       orderId_ = value;
     }
     /// <summary>
-    /// Same caching rule as above: the size is computed on the first call and then reused.
+    /// Same caching rule as above: the size is computed on the first call and then reused until a
+    /// setter clears it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize() {
@@ -392,6 +405,7 @@ namespace zendara.message {
             return target;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -36,6 +36,7 @@ namespace zendara.message
 
         public void SetItemId(int value)
         {
+            memoizedSerializedSize = -1;
             hasItemId = true;
             itemId_ = value;
         }
@@ -49,6 +50,7 @@ namespace zendara.message
 
         public void SetCount(int value)
         {
+            memoizedSerializedSize = -1;
             hasCount = true;
             count_ = value;
         }
@@ -107,6 +109,11 @@ namespace zendara.message
 				case 16:
 				{
 					_this.Count = input.ReadInt32();
+					break;
+				}
+				default:
+				{
+					input.SkipField();
 					break;
 				}
 				}

@@ -30,6 +30,7 @@ namespace zendara.message {
     }
 
     public void SetState(int value) {
+      memoizedSerializedSize = -1;
       hasState = true;
       state_ = value;
     }
@@ -64,6 +65,10 @@ namespace zendara.message {
           }
           case 8: {
             _rmessage.State = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }
@@ -106,6 +111,7 @@ namespace zendara.message {
     }
 
     public void SetState(int value) {
+      memoizedSerializedSize = -1;
       hasState = true;
       state_ = value;
     }
@@ -136,6 +142,10 @@ namespace zendara.message {
           }
           case 8: {
             _rmessage.State = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }
@@ -192,6 +202,7 @@ namespace zendara.message {
       return pbMail_[index];
     }
     public void AddPbMail(global::zendara.message.PBMail value) {
+      memoizedSerializedSize = -1;
       pbMail_.Add(value);
     }
 
@@ -211,6 +222,7 @@ namespace zendara.message {
     }
 
     public void SetIsfull(int value) {
+      memoizedSerializedSize = -1;
       hasIsfull = true;
       isfull_ = value;
     }
@@ -231,6 +243,7 @@ namespace zendara.message {
     }
 
     public void SetFriendIsfull(int value) {
+      memoizedSerializedSize = -1;
       hasFriendIsfull = true;
       friendIsfull_ = value;
     }
@@ -251,12 +264,13 @@ namespace zendara.message {
     }
 
     public void SetNoReadMail(int value) {
+      memoizedSerializedSize = -1;
       hasNoReadMail = true;
       noReadMail_ = value;
     }
     /// <summary>
     /// Each mail costs tag + length varint + body, e.g. two 50-byte mails add 2 × (1 + 1 + 50) =
-    /// 104 bytes. Because the total is cached, mails added after the first call are left out.
+    /// 104 bytes. The total is cached, and adding a mail clears it.
     /// </summary>
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
@@ -326,6 +340,10 @@ namespace zendara.message {
             _rmessage.NoReadMail = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField();
+            break;
+          }
         }
       }
     }
@@ -371,6 +389,7 @@ namespace zendara.message {
     }
 
     public void SetState(int value) {
+      memoizedSerializedSize = -1;
       hasState = true;
       state_ = value;
     }
@@ -401,6 +420,10 @@ namespace zendara.message {
           }
           case 8: {
             _rmessage.State = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }
@@ -442,6 +465,7 @@ namespace zendara.message {
     }
 
     public void SetState(int value) {
+      memoizedSerializedSize = -1;
       hasState = true;
       state_ = value;
     }
@@ -476,6 +500,10 @@ namespace zendara.message {
           }
           case 8: {
             _rmessage.State = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

@@ -38,6 +38,7 @@ namespace zendara.message
 
         public void SetBattleId(int value)
         {
+            memoizedSerializedSize = -1;
             hasBattleId = true;
             battleId_ = value;
         }
@@ -51,6 +52,7 @@ namespace zendara.message
 
         public void SetCount(int value)
         {
+            memoizedSerializedSize = -1;
             hasCount = true;
             count_ = value;
         }
@@ -64,6 +66,7 @@ namespace zendara.message
 
         public void SetMaxStarHis(int value)
         {
+            memoizedSerializedSize = -1;
             hasMaxStarHis = true;
             maxStarHis_ = value;
         }
@@ -134,6 +137,11 @@ namespace zendara.message
 				case 24:
 				{
 					_this.MaxStarHis = input.ReadInt32();
+					break;
+				}
+				default:
+				{
+					input.SkipField();
 					break;
 				}
 				}

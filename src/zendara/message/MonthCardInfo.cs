@@ -50,6 +50,7 @@ namespace zendara.message
 
         public void SetTotalTime(int value)
         {
+            memoizedSerializedSize = -1;
             hasTotalTime = true;
             totalTime_ = value;
         }
@@ -63,6 +64,7 @@ namespace zendara.message
 
         public void SetRemainTime(int value)
         {
+            memoizedSerializedSize = -1;
             hasRemainTime = true;
             remainTime_ = value;
         }
@@ -76,6 +78,7 @@ namespace zendara.message
 
         public void SetTotalPurchase(int value)
         {
+            memoizedSerializedSize = -1;
             hasTotalPurchase = true;
             totalPurchase_ = value;
         }
@@ -89,6 +92,7 @@ namespace zendara.message
 
         public void SetCurrentPurchase(int value)
         {
+            memoizedSerializedSize = -1;
             hasCurrentPurchase = true;
             currentPurchase_ = value;
         }
@@ -110,6 +114,7 @@ namespace zendara.message
 
         public void AddRewards(MonthReward value)
         {
+            memoizedSerializedSize = -1;
             rewards_.Add(value);
         }
 
@@ -122,6 +127,7 @@ namespace zendara.message
 
         public void SetMonthCardState(int value)
         {
+            memoizedSerializedSize = -1;
             hasMonthCardState = true;
             monthCardState_ = value;
         }
@@ -135,6 +141,7 @@ namespace zendara.message
 
         public void SetRewardRemainDays(int value)
         {
+            memoizedSerializedSize = -1;
             hasRewardRemainDays = true;
             rewardRemainDays_ = value;
         }
@@ -262,6 +269,11 @@ namespace zendara.message
 				case 56:
 				{
 					_this.RewardRemainDays = input.ReadInt32();
+					break;
+				}
+				default:
+				{
+					input.SkipField();
 					break;
 				}
 				}

@@ -41,6 +41,7 @@ namespace zendara.message
 
         public void SetType(int value)
         {
+            memoizedSerializedSize = -1;
             hasType = true;
             type_ = value;
         }
@@ -54,6 +55,7 @@ namespace zendara.message
 
         public void SetId(int value)
         {
+            memoizedSerializedSize = -1;
             hasId = true;
             id_ = value;
         }
@@ -67,6 +69,7 @@ namespace zendara.message
 
         public void SetNum(int value)
         {
+            memoizedSerializedSize = -1;
             hasNum = true;
             num_ = value;
         }
@@ -139,6 +142,11 @@ namespace zendara.message
 				case 24:
 				{
 					_this.Num = input.ReadInt32();
+					break;
+				}
+				default:
+				{
+					input.SkipField();
 					break;
 				}
 				}

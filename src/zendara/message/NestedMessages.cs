@@ -14,6 +14,7 @@ namespace zendara.message {
 
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       while (input.ReadTag() != 0) {
+        input.SkipField();
       }
       return _base;
     }
@@ -37,6 +38,7 @@ namespace zendara.message {
 
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       while (input.ReadTag() != 0) {
+        input.SkipField();
       }
       return _base;
     }
@@ -60,6 +62,7 @@ namespace zendara.message {
 
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       while (input.ReadTag() != 0) {
+        input.SkipField();
       }
       return _base;
     }
@@ -83,6 +86,7 @@ namespace zendara.message {
 
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       while (input.ReadTag() != 0) {
+        input.SkipField();
       }
       return _base;
     }
@@ -106,6 +110,7 @@ namespace zendara.message {
 
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       while (input.ReadTag() != 0) {
+        input.SkipField();
       }
       return _base;
     }

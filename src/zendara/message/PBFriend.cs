@@ -36,6 +36,7 @@ namespace zendara.message
         /// 0 that was set explicitly still gets written, while a field never set does not.
         /// </summary>
         public void SetGuid(long value) {
+          memoizedSerializedSize = -1;
           hasGuid = true;
           guid_ = value;
         }
@@ -55,6 +56,7 @@ namespace zendara.message
           set { SetName(value); }
         }
         public void SetName(string value) {
+          memoizedSerializedSize = -1;
           hasName = true;
           name_ = value;
         }
@@ -70,6 +72,7 @@ namespace zendara.message
           set { SetLevel(value); }
         }
         public void SetLevel(int value) {
+          memoizedSerializedSize = -1;
           hasLevel = true;
           level_ = value;
         }
@@ -85,6 +88,7 @@ namespace zendara.message
           set { SetLast_online_hours(value); }
         }
         public void SetLast_online_hours(int value) {
+          memoizedSerializedSize = -1;
           hasLast_online_hours = true;
           last_online_hours_ = value;
         }
@@ -100,6 +104,7 @@ namespace zendara.message
           set { SetCan_give_power(value); }
         }
         public void SetCan_give_power(int value) {
+          memoizedSerializedSize = -1;
           hasCan_give_power = true;
           can_give_power_ = value;
         }
@@ -115,6 +120,7 @@ namespace zendara.message
           set { SetCan_get_power(value); }
         }
         public void SetCan_get_power(int value) {
+          memoizedSerializedSize = -1;
           hasCan_get_power = true;
           can_get_power_ = value;
         }
@@ -130,6 +136,7 @@ namespace zendara.message
           set { SetGive_power_day(value); }
         }
         public void SetGive_power_day(int value) {
+          memoizedSerializedSize = -1;
           hasGive_power_day = true;
           give_power_day_ = value;
         }
@@ -145,6 +152,7 @@ namespace zendara.message
           set { SetAccept_power_day(value); }
         }
         public void SetAccept_power_day(int value) {
+          memoizedSerializedSize = -1;
           hasAccept_power_day = true;
           accept_power_day_ = value;
         }
@@ -164,6 +172,7 @@ namespace zendara.message
           set { SetAssist_card_guid(value); }
         }
         public void SetAssist_card_guid(long value) {
+          memoizedSerializedSize = -1;
           hasAssist_card_guid = true;
           assist_card_guid_ = value;
         }
@@ -179,6 +188,7 @@ namespace zendara.message
           set { SetAssist_card_templet_id(value); }
         }
         public void SetAssist_card_templet_id(int value) {
+          memoizedSerializedSize = -1;
           hasAssist_card_templet_id = true;
           assist_card_templet_id_ = value;
         }
@@ -194,6 +204,7 @@ namespace zendara.message
           set { SetAssist_card_level(value); }
         }
         public void SetAssist_card_level(int value) {
+          memoizedSerializedSize = -1;
           hasAssist_card_level = true;
           assist_card_level_ = value;
         }
@@ -209,6 +220,7 @@ namespace zendara.message
           set { SetAssist_card_skill_id(value); }
         }
         public void SetAssist_card_skill_id(int value) {
+          memoizedSerializedSize = -1;
           hasAssist_card_skill_id = true;
           assist_card_skill_id_ = value;
         }
@@ -224,6 +236,7 @@ namespace zendara.message
           set { SetAssist_card_att_times(value); }
         }
         public void SetAssist_card_att_times(int value) {
+          memoizedSerializedSize = -1;
           hasAssist_card_att_times = true;
           assist_card_att_times_ = value;
         }
@@ -239,6 +252,7 @@ namespace zendara.message
           set { SetAssist_card_hp_times(value); }
         }
         public void SetAssist_card_hp_times(int value) {
+          memoizedSerializedSize = -1;
           hasAssist_card_hp_times = true;
           assist_card_hp_times_ = value;
         }
@@ -254,6 +268,7 @@ namespace zendara.message
           set { SetAssist_card_skill_lev(value); }
         }
         public void SetAssist_card_skill_lev(int value) {
+          memoizedSerializedSize = -1;
           hasAssist_card_skill_lev = true;
           assist_card_skill_lev_ = value;
         }
@@ -269,6 +284,7 @@ namespace zendara.message
           set { SetAssist_friendship_num(value); }
         }
         public void SetAssist_friendship_num(int value) {
+          memoizedSerializedSize = -1;
           hasAssist_friendship_num = true;
           assist_friendship_num_ = value;
         }
@@ -288,6 +304,7 @@ namespace zendara.message
           set { SetAssist_is_my_friend(value); }
         }
         public void SetAssist_is_my_friend(int value) {
+          memoizedSerializedSize = -1;
           hasAssist_is_my_friend = true;
           assist_is_my_friend_ = value;
         }
@@ -303,6 +320,7 @@ namespace zendara.message
           set { SetLast_logout_hours(value); }
         }
         public void SetLast_logout_hours(int value) {
+          memoizedSerializedSize = -1;
           hasLast_logout_hours = true;
           last_logout_hours_ = value;
         }
@@ -318,6 +336,7 @@ namespace zendara.message
           set { SetStudySkillLev(value); }
         }
         public void SetStudySkillLev(int value) {
+          memoizedSerializedSize = -1;
           hasStudySkillLev = true;
           studySkillLev_ = value;
         }
@@ -333,6 +352,7 @@ namespace zendara.message
           set { SetStudySkillID(value); }
         }
         public void SetStudySkillID(int value) {
+          memoizedSerializedSize = -1;
           hasStudySkillID = true;
           studySkillID_ = value;
         }
@@ -348,6 +368,7 @@ namespace zendara.message
           set { SetQxzbTopStar(value); }
         }
         public void SetQxzbTopStar(int value) {
+          memoizedSerializedSize = -1;
           hasQxzbTopStar = true;
           qxzbTopStar_ = value;
         }
@@ -363,6 +384,7 @@ namespace zendara.message
           set { SetSurpassLv(value); }
         }
         public void SetSurpassLv(int value) {
+          memoizedSerializedSize = -1;
           hasSurpassLv = true;
           surpassLv_ = value;
         }
@@ -371,7 +393,7 @@ namespace zendara.message
 
         /// <summary>
         /// -1 means the size has not been computed yet. Any other value is returned as is by
-        /// SerializedSize, so the first computed size is reused on later calls.
+        /// SerializedSize, so the computed size is reused until a setter changes a field.
         /// </summary>
         private int memoizedSerializedSize = -1;
 
@@ -387,7 +409,7 @@ namespace zendara.message
         public override int SerializedSize()
         {
           int size = memoizedSerializedSize;
-          // Returns the cached size without looking at the current field values again.
+          // Returns the cached size, which every setter clears.
           if (size != -1) return size;
 
           // Field numbers 1 to 9 are given as literals here and in WriteTo, while the rest use the
@@ -654,6 +676,10 @@ namespace zendara.message
               }
               case 176: {
                 _this.SurpassLv = input.ReadInt32();
+                break;
+              }
+              default: {
+                input.SkipField();
                 break;
               }
             }

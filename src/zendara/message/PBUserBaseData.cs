@@ -141,8 +141,8 @@ namespace zendara.message
 		private bool hasLastBattleData;
 
 		/// <summary>
-		/// Defaults to an empty instance instead of null, because sizing and writing dereference it
-		/// without checking its flag.
+		/// Defaults to an empty instance instead of null, so reading it never gives null before it is
+		/// set.
 		/// </summary>
 		private DataBattle lastBattleData_ = new DataBattle();
 
@@ -191,8 +191,8 @@ namespace zendara.message
 		private bool hasFengshuiInfo;
 
 		/// <summary>
-		/// Non-null default for the same reason as lastBattleData_: the size and write paths always
-		/// touch it.
+		/// Non-null default for the same reason as lastBattleData_: reading it never gives null
+		/// before it is set.
 		/// </summary>
 		private FengshuiInfo fengshuiInfo_ = new FengshuiInfo();
 
@@ -938,136 +938,158 @@ namespace zendara.message
 		/// </summary>
 		public void SetName(string value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasName = true;
 			this.name_ = value;
 		}
 
 		public void SetMail(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasMail = true;
 			this.mail_ = value;
 		}
 
 		public void SetLevel(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasLevel = true;
 			this.level_ = value;
 		}
 
 		public void SetExp(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasExp = true;
 			this.exp_ = value;
 		}
 
 		public void SetMoney(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasMoney = true;
 			this.money_ = value;
 		}
 
 		public void SetDollar(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasDollar = true;
 			this.dollar_ = value;
 		}
 
 		public void SetPower(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasPower = true;
 			this.power_ = value;
 		}
 
 		public void SetLeadership(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasLeadership = true;
 			this.leadership_ = value;
 		}
 
 		public void SetFriendpoint(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasFriendpoint = true;
 			this.friendpoint_ = value;
 		}
 
 		public void SetPowertime(long value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasPowertime = true;
 			this.powertime_ = value;
 		}
 
 		public void SetLuckyPoint(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasLuckyPoint = true;
 			this.luckyPoint_ = value;
 		}
 
 		public void SetFriendNumMax(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasFriendNumMax = true;
 			this.friendNumMax_ = value;
 		}
 
 		public void SetBagCapacity(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasBagCapacity = true;
 			this.bagCapacity_ = value;
 		}
 
 		public void SetNoReadMail(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasNoReadMail = true;
 			this.noReadMail_ = value;
 		}
 
 		public void SetNoGetQuest(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasNoGetQuest = true;
 			this.noGetQuest_ = value;
 		}
 
 		/// <summary>
 		/// A null value is stored as given and would fail in SerializedSize and WriteTo, which call
-		/// into it unconditionally.
+		/// into it once it is set.
 		/// </summary>
 		public void SetLastBattleData(DataBattle value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasLastBattleData = true;
 			this.lastBattleData_ = value;
 		}
 
 		public void SetIfFreeGamble(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasIfFreeGamble = true;
 			this.ifFreeGamble_ = value;
 		}
 
 		public void SetFreeCD(long value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasFreeCD = true;
 			this.freeCD_ = value;
 		}
 
 		public void SetPvptimes(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasPvptimes = true;
 			this.pvptimes_ = value;
 		}
 
 		public void SetPurchaseDollar(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasPurchaseDollar = true;
 			this.purchaseDollar_ = value;
 		}
 
 		public void SetDaysAfterFirstLogin(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasDaysAfterFirstLogin = true;
 			this.daysAfterFirstLogin_ = value;
 		}
 
 		public void SetFinish_step(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasFinish_step = true;
 			this.finish_step_ = value;
 		}
@@ -1082,91 +1104,104 @@ namespace zendara.message
 
 		public void AddBeforeDrops(DropBag value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.beforeDrops_.Add(value);
 		}
 
 		public void SetBuyMoneyTimes(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasBuyMoneyTimes = true;
 			this.buyMoneyTimes_ = value;
 		}
 
 		public void SetBuyPowerTimes(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasBuyPowerTimes = true;
 			this.buyPowerTimes_ = value;
 		}
 
 		public void SetGGLTimes(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasGGLTimes = true;
 			this.GGLTimes_ = value;
 		}
 
 		public void SetFengshuiInfo(FengshuiInfo value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasFengshuiInfo = true;
 			this.fengshuiInfo_ = value;
 		}
 
 		public void SetBBZTimes(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasBBZTimes = true;
 			this.BBZTimes_ = value;
 		}
 
 		public void SetBBZFlag(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasBBZFlag = true;
 			this.BBZFlag_ = value;
 		}
 
 		public void SetMonthCardFlag(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasMonthCardFlag = true;
 			this.monthCardFlag_ = value;
 		}
 
 		public void SetGglLastRewardID(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasGglLastRewardID = true;
 			this.gglLastRewardID_ = value;
 		}
 
 		public void SetPataTimes(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasPataTimes = true;
 			this.pataTimes_ = value;
 		}
 
 		public void SetPataNum(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasPataNum = true;
 			this.pataNum_ = value;
 		}
 
 		public void SetVipLev(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasVipLev = true;
 			this.vipLev_ = value;
 		}
 
 		public void SetPataMaxNum(int value)
 		{
+			this.memoizedSerializedSize = -1;
 			this.hasPataMaxNum = true;
 			this.pataMaxNum_ = value;
 		}
 
 		/// <summary>
-		/// Returns the encoded byte count and caches it on the first call. Optional scalars add to
+		/// Returns the encoded byte count and caches it until a setter clears it. Optional scalars add to
 		/// the total only when their has-flag is set.
 		/// </summary>
 		public override int SerializedSize()
 		{
 			int num = this.memoizedSerializedSize;
 			int result;
-			// -1 marks "not yet computed". The cached size is never reset by the setters or
-			// AddBeforeDrops, so a change made after the first call leaves a stale total.
+			// -1 marks "not yet computed". The setters and AddBeforeDrops reset the cached size,
+			// so a change made after the first call is counted again.
 			if (num != -1)
 			{
 				result = num;
@@ -1234,13 +1269,16 @@ namespace zendara.message
 				{
 					num += CodedOutputStream.ComputeInt32Size(16, this.NoGetQuest);
 				}
-				// LastBattleData is sized even when HasLastBattleData is false, because WriteTo
-				// always emits field 17; sizing and writing must stay in step or the memoized
+				// LastBattleData is sized only when HasLastBattleData is true, because WriteTo
+				// emits field 17 only then; sizing and writing must stay in step or the memoized
 				// total will not match the bytes written.
-				int num2 = this.LastBattleData.SerializedSize();
-				// Embedded message cost is tag plus length varint plus body. Field 17 needs a
-				// two-byte tag, so a 5-byte battle body adds 2 + 1 + 5 = 8 bytes.
-				num += CodedOutputStream.ComputeTagSize(17) + CodedOutputStream.ComputeRawVarint32Size((uint)num2) + num2;
+				if (this.HasLastBattleData)
+				{
+					int num2 = this.LastBattleData.SerializedSize();
+					// Embedded message cost is tag plus length varint plus body. Field 17 needs a
+					// two-byte tag, so a 5-byte battle body adds 2 + 1 + 5 = 8 bytes.
+					num += CodedOutputStream.ComputeTagSize(17) + CodedOutputStream.ComputeRawVarint32Size((uint)num2) + num2;
+				}
 				if (this.HasIfFreeGamble)
 				{
 					num += CodedOutputStream.ComputeInt32Size(18, this.IfFreeGamble);
@@ -1284,10 +1322,13 @@ namespace zendara.message
 				{
 					num += CodedOutputStream.ComputeInt32Size(27, this.GGLTimes);
 				}
-				// FengshuiInfo, like LastBattleData, is counted without checking its has-flag,
-				// matching the unconditional write of field 28.
-				int num4 = this.FengshuiInfo.SerializedSize();
-				num += CodedOutputStream.ComputeTagSize(28) + CodedOutputStream.ComputeRawVarint32Size((uint)num4) + num4;
+				// FengshuiInfo, like LastBattleData, is counted only when its has-flag is set,
+				// matching the write of field 28.
+				if (this.HasFengshuiInfo)
+				{
+					int num4 = this.FengshuiInfo.SerializedSize();
+					num += CodedOutputStream.ComputeTagSize(28) + CodedOutputStream.ComputeRawVarint32Size((uint)num4) + num4;
+				}
 				if (this.HasBBZTimes)
 				{
 					num += CodedOutputStream.ComputeInt32Size(29, this.BBZTimes);
@@ -1395,11 +1436,14 @@ namespace zendara.message
 			{
 				output.WriteInt32(16, this.NoGetQuest);
 			}
-			// Field 17 is written even when it was never set, so a reader always receives a
-			// LastBattleData, possibly the default-constructed one.
-			output.WriteTag(17, WireFormat.WireType.LengthDelimited);
-			output.WriteRawVarint32((uint)this.LastBattleData.SerializedSize());
-			this.LastBattleData.WriteTo(output);
+			// Field 17 is written only when it was set, so a reader sees HasLastBattleData as the
+			// sender had it.
+			if (this.HasLastBattleData)
+			{
+				output.WriteTag(17, WireFormat.WireType.LengthDelimited);
+				output.WriteRawVarint32((uint)this.LastBattleData.SerializedSize());
+				this.LastBattleData.WriteTo(output);
+			}
 			if (this.HasIfFreeGamble)
 			{
 				output.WriteInt32(18, this.IfFreeGamble);
@@ -1442,11 +1486,14 @@ namespace zendara.message
 			{
 				output.WriteInt32(27, this.GGLTimes);
 			}
-			// Field 28 is written unconditionally, like field 17, and must stay matched with the
-			// unconditional sizing in SerializedSize.
-			output.WriteTag(28, WireFormat.WireType.LengthDelimited);
-			output.WriteRawVarint32((uint)this.FengshuiInfo.SerializedSize());
-			this.FengshuiInfo.WriteTo(output);
+			// Field 28 is written only when set, like field 17, and must stay matched with the
+			// sizing in SerializedSize.
+			if (this.HasFengshuiInfo)
+			{
+				output.WriteTag(28, WireFormat.WireType.LengthDelimited);
+				output.WriteRawVarint32((uint)this.FengshuiInfo.SerializedSize());
+				this.FengshuiInfo.WriteTo(output);
+			}
 			if (this.HasBBZTimes)
 			{
 				output.WriteInt32(29, this.BBZTimes);
@@ -1624,9 +1671,9 @@ namespace zendara.message
 					break;
 				case 288u:
 					pBUserBaseData.PataMaxNum = input.ReadInt32();
-					// Tags that match no case are ignored without being read or skipped, so their
-					// payload bytes are left in the stream and are read next as if they were a
-					// tag.
+					break;
+				default:
+					input.SkipField();
 					break;
 				}
 			}

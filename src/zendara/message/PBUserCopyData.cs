@@ -17,8 +17,8 @@ namespace zendara.message
         private PopsicleList<MissionInfo> normalCopy_ = new PopsicleList<MissionInfo>();
         public const int normalCopyFieldNumber = 2;
         /// <summary>
-        /// A value of -1 means the size has not been computed yet. Once it is set, it is never
-        /// cleared, so adding an entry after SerializedSize has run leaves a stale size.
+        /// A value of -1 means the size has not been computed yet. Adding an entry clears it, so
+        /// an entry added after SerializedSize has run is counted again.
         /// </summary>
         private int memoizedSerializedSize = -1;
         public PBUserCopyData()
@@ -40,6 +40,7 @@ namespace zendara.message
         }
         public void AddActivityCopy(CopyInfo value)
         {
+            memoizedSerializedSize = -1;
             this.activityCopy_.Add(value);
         }
 
@@ -57,14 +58,14 @@ namespace zendara.message
         }
         public void AddNormalCopy(MissionInfo value)
         {
+            memoizedSerializedSize = -1;
             this.normalCopy_.Add(value);
         }
 
         public override int SerializedSize()
         {
             int num = memoizedSerializedSize;
-            // Returns the cached size. This relies on the message not changing after the first
-            // call.
+            // Returns the cached size, which adding an entry clears.
             if (num != -1) return num;
             
             num = 0;
@@ -117,7 +118,7 @@ namespace zendara.message
             {
                 // A tag is the field number shifted left by three, plus the wire type. For
                 // example, 10 = (1<<3)|2 and 18 = (2<<3)|2, both length-delimited. Any other tag
-                // falls through without its payload being consumed.
+                // has its payload skipped.
                 switch (num)
                 {
                     case 10:
@@ -134,6 +135,11 @@ namespace zendara.message
                         MissionInfo subBuilder = new MissionInfo();
                         input.ReadMessage(subBuilder);
                         thiz.AddNormalCopy(subBuilder);
+                        break;
+                    }
+                    default:
+                    {
+                        input.SkipField();
                         break;
                     }
                 }

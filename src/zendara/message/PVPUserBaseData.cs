@@ -53,8 +53,8 @@ namespace zendara.message
         private int surpassLv_;
         public const int surpassLvFieldNumber = 12;
         /// <summary>
-        /// A value of -1 means not computed yet. The cached size is never reset, so any setter
-        /// called after the first SerializedSize leaves it stale.
+        /// A value of -1 means not computed yet. Any setter called after the first
+        /// SerializedSize resets the cached size.
         /// </summary>
         private int memoizedSerializedSize = -1;
         public PVPUserBaseData()
@@ -72,6 +72,7 @@ namespace zendara.message
         }
         public void SetNGuid(long value)
         {
+            memoizedSerializedSize = -1;
             // Setting the flag is what makes the field part of the output. Assigning the backing
             // field directly would skip serialization.
             hasNGuid = true;
@@ -93,6 +94,7 @@ namespace zendara.message
         /// </summary>
         public void SetName(string value)
         {
+            memoizedSerializedSize = -1;
             hasName = true;
             name_ = value;
         }
@@ -108,6 +110,7 @@ namespace zendara.message
         }
         public void SetNTempleID(int value)
         {
+            memoizedSerializedSize = -1;
             hasNTempleID = true;
             nTempleID_ = value;
         }
@@ -123,6 +126,7 @@ namespace zendara.message
         }
         public void SetNLevel(int value)
         {
+            memoizedSerializedSize = -1;
             hasNLevel = true;
             nLevel_ = value;
         }
@@ -138,6 +142,7 @@ namespace zendara.message
         }
         public void SetNRank(int value)
         {
+            memoizedSerializedSize = -1;
             hasNRank = true;
             nRank_ = value;
         }
@@ -153,6 +158,7 @@ namespace zendara.message
         }
         public void SetNFight(int value)
         {
+            memoizedSerializedSize = -1;
             hasNFight = true;
             nFight_ = value;
         }
@@ -168,6 +174,7 @@ namespace zendara.message
         }
         public void SetSkill_level(int value)
         {
+            memoizedSerializedSize = -1;
             hasSkill_level = true;
             skill_level_ = value;
         }
@@ -183,6 +190,7 @@ namespace zendara.message
         }
         public void SetAdd_quality_att(int value)
         {
+            memoizedSerializedSize = -1;
             hasAdd_quality_att = true;
             add_quality_att_ = value;
         }
@@ -198,6 +206,7 @@ namespace zendara.message
         }
         public void SetAdd_quality_hp(int value)
         {
+            memoizedSerializedSize = -1;
             hasAdd_quality_hp = true;
             add_quality_hp_ = value;
         }
@@ -213,6 +222,7 @@ namespace zendara.message
         }
         public void SetStudySkillLev(int value)
         {
+            memoizedSerializedSize = -1;
             hasStudySkillLev = true;
             studySkillLev_ = value;
         }
@@ -228,6 +238,7 @@ namespace zendara.message
         }
         public void SetStudySkillID(int value)
         {
+            memoizedSerializedSize = -1;
             hasStudySkillID = true;
             studySkillID_ = value;
         }
@@ -243,6 +254,7 @@ namespace zendara.message
         }
         public void SetSurpassLv(int value)
         {
+            memoizedSerializedSize = -1;
             hasSurpassLv = true;
             surpassLv_ = value;
         }
@@ -444,6 +456,11 @@ namespace zendara.message
                     case 96:
                     {
                         thiz.SurpassLv = input.ReadInt32();
+                        break;
+                    }
+                    default:
+                    {
+                        input.SkipField();
                         break;
                     }
                 }

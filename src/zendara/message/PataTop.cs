@@ -41,7 +41,7 @@ namespace zendara.message
         private int rank_;
         public const int rankFieldNumber = 7;
         /// <summary>
-        /// A value of -1 marks the size as not yet computed. The cache is never reset after a
+        /// A value of -1 marks the size as not yet computed. The cache is reset whenever a
         /// setter is called.
         /// </summary>
         private int memoizedSerializedSize = -1;
@@ -58,6 +58,7 @@ namespace zendara.message
         }
         public void SetPlayerId(int value)
         {
+            memoizedSerializedSize = -1;
             // The has-flag drives serialization and IsInitialized. Only the setter raises it.
             hasPlayerId = true;
             playerId_ = value;
@@ -74,6 +75,7 @@ namespace zendara.message
         }
         public void SetName(string value)
         {
+            memoizedSerializedSize = -1;
             hasName = true;
             name_ = value;
         }
@@ -89,6 +91,7 @@ namespace zendara.message
         }
         public void SetLevel(int value)
         {
+            memoizedSerializedSize = -1;
             hasLevel = true;
             level_ = value;
         }
@@ -104,6 +107,7 @@ namespace zendara.message
         }
         public void SetCombatPower(int value)
         {
+            memoizedSerializedSize = -1;
             hasCombatPower = true;
             combatPower_ = value;
         }
@@ -119,6 +123,7 @@ namespace zendara.message
         }
         public void SetCardId(int value)
         {
+            memoizedSerializedSize = -1;
             hasCardId = true;
             cardId_ = value;
         }
@@ -134,6 +139,7 @@ namespace zendara.message
         }
         public void SetFloor(int value)
         {
+            memoizedSerializedSize = -1;
             hasFloor = true;
             floor_ = value;
         }
@@ -149,6 +155,7 @@ namespace zendara.message
         }
         public void SetRank(int value)
         {
+            memoizedSerializedSize = -1;
             hasRank = true;
             rank_ = value;
         }
@@ -156,7 +163,7 @@ namespace zendara.message
         public override int SerializedSize()
         {
             int num = memoizedSerializedSize;
-            // Returns the cached size, assuming nothing has been set since it was stored.
+            // Returns the cached size, which every setter clears.
             if (num != -1) return num;
 
             num = 0;
@@ -241,8 +248,8 @@ namespace zendara.message
                 // 2, the string. The others are varints 1 and 3 to 7.
                 switch (num)
                 {
-                    // A repeated tag overwrites the earlier value. Tags not listed here do
-                    // nothing.
+                    // A repeated tag overwrites the earlier value. Tags not listed here have
+                    // their values skipped.
                     case 8:
                         {
                             thiz.PlayerId = input.ReadInt32();
@@ -276,6 +283,11 @@ namespace zendara.message
                     case 56:
                         {
                             thiz.Rank = input.ReadInt32();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField();
                             break;
                         }
                 }

@@ -43,7 +43,7 @@ namespace zendara.message
         private string goodDec_ = string.Empty;
         public const int goodDecFieldNumber = 7;
         /// <summary>
-        /// A value of -1 means the size has not been computed. Once set, it is never invalidated.
+        /// A value of -1 means the size has not been computed. Every setter invalidates it.
         /// </summary>
         private int memoizedSerializedSize = -1;
         public ProductInfo() { }
@@ -59,6 +59,7 @@ namespace zendara.message
         }
         public void SetGoodsId(int value)
         {
+            memoizedSerializedSize = -1;
             hasGoodsId = true;
             goodsId_ = value;
         }
@@ -74,6 +75,7 @@ namespace zendara.message
         }
         public void SetProductId(string value)
         {
+            memoizedSerializedSize = -1;
             // Setting the has-flag here is what puts productId into the output and satisfies
             // IsInitialized.
             hasProductId = true;
@@ -91,6 +93,7 @@ namespace zendara.message
         }
         public void SetGoodsIcon(string value)
         {
+            memoizedSerializedSize = -1;
             hasGoodsIcon = true;
             goodsIcon_ = value;
         }
@@ -106,6 +109,7 @@ namespace zendara.message
         }
         public void SetGoodsNumber(int value)
         {
+            memoizedSerializedSize = -1;
             hasGoodsNumber = true;
             goodsNumber_ = value;
         }
@@ -121,6 +125,7 @@ namespace zendara.message
         }
         public void SetGoodsPrice(string value)
         {
+            memoizedSerializedSize = -1;
             hasGoodsPrice = true;
             goodsPrice_ = value;
         }
@@ -136,6 +141,7 @@ namespace zendara.message
         }
         public void SetGoodsName(string value)
         {
+            memoizedSerializedSize = -1;
             hasGoodsName = true;
             goodsName_ = value;
         }
@@ -151,6 +157,7 @@ namespace zendara.message
         }
         public void SetGoodDec(string value)
         {
+            memoizedSerializedSize = -1;
             hasGoodDec = true;
             goodDec_ = value;
         }
@@ -158,7 +165,7 @@ namespace zendara.message
         public override int SerializedSize()
         {
             int num = memoizedSerializedSize;
-            // Returns the cached size, assuming no setter has run since it was stored.
+            // Returns the cached size, which every setter clears.
             if (num != -1) return num;
 
             num = 0;
@@ -244,7 +251,7 @@ namespace zendara.message
                 // 18, 26, 42, 50 and 58 for fields 2, 3, 5, 6 and 7.
                 switch (num)
                 {
-                    // Tags not listed here do nothing. A repeated tag replaces the earlier value.
+                    // Tags not listed here have their values skipped. A repeated tag replaces the earlier value.
                     case 8:
                         {
                             thiz.GoodsId = input.ReadInt32();
@@ -278,6 +285,11 @@ namespace zendara.message
                     case 58:
                         {
                             thiz.GoodDec = input.ReadString();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField();
                             break;
                         }
                 }

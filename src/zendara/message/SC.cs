@@ -39,6 +39,7 @@ namespace zendara.message {
       return product_[index];
     }
     public void AddProduct(global::zendara.message.ProductInfo value) {
+      memoizedSerializedSize = -1;
       product_.Add(value);
     }
 
@@ -51,8 +52,7 @@ namespace zendara.message {
     /// </summary>
     private int memoizedSerializedSize = -1;
     /// <summary>
-    /// The first result is cached, so later AddProduct calls are not reflected in the value this
-    /// returns afterwards.
+    /// The result is cached until AddProduct clears it.
     /// </summary>
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
@@ -102,6 +102,10 @@ namespace zendara.message {
 						result.AddProduct(subBuilder);
 						break;
 					}
+          default: {
+						input.SkipField();
+						break;
+          }
 				}
       }
     }
@@ -142,6 +146,7 @@ namespace zendara.message {
     /// written.
     /// </summary>
     public void SetResult(int value) {
+			memoizedSerializedSize = -1;
 			hasResult = true;
       result_ = value;
     }
@@ -157,6 +162,7 @@ namespace zendara.message {
       set { SetGoodsId(value); }
     }
     public void SetGoodsId(int value) {
+			memoizedSerializedSize = -1;
 			hasGoodsId = true;
       goodsId_ = value;
     }
@@ -172,6 +178,7 @@ namespace zendara.message {
       set { SetPlayerDollar(value); }
     }
     public void SetPlayerDollar(int value) {
+			memoizedSerializedSize = -1;
 			hasPlayerDollar = true;
       playerDollar_ = value;
     }
@@ -190,6 +197,7 @@ namespace zendara.message {
       set { SetOrderId(value); }
     }
     public void SetOrderId(string value) {
+			memoizedSerializedSize = -1;
 			hasOrderId = true;
       orderId_ = value;
     }
@@ -205,6 +213,7 @@ namespace zendara.message {
       set { SetVipLev(value); }
     }
     public void SetVipLev(int value) {
+			memoizedSerializedSize = -1;
 			hasVipLev = true;
       vipLev_ = value;
     }
@@ -294,6 +303,10 @@ namespace zendara.message {
             result.VipLev = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField();
+            break;
+          }
 				}
       }
     }
@@ -332,6 +345,7 @@ namespace zendara.message {
       set { SetState(value); }
     }
     public void SetState(int value) {
+			memoizedSerializedSize = -1;
 			hasState = true;
       state_ = value;
     }
@@ -369,6 +383,10 @@ namespace zendara.message {
 					}
           case 8: {
             result.State = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
 				}
@@ -409,6 +427,7 @@ namespace zendara.message {
       set { SetActivityData(value); }
     }
     public void SetActivityData(global::zendara.message.ActivityInfo value) {
+			memoizedSerializedSize = -1;
 			hasActivityData = true;
       activityData_ = value;
     }
@@ -424,19 +443,22 @@ namespace zendara.message {
       }
 
       size = 0;
-      // The nested message is counted whether or not HasActivityData is set, so an unset field
-      // still costs at least 2 bytes: a tag and a zero length.
-      int activityDataSize = ActivityData.SerializedSize();
-      size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)activityDataSize) + activityDataSize;
+      // The nested message is counted only when HasActivityData is set.
+      if (HasActivityData) {
+        int activityDataSize = ActivityData.SerializedSize();
+        size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)activityDataSize) + activityDataSize;
+      }
       memoizedSerializedSize = size;
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
       int size = SerializedSize();
-      // Written unconditionally, matching the size above; the two must stay in step.
-      output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)ActivityData.SerializedSize());
-      ActivityData.WriteTo(output);
+      // Written only when set, matching the size above; the two must stay in step.
+      if (HasActivityData) {
+        output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)ActivityData.SerializedSize());
+        ActivityData.WriteTo(output);
+      }
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
 	    SCAskActivity result = (SCAskActivity)_base;
@@ -454,6 +476,10 @@ namespace zendara.message {
 						result.ActivityData = subBuilder;
 						break;
 					}
+          default: {
+						input.SkipField();
+						break;
+          }
 				}
       }
     }
@@ -487,6 +513,7 @@ namespace zendara.message {
       return info_[index];
     }
     public void AddInfo(global::zendara.message.ChangeCardInfo value) {
+      memoizedSerializedSize = -1;
       info_.Add(value);
     }
 
@@ -501,6 +528,7 @@ namespace zendara.message {
       set { SetEndTime(value); }
     }
     public void SetEndTime(long value) {
+			memoizedSerializedSize = -1;
 			hasEndTime = true;
       endTime_ = value;
     }
@@ -558,6 +586,10 @@ namespace zendara.message {
             result.EndTime = input.ReadInt64();
             break;
           }
+          default: {
+            input.SkipField();
+            break;
+          }
 				}
       }
     }
@@ -594,6 +626,7 @@ namespace zendara.message {
       set { SetNHeroRank(value); }
     }
     public void SetNHeroRank(int value) {
+			memoizedSerializedSize = -1;
 			hasNHeroRank = true;
       nHeroRank_ = value;
     }
@@ -609,6 +642,7 @@ namespace zendara.message {
       set { SetNHeroPVPTimes(value); }
     }
     public void SetNHeroPVPTimes(int value) {
+			memoizedSerializedSize = -1;
 			hasNHeroPVPTimes = true;
       nHeroPVPTimes_ = value;
     }
@@ -624,6 +658,7 @@ namespace zendara.message {
       set { SetNHeroScore(value); }
     }
     public void SetNHeroScore(long value) {
+			memoizedSerializedSize = -1;
 			hasNHeroScore = true;
       nHeroScore_ = value;
     }
@@ -640,6 +675,7 @@ namespace zendara.message {
       return userInfo_[index];
     }
     public void AddUserInfo(global::zendara.message.PVPUserBaseData value) {
+      memoizedSerializedSize = -1;
       userInfo_.Add(value);
     }
 
@@ -715,6 +751,10 @@ namespace zendara.message {
 						result.AddUserInfo(subBuilder);
 						break;
 					}
+          default: {
+						input.SkipField();
+						break;
+          }
 				}
       }
     }
@@ -754,6 +794,7 @@ namespace zendara.message {
       set { SetNScore(value); }
     }
     public void SetNScore(int value) {
+			memoizedSerializedSize = -1;
 			hasNScore = true;
       nScore_ = value;
     }
@@ -793,6 +834,10 @@ namespace zendara.message {
             result.NScore = input.ReadInt32();
             break;
           }
+          default: {
+            input.SkipField();
+            break;
+          }
 				}
       }
     }
@@ -827,6 +872,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+			memoizedSerializedSize = -1;
 			hasBaseData = true;
       baseData_ = value;
     }
@@ -842,6 +888,7 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+			memoizedSerializedSize = -1;
 			hasBagData = true;
       bagData_ = value;
     }
@@ -857,6 +904,7 @@ namespace zendara.message {
       set { SetCopyData(value); }
     }
     public void SetCopyData(global::zendara.message.PBUserCopyData value) {
+			memoizedSerializedSize = -1;
 			hasCopyData = true;
       copyData_ = value;
     }
@@ -872,29 +920,40 @@ namespace zendara.message {
       }
 
       size = 0;
-      // All three are counted regardless of their Has flags, each costing at least a tag and a
-      // length byte, so the minimum size is 6 bytes.
-      int baseDataSize = BaseData.SerializedSize();
-      size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)baseDataSize) + baseDataSize;
-      int bagDataSize = BagData.SerializedSize();
-      size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)bagDataSize) + bagDataSize;
-      int copyDataSize = CopyData.SerializedSize();
-      size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)copyDataSize) + copyDataSize;
+      // Each of the three is counted only when its Has flag is set.
+      if (HasBaseData) {
+        int baseDataSize = BaseData.SerializedSize();
+        size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)baseDataSize) + baseDataSize;
+      }
+      if (HasBagData) {
+        int bagDataSize = BagData.SerializedSize();
+        size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)bagDataSize) + bagDataSize;
+      }
+      if (HasCopyData) {
+        int copyDataSize = CopyData.SerializedSize();
+        size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)copyDataSize) + copyDataSize;
+      }
       memoizedSerializedSize = size;
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
       int size = SerializedSize();
       // The write order 1, 2, 3 must match the size computation above.
-      output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BaseData.SerializedSize());
-      BaseData.WriteTo(output);
-      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BagData.SerializedSize());
-      BagData.WriteTo(output);
-      output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)CopyData.SerializedSize());
-      CopyData.WriteTo(output);
+      if (HasBaseData) {
+        output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
+      if (HasBagData) {
+        output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BagData.SerializedSize());
+        BagData.WriteTo(output);
+      }
+      if (HasCopyData) {
+        output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)CopyData.SerializedSize());
+        CopyData.WriteTo(output);
+      }
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
 	    SCAskUserData result = (SCAskUserData)_base;
@@ -923,6 +982,10 @@ namespace zendara.message {
 						result.CopyData = subBuilder;
 						break;
 					}
+          default: {
+						input.SkipField();
+						break;
+          }
 				}
       }
     }
@@ -938,7 +1001,7 @@ namespace zendara.message {
     #endregion
   }
   /// <summary>
-  /// VIP info: two required integers and a base-data message that is always written.
+  /// VIP info: two required integers and a base-data message that is written when set.
   /// </summary>
   [global::System.Serializable]
   public class SCAskVipInfo : PacketDistributed {
@@ -959,6 +1022,7 @@ namespace zendara.message {
       set { SetRubyNum(value); }
     }
     public void SetRubyNum(int value) {
+			memoizedSerializedSize = -1;
 			hasRubyNum = true;
       rubyNum_ = value;
     }
@@ -974,6 +1038,7 @@ namespace zendara.message {
       set { SetVipGiftFlag(value); }
     }
     public void SetVipGiftFlag(int value) {
+			memoizedSerializedSize = -1;
 			hasVipGiftFlag = true;
       vipGiftFlag_ = value;
     }
@@ -989,6 +1054,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+			memoizedSerializedSize = -1;
 			hasBaseData = true;
       baseData_ = value;
     }
@@ -1010,9 +1076,11 @@ namespace zendara.message {
       if (HasVipGiftFlag) {
         size += pb::CodedOutputStream.ComputeInt32Size(2, VipGiftFlag);
       }
-      // BaseData is counted even when unset, unlike the two optional-style integers above it.
-      int baseDataSize = BaseData.SerializedSize();
-      size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)baseDataSize) + baseDataSize;
+      // BaseData is counted only when set, like the two optional-style integers above it.
+      if (HasBaseData) {
+        int baseDataSize = BaseData.SerializedSize();
+        size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint)baseDataSize) + baseDataSize;
+      }
       memoizedSerializedSize = size;
       return size;
     }
@@ -1024,9 +1092,11 @@ namespace zendara.message {
       if (HasVipGiftFlag) {
         output.WriteInt32(2, VipGiftFlag);
       }
-      output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint)BaseData.SerializedSize());
-      BaseData.WriteTo(output);
+      if (HasBaseData) {
+        output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint)BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
 	    SCAskVipInfo result = (SCAskVipInfo)_base;
@@ -1051,6 +1121,10 @@ namespace zendara.message {
 						result.BaseData = subBuilder;
 						break;
 					}
+          default: {
+						input.SkipField();
+						break;
+          }
 				}
       }
     }
@@ -1087,6 +1161,7 @@ namespace zendara.message {
       set { SetRubyNum(value); }
     }
     public void SetRubyNum(int value) {
+			memoizedSerializedSize = -1;
 			hasRubyNum = true;
       rubyNum_ = value;
     }
@@ -1102,6 +1177,7 @@ namespace zendara.message {
       set { SetExpCount(value); }
     }
     public void SetExpCount(int value) {
+			memoizedSerializedSize = -1;
 			hasExpCount = true;
       expCount_ = value;
     }
@@ -1117,6 +1193,7 @@ namespace zendara.message {
       set { SetPowerCount(value); }
     }
     public void SetPowerCount(int value) {
+			memoizedSerializedSize = -1;
 			hasPowerCount = true;
       powerCount_ = value;
     }
@@ -1132,6 +1209,7 @@ namespace zendara.message {
       set { SetMoneyCount(value); }
     }
     public void SetMoneyCount(int value) {
+			memoizedSerializedSize = -1;
 			hasMoneyCount = true;
       moneyCount_ = value;
     }
@@ -1200,6 +1278,10 @@ namespace zendara.message {
           // 32 = (4 << 3) | 0, field 4 as a varint.
           case 32: {
             result.MoneyCount = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
 				}

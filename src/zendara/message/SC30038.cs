@@ -14,8 +14,7 @@ namespace zendara.message
         private PopsicleList<ProductInfo> product_ = new PopsicleList<ProductInfo>();
         public const int productFieldNumber = 1;
         /// <summary>
-        /// A value of -1 means not yet computed. The cached size is never reset, so AddProduct
-        /// after sizing leaves it stale.
+        /// A value of -1 means not yet computed. AddProduct resets the cached size.
         /// </summary>
         private int memoizedSerializedSize = -1;
         public SC30038()
@@ -37,6 +36,7 @@ namespace zendara.message
         }
         public void AddProduct(ProductInfo value)
         {
+            memoizedSerializedSize = -1;
             this.product_.Add(value);
         }
 
@@ -83,12 +83,17 @@ namespace zendara.message
                 switch (num)
                 {
                     // Tag 10 is field 1, length-delimited. Products are appended in the order they
-                    // arrive. Other tags do nothing.
+                    // arrive. Other tags are skipped.
                     case 10:
                         {
                             ProductInfo subBuilder = new ProductInfo();
                             input.ReadMessage(subBuilder);
                             thiz.AddProduct(subBuilder);
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField();
                             break;
                         }
                 }

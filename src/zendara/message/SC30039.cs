@@ -24,7 +24,7 @@ namespace zendara.message
         private string orderId_ = string.Empty;
         public const int orderIdFieldNumber = 4;
         /// <summary>
-        /// A value of -1 marks the size as not yet computed. It is never reset after a setter runs.
+        /// A value of -1 marks the size as not yet computed. It is reset whenever a setter runs.
         /// </summary>
         private int memoizedSerializedSize = -1;
         public SC30039()
@@ -42,6 +42,7 @@ namespace zendara.message
         }
         public void SetResult(int value)
         {
+            memoizedSerializedSize = -1;
             // Only the setter raises the has-flag. Serialization and IsInitialized both depend on
             // it.
             hasResult = true;
@@ -59,6 +60,7 @@ namespace zendara.message
         }
         public void SetGoodsId(int value)
         {
+            memoizedSerializedSize = -1;
             hasGoodsId = true;
             goodsId_ = value;
         }
@@ -74,6 +76,7 @@ namespace zendara.message
         }
         public void SetPlayerDollar(int value)
         {
+            memoizedSerializedSize = -1;
             hasPlayerDollar = true;
             playerDollar_ = value;
         }
@@ -89,6 +92,7 @@ namespace zendara.message
         }
         public void SetOrderId(string value)
         {
+            memoizedSerializedSize = -1;
             hasOrderId = true;
             orderId_ = value;
         }
@@ -96,8 +100,7 @@ namespace zendara.message
         public override int SerializedSize()
         {
             int num = memoizedSerializedSize;
-            // Returns the cached size. This is valid only if nothing has been set since the first
-            // call.
+            // Returns the cached size, which every setter clears.
             if (num != -1) return num;
 
             num = 0;
@@ -159,8 +162,8 @@ namespace zendara.message
                 // string, length-delimited.
                 switch (num)
                 {
-                    // A repeated tag overwrites the earlier value. Tags not listed here do
-                    // nothing.
+                    // A repeated tag overwrites the earlier value. Tags not listed here have
+                    // their values skipped.
                     case 8:
                         {
                             thiz.Result = input.ReadInt32();
@@ -179,6 +182,11 @@ namespace zendara.message
                     case 34:
                         {
                             thiz.OrderId = input.ReadString();
+                            break;
+                        }
+                    default:
+                        {
+                            input.SkipField();
                             break;
                         }
                 }

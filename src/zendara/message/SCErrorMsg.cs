@@ -22,6 +22,7 @@ namespace zendara.message {
       set { SetErrorId(value); }
     }
     public void SetErrorId(int value) {
+      memoizedSerializedSize = -1;
       hasErrorId = true;
       errorId_ = value;
     }
@@ -55,6 +56,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

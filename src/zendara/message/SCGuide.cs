@@ -18,16 +18,16 @@ namespace zendara.message {
     public const int baseDataFieldNumber = 3;
     private bool hasBaseData;
     /// <summary>
-    /// Starts as an empty instance, so BaseData is never null after construction and is always
-    /// written even when HasBaseData is false.
+    /// Starts as an empty instance, so BaseData is never null after construction; it is written
+    /// only when HasBaseData is true.
     /// </summary>
     private PBUserBaseData baseData_ = new PBUserBaseData();
     public const int bagDataFieldNumber = 4;
     private bool hasBagData;
     private PBUserBagData bagData_ = new PBUserBagData();
     /// <summary>
-    /// Cached byte length; -1 means not yet computed. Setters do not reset it, so any change made
-    /// after the first SerializedSize call is not reflected in the cached value.
+    /// Cached byte length; -1 means not yet computed. Setters reset it, so any change made after the
+    /// first SerializedSize call is counted again.
     /// </summary>
     private int memoizedSerializedSize = -1;
     #endregion
@@ -48,6 +48,7 @@ namespace zendara.message {
     }
 
     public void SetPlayer_guid(int value) {
+      memoizedSerializedSize = -1;
       hasPlayer_guid = true;
       player_guid_ = value;
     }
@@ -68,6 +69,7 @@ namespace zendara.message {
     }
 
     public void SetFinish_step(int value) {
+      memoizedSerializedSize = -1;
       hasFinish_step = true;
       finish_step_ = value;
     }
@@ -86,6 +88,7 @@ namespace zendara.message {
     }
 
     public void SetBaseData(PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -104,11 +107,12 @@ namespace zendara.message {
     }
 
     public void SetBagData(PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
     /// <summary>
-    /// Result is cached on first call. Field 3 costs tag + length varint + body, e.g. a 200-byte
+    /// Result is cached until a setter clears it. Field 3 costs tag + length varint + body, e.g. a 200-byte
     /// body gives 1 + 2 + 200 = 203 bytes, since 200 needs two varint bytes.
     /// </summary>
     public override int SerializedSize() {
@@ -122,12 +126,16 @@ namespace zendara.message {
       if (HasFinish_step) {
         size += global::Google.ProtocolBuffers.CodedOutputStream.ComputeInt32Size(2, Finish_step);
       }
-      // Added without a HasBaseData check, matching WriteTo, which always emits field 3; the two
-      // must stay in step or the size no longer matches the written bytes.
-      int baseDataSize = BaseData.SerializedSize();
-      size += global::Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(3) + baseDataSize + global::Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)baseDataSize);
-      int bagDataSize = BagData.SerializedSize();
-      size += global::Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(4) + bagDataSize + global::Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)bagDataSize);
+      // Counted only when set, matching WriteTo; the two must stay in step or the size no longer
+      // matches the written bytes.
+      if (HasBaseData) {
+        int baseDataSize = BaseData.SerializedSize();
+        size += global::Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(3) + baseDataSize + global::Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)baseDataSize);
+      }
+      if (HasBagData) {
+        int bagDataSize = BagData.SerializedSize();
+        size += global::Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(4) + bagDataSize + global::Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)bagDataSize);
+      }
       memoizedSerializedSize = size;
       return size;
     }
@@ -143,17 +151,21 @@ namespace zendara.message {
       if (HasFinish_step) {
         output.WriteInt32(2, Finish_step);
       }
-      output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) BaseData.SerializedSize());
-      BaseData.WriteTo(output);
-      output.WriteTag(4, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) BagData.SerializedSize());
-      BagData.WriteTo(output);
+      if (HasBaseData) {
+        output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
+      if (HasBagData) {
+        output.WriteTag(4, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) BagData.SerializedSize());
+        BagData.WriteTo(output);
+      }
     }
     /// <summary>
     /// Each case value is (field number &lt;&lt; 3) | wire type, e.g. 26 = 3 &lt;&lt; 3 | 2 for
-    /// length-delimited field 3. Tag 0 marks end of input. An unrecognised tag is neither skipped
-    /// nor read, so the loop reads its payload as if it were the next tag.
+    /// length-delimited field 3. Tag 0 marks end of input. An unrecognised tag has its payload
+    /// skipped.
     /// </summary>
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       SCGuide _rmessage = (SCGuide)_base;
@@ -183,6 +195,10 @@ namespace zendara.message {
             global::zendara.message.PBUserBagData subMessage = new global::zendara.message.PBUserBagData();
             input.ReadMessage(subMessage);
             _rmessage.BagData = subMessage;
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

@@ -41,8 +41,7 @@ namespace zendara.message {
     private bool hasGiftison;
     private int giftison_;
     /// <summary>
-    /// Cached size, computed once. Setting a field after SerializedSize has run leaves this value
-    /// stale.
+    /// Cached size, computed once. Setting a field after SerializedSize has run clears it.
     /// </summary>
     private int memoizedSerializedSize = -1;
     #endregion
@@ -63,6 +62,7 @@ namespace zendara.message {
     }
 
     public void SetState(int value) {
+      memoizedSerializedSize = -1;
       hasState = true;
       state_ = value;
     }
@@ -83,6 +83,7 @@ namespace zendara.message {
     }
 
     public void SetAccountId(long value) {
+      memoizedSerializedSize = -1;
       hasAccountId = true;
       accountId_ = value;
     }
@@ -103,6 +104,7 @@ namespace zendara.message {
     }
 
     public void SetGuide_finished_step(int value) {
+      memoizedSerializedSize = -1;
       hasGuide_finished_step = true;
       guide_finished_step_ = value;
     }
@@ -123,6 +125,7 @@ namespace zendara.message {
     }
 
     public void SetRetCode(int value) {
+      memoizedSerializedSize = -1;
       hasRetCode = true;
       retCode_ = value;
     }
@@ -143,6 +146,7 @@ namespace zendara.message {
     }
 
     public void SetType(int value) {
+      memoizedSerializedSize = -1;
       hasType = true;
       type_ = value;
     }
@@ -163,6 +167,7 @@ namespace zendara.message {
     }
 
     public void SetUid(string value) {
+      memoizedSerializedSize = -1;
       hasUid = true;
       uid_ = value;
     }
@@ -183,6 +188,7 @@ namespace zendara.message {
     }
 
     public void SetUsername(string value) {
+      memoizedSerializedSize = -1;
       hasUsername = true;
       username_ = value;
     }
@@ -203,6 +209,7 @@ namespace zendara.message {
     }
 
     public void SetGiftison(int value) {
+      memoizedSerializedSize = -1;
       hasGiftison = true;
       giftison_ = value;
     }
@@ -316,6 +323,10 @@ namespace zendara.message {
           }
           case 64: {
             _rmessage.Giftison = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

@@ -59,7 +59,7 @@ namespace zendara.message {
     private bool hasGiftison;
     private int giftison_;
     /// <summary>
-    /// Cached size; stays fixed after the first SerializedSize call, even if fields change later.
+    /// Cached size; stays fixed after the first SerializedSize call until a field changes.
     /// </summary>
     private int memoizedSerializedSize = -1;
     #endregion
@@ -80,6 +80,7 @@ namespace zendara.message {
     }
 
     public void SetState(int value) {
+      memoizedSerializedSize = -1;
       hasState = true;
       state_ = value;
     }
@@ -100,6 +101,7 @@ namespace zendara.message {
     }
 
     public void SetUcAccount(string value) {
+      memoizedSerializedSize = -1;
       hasUcAccount = true;
       ucAccount_ = value;
     }
@@ -120,6 +122,7 @@ namespace zendara.message {
     }
 
     public void SetNickName(string value) {
+      memoizedSerializedSize = -1;
       hasNickName = true;
       nickName_ = value;
     }
@@ -140,6 +143,7 @@ namespace zendara.message {
     }
 
     public void SetGuide_finished_step(int value) {
+      memoizedSerializedSize = -1;
       hasGuide_finished_step = true;
       guide_finished_step_ = value;
     }
@@ -160,6 +164,7 @@ namespace zendara.message {
     }
 
     public void SetRetCode(int value) {
+      memoizedSerializedSize = -1;
       hasRetCode = true;
       retCode_ = value;
     }
@@ -180,6 +185,7 @@ namespace zendara.message {
     }
 
     public void SetGameId(int value) {
+      memoizedSerializedSize = -1;
       hasGameId = true;
       gameId_ = value;
     }
@@ -200,6 +206,7 @@ namespace zendara.message {
     }
 
     public void SetServerId(int value) {
+      memoizedSerializedSize = -1;
       hasServerId = true;
       serverId_ = value;
     }
@@ -220,6 +227,7 @@ namespace zendara.message {
     }
 
     public void SetAppkey(string value) {
+      memoizedSerializedSize = -1;
       hasAppkey = true;
       appkey_ = value;
     }
@@ -240,6 +248,7 @@ namespace zendara.message {
     }
 
     public void SetAppsecret(string value) {
+      memoizedSerializedSize = -1;
       hasAppsecret = true;
       appsecret_ = value;
     }
@@ -260,6 +269,7 @@ namespace zendara.message {
     }
 
     public void SetCpId(int value) {
+      memoizedSerializedSize = -1;
       hasCpId = true;
       cpId_ = value;
     }
@@ -280,6 +290,7 @@ namespace zendara.message {
     }
 
     public void SetApiKey(string value) {
+      memoizedSerializedSize = -1;
       hasApiKey = true;
       apiKey_ = value;
     }
@@ -300,6 +311,7 @@ namespace zendara.message {
     }
 
     public void SetUcchannelId(int value) {
+      memoizedSerializedSize = -1;
       hasUcchannelId = true;
       ucchannelId_ = value;
     }
@@ -320,6 +332,7 @@ namespace zendara.message {
     }
 
     public void SetAccountId(long value) {
+      memoizedSerializedSize = -1;
       hasAccountId = true;
       accountId_ = value;
     }
@@ -340,6 +353,7 @@ namespace zendara.message {
     }
 
     public void SetGiftison(int value) {
+      memoizedSerializedSize = -1;
       hasGiftison = true;
       giftison_ = value;
     }
@@ -450,7 +464,7 @@ namespace zendara.message {
     /// <summary>
     /// Tags follow field &lt;&lt; 3 | wire type: 18, 26, 66, 74 and 90 are length-delimited
     /// strings, and the others are varints. Tag 0 returns the filled message. Any unlisted tag
-    /// makes the loop misread its payload as tags.
+    /// has its payload skipped.
     /// </summary>
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       SCLoginThirdPlatformRet _rmessage = (SCLoginThirdPlatformRet)_base;
@@ -514,6 +528,10 @@ namespace zendara.message {
           }
           case 112: {
             _rmessage.Giftison = input.ReadInt32();
+            break;
+          }
+          default: {
+            input.SkipField();
             break;
           }
         }

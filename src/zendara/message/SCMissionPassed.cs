@@ -22,6 +22,7 @@ namespace zendara.message {
       set { SetResult(value); }
     }
     public void SetResult(int value) {
+      memoizedSerializedSize = -1;
       hasResult = true;
       result_ = value;
     }
@@ -39,6 +40,7 @@ namespace zendara.message {
       set { SetExp(value); }
     }
     public void SetExp(int value) {
+      memoizedSerializedSize = -1;
       hasExp = true;
       exp_ = value;
     }
@@ -56,6 +58,7 @@ namespace zendara.message {
       set { SetMoney(value); }
     }
     public void SetMoney(int value) {
+      memoizedSerializedSize = -1;
       hasMoney = true;
       money_ = value;
     }
@@ -73,6 +76,7 @@ namespace zendara.message {
       set { SetJin(value); }
     }
     public void SetJin(int value) {
+      memoizedSerializedSize = -1;
       hasJin = true;
       jin_ = value;
     }
@@ -90,6 +94,7 @@ namespace zendara.message {
       set { SetMu(value); }
     }
     public void SetMu(int value) {
+      memoizedSerializedSize = -1;
       hasMu = true;
       mu_ = value;
     }
@@ -107,6 +112,7 @@ namespace zendara.message {
       set { SetShui(value); }
     }
     public void SetShui(int value) {
+      memoizedSerializedSize = -1;
       hasShui = true;
       shui_ = value;
     }
@@ -124,6 +130,7 @@ namespace zendara.message {
       set { SetHuo(value); }
     }
     public void SetHuo(int value) {
+      memoizedSerializedSize = -1;
       hasHuo = true;
       huo_ = value;
     }
@@ -141,6 +148,7 @@ namespace zendara.message {
       set { SetTu(value); }
     }
     public void SetTu(int value) {
+      memoizedSerializedSize = -1;
       hasTu = true;
       tu_ = value;
     }
@@ -158,6 +166,7 @@ namespace zendara.message {
       return cardTempleId_[index];
     }
     public void AddCardTempleId(int value) {
+      memoizedSerializedSize = -1;
       cardTempleId_.Add(value);
     }
 
@@ -174,6 +183,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -191,6 +201,7 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
@@ -295,6 +306,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -189,60 +189,70 @@ namespace zendara.message
 
         public void SetBattle(DataBattle value)
         {
+            memoizedSerializedSize = -1;
             hasBattle = true;
             battle_ = value;
         }
 
         public void SetFlag(int value)
         {
+            memoizedSerializedSize = -1;
             hasFlag = true;
             flag_ = value;
         }
 
         public void SetMoneynum(int value)
         {
+            memoizedSerializedSize = -1;
             hasMoneynum = true;
             moneynum_ = value;
         }
 
         public void SetRubynum(int value)
         {
+            memoizedSerializedSize = -1;
             hasRubynum = true;
             rubynum_ = value;
         }
 
         public void SetNum(int value)
         {
+            memoizedSerializedSize = -1;
             hasNum = true;
             num_ = value;
         }
 
         public void SetNextmoneynum(int value)
         {
+            memoizedSerializedSize = -1;
             hasNextmoneynum = true;
             nextmoneynum_ = value;
         }
 
         public void SetNextrubynum(int value)
         {
+            memoizedSerializedSize = -1;
             hasNextrubynum = true;
             nextrubynum_ = value;
         }
 
         public void SetBaseData(PBUserBaseData value)
         {
+            memoizedSerializedSize = -1;
             hasBaseData = true;
             baseData_ = value;
         }
 
         public void SetBagData(PBUserBagData value)
         {
+            memoizedSerializedSize = -1;
             hasBagData = true;
             bagData_ = value;
         }
 
         public void SetCopyData(PBUserCopyData value)
         {
+            memoizedSerializedSize = -1;
             hasCopyData = true;
             copyData_ = value;
         }
@@ -250,8 +260,8 @@ namespace zendara.message
         #endregion
 
         /// <summary>
-        /// Caches the encoded size, with -1 meaning not yet computed. The setters do not reset it,
-        /// so all fields should be set before the first call to SerializedSize or WriteTo.
+        /// Caches the encoded size, with -1 meaning not yet computed. The setters reset it, so a
+        /// field set after the first call to SerializedSize or WriteTo is counted again.
         /// </summary>
         private int memoizedSerializedSize = -1;
 
@@ -266,6 +276,7 @@ namespace zendara.message
                 return num;
 
             num = 0;
+            if (HasBattle)
             {
                 int size = Battle.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(1)
@@ -297,16 +308,19 @@ namespace zendara.message
             {
                 num += CodedOutputStream.ComputeInt32Size(7, Nextrubynum);
             }
+            if (HasBaseData)
             {
                 int size = BaseData.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(8)
                     + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
             }
+            if (HasBagData)
             {
                 int size = BagData.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(9)
                     + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
             }
+            if (HasCopyData)
             {
                 int size = CopyData.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(10)
@@ -323,6 +337,7 @@ namespace zendara.message
         public override void WriteTo(CodedOutputStream output)
         {
             int dummy = SerializedSize();
+            if (HasBattle)
             {
                 // A length-delimited field needs its byte length written before its body, so each
                 // nested message's SerializedSize must match what its WriteTo emits.
@@ -354,16 +369,19 @@ namespace zendara.message
             {
                 output.WriteInt32(7, Nextrubynum);
             }
+            if (HasBaseData)
             {
                 output.WriteTag(8, WireFormat.WireType.LengthDelimited);
                 output.WriteRawVarint32((uint) BaseData.SerializedSize());
                 BaseData.WriteTo(output);
             }
+            if (HasBagData)
             {
                 output.WriteTag(9, WireFormat.WireType.LengthDelimited);
                 output.WriteRawVarint32((uint) BagData.SerializedSize());
                 BagData.WriteTo(output);
             }
+            if (HasCopyData)
             {
                 output.WriteTag(10, WireFormat.WireType.LengthDelimited);
                 output.WriteRawVarint32((uint) CopyData.SerializedSize());
@@ -390,10 +408,10 @@ namespace zendara.message
                         {
                             return result;
                         }
-                    // Unknown tags only break out of the switch. Their payload is not consumed
-                    // here.
+                    // Unknown tags have their payload skipped.
                     default:
                         {
+                            input.SkipField();
                             break;
                         }
                     // A tag is the field number shifted left 3, combined with the wire type. 10 =

@@ -108,30 +108,35 @@ namespace zendara.message
 
         public void SetMoneynum(int value)
         {
+            memoizedSerializedSize = -1;
             hasMoneynum = true;
             moneynum_ = value;
         }
 
         public void SetRubynum(int value)
         {
+            memoizedSerializedSize = -1;
             hasRubynum = true;
             rubynum_ = value;
         }
 
         public void SetStartfloor(int value)
         {
+            memoizedSerializedSize = -1;
             hasStartfloor = true;
             startfloor_ = value;
         }
 
         public void SetEndfloor(int value)
         {
+            memoizedSerializedSize = -1;
             hasEndfloor = true;
             endfloor_ = value;
         }
 
         public void SetBaseData(PBUserBaseData value)
         {
+            memoizedSerializedSize = -1;
             hasBaseData = true;
             baseData_ = value;
         }
@@ -139,13 +144,13 @@ namespace zendara.message
         #endregion
 
         /// <summary>
-        /// Size cache, with -1 meaning not computed. Setting a field afterwards does not clear it.
+        /// Size cache, with -1 meaning not computed. Setting a field afterwards clears it.
         /// </summary>
         private int memoizedSerializedSize = -1;
 
         /// <summary>
-        /// The four int fields count only when set. BaseData is always counted, as an empty default
-        /// instance if it was never set.
+        /// The four int fields count only when set. BaseData likewise counts only when
+        /// set.
         /// </summary>
         public override int SerializedSize()
         {
@@ -170,6 +175,7 @@ namespace zendara.message
             {
                 num += CodedOutputStream.ComputeInt32Size(4, Endfloor);
             }
+            if (HasBaseData)
             {
                 int size = BaseData.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(5)
@@ -199,6 +205,7 @@ namespace zendara.message
             {
                 output.WriteInt32(4, Endfloor);
             }
+            if (HasBaseData)
             {
                 output.WriteTag(5, WireFormat.WireType.LengthDelimited);
                 output.WriteRawVarint32((uint) BaseData.SerializedSize());
@@ -208,7 +215,7 @@ namespace zendara.message
 
         /// <summary>
         /// Fills the instance passed in and stops when ReadTag returns 0 at the end of the input.
-        /// Unknown tags only break out of the switch. Tags 8 to 32 are varint fields 1 to 4; tag 42
+        /// Unknown tags have their values skipped. Tags 8 to 32 are varint fields 1 to 4; tag 42
         /// = (5 &lt;&lt; 3) | 2 is the base data.
         /// </summary>
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
@@ -226,6 +233,7 @@ namespace zendara.message
                         }
                     default:
                         {
+                            input.SkipField();
                             break;
                         }
                     case 8:

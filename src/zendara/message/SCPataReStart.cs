@@ -56,12 +56,14 @@ namespace zendara.message
 
         public void SetResult(int value)
         {
+            memoizedSerializedSize = -1;
             hasResult = true;
             result_ = value;
         }
 
         public void SetBaseData(PBUserBaseData value)
         {
+            memoizedSerializedSize = -1;
             hasBaseData = true;
             baseData_ = value;
         }
@@ -69,13 +71,13 @@ namespace zendara.message
         #endregion
 
         /// <summary>
-        /// Size cache, with -1 meaning not computed. It is not reset by the setters.
+        /// Size cache, with -1 meaning not computed. It is reset by the setters.
         /// </summary>
         private int memoizedSerializedSize = -1;
 
         /// <summary>
-        /// Result counts only when set. BaseData is always counted with its tag and length prefix,
-        /// even when left at its default.
+        /// Result counts only when set. BaseData is counted with its tag and length prefix
+        /// only when set.
         /// </summary>
         public override int SerializedSize()
         {
@@ -88,6 +90,7 @@ namespace zendara.message
             {
                 num += CodedOutputStream.ComputeInt32Size(1, Result);
             }
+            if (HasBaseData)
             {
                 int size = BaseData.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(2)
@@ -105,6 +108,7 @@ namespace zendara.message
             {
                 output.WriteInt32(1, Result);
             }
+            if (HasBaseData)
             {
                 output.WriteTag(2, WireFormat.WireType.LengthDelimited);
                 output.WriteRawVarint32((uint) BaseData.SerializedSize());
@@ -114,7 +118,7 @@ namespace zendara.message
 
         /// <summary>
         /// Tag 8 is field 1 as a varint. Tag 18 = (2 &lt;&lt; 3) | 2 is the length-delimited base
-        /// data. A 0 tag marks the end of the input. Unknown tags only break out of the switch.
+        /// data. A 0 tag marks the end of the input. Unknown tags have their values skipped.
         /// </summary>
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
@@ -131,6 +135,7 @@ namespace zendara.message
                         }
                     default:
                         {
+                            input.SkipField();
                             break;
                         }
                     case 8:

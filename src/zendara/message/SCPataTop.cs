@@ -46,6 +46,7 @@ namespace zendara.message
 
         public void AddPataTop(PataTop value)
         {
+            memoizedSerializedSize = -1;
             pataTop_.Add(value);
         }
 
@@ -87,7 +88,7 @@ namespace zendara.message
 
         /// <summary>
         /// Each tag 10 appends one entry, so entries keep their order on the wire. Reading ends at
-        /// tag 0. Unknown tags only break out of the switch.
+        /// tag 0. Unknown tags have their values skipped.
         /// </summary>
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
@@ -104,6 +105,7 @@ namespace zendara.message
                         }
                     default:
                         {
+                            input.SkipField();
                             break;
                         }
                     case 10:

@@ -61,12 +61,14 @@ namespace zendara.message
 
         public void SetIsFirst(int value)
         {
+            memoizedSerializedSize = -1;
             hasIsFirst = true;
             isFirst_ = value;
         }
 
         public void AddProduct(ProductInfo value)
         {
+            memoizedSerializedSize = -1;
             product_.Add(value);
         }
 
@@ -133,6 +135,7 @@ namespace zendara.message
                         }
                     default:
                         {
+                            input.SkipField();
                             break;
                         }
                     case 8:

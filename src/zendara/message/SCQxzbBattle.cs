@@ -108,30 +108,35 @@ namespace zendara.message
 
         public void SetBattle(DataBattle value)
         {
+            memoizedSerializedSize = -1;
             hasBattle = true;
             battle_ = value;
         }
 
         public void SetBaseData(PBUserBaseData value)
         {
+            memoizedSerializedSize = -1;
             hasBaseData = true;
             baseData_ = value;
         }
 
         public void SetBagData(PBUserBagData value)
         {
+            memoizedSerializedSize = -1;
             hasBagData = true;
             bagData_ = value;
         }
 
         public void SetCopyData(PBUserCopyData value)
         {
+            memoizedSerializedSize = -1;
             hasCopyData = true;
             copyData_ = value;
         }
 
         public void SetMoney(int value)
         {
+            memoizedSerializedSize = -1;
             hasMoney = true;
             money_ = value;
         }
@@ -139,15 +144,15 @@ namespace zendara.message
         #endregion
 
         /// <summary>
-        /// Size cache, with -1 meaning not computed. Setters do not reset it, so set all fields
-        /// before sizing or writing.
+        /// Size cache, with -1 meaning not computed. Setters reset it, so a field set after sizing
+        /// is counted again.
         /// </summary>
         private int memoizedSerializedSize = -1;
 
         /// <summary>
-        /// The four nested messages are always counted, as empty defaults if never set. Money
-        /// counts only when set. Each nested part costs a tag, a varint length, then its body; a
-        /// 200-byte body takes a 2-byte length, so 1 + 2 + 200 = 203.
+        /// The four nested messages, like Money, count only when set. Each nested part costs a tag,
+        /// a varint length, then its body; a 200-byte body takes a 2-byte length, so 1 + 2 + 200 =
+        /// 203.
         /// </summary>
         public override int SerializedSize()
         {
@@ -156,21 +161,25 @@ namespace zendara.message
                 return num;
 
             num = 0;
+            if (HasBattle)
             {
                 int size = Battle.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(1)
                        + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
             }
+            if (HasBaseData)
             {
                 int size = BaseData.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(2)
                        + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
             }
+            if (HasBagData)
             {
                 int size = BagData.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(3)
                        + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
             }
+            if (HasCopyData)
             {
                 int size = CopyData.SerializedSize();
                 num += CodedOutputStream.ComputeTagSize(4)
@@ -189,21 +198,25 @@ namespace zendara.message
             // Fills the size cache; the value is unused. Writes must follow the same conditions as
             // SerializedSize so the outer length prefix stays correct.
             int dummy = SerializedSize();
+            if (HasBattle)
             {
                 output.WriteTag(1, WireFormat.WireType.LengthDelimited);
                 output.WriteRawVarint32((uint) Battle.SerializedSize());
                 Battle.WriteTo(output);
             }
+            if (HasBaseData)
             {
                 output.WriteTag(2, WireFormat.WireType.LengthDelimited);
                 output.WriteRawVarint32((uint) BaseData.SerializedSize());
                 BaseData.WriteTo(output);
             }
+            if (HasBagData)
             {
                 output.WriteTag(3, WireFormat.WireType.LengthDelimited);
                 output.WriteRawVarint32((uint) BagData.SerializedSize());
                 BagData.WriteTo(output);
             }
+            if (HasCopyData)
             {
                 output.WriteTag(4, WireFormat.WireType.LengthDelimited);
                 output.WriteRawVarint32((uint) CopyData.SerializedSize());
@@ -235,6 +248,7 @@ namespace zendara.message
                         }
                     default:
                         {
+                            input.SkipField();
                             break;
                         }
                     case 10:

@@ -39,6 +39,7 @@ namespace zendara.message
 
         public void SetResult(int value)
         {
+            memoizedSerializedSize = -1;
             hasResult = true;
             result_ = value;
         }
@@ -76,8 +77,8 @@ namespace zendara.message
         }
 
         /// <summary>
-        /// Tag 8 is field 1 as a varint. Reading ends at tag 0, and unknown tags only break out of
-        /// the switch.
+        /// Tag 8 is field 1 as a varint. Reading ends at tag 0, and unknown tags have their values
+        /// skipped.
         /// </summary>
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
@@ -94,6 +95,7 @@ namespace zendara.message
                         }
                     default:
                         {
+                            input.SkipField();
                             break;
                         }
                     case 8:

@@ -39,6 +39,7 @@ namespace zendara.message {
       return pvpStar3_[index];
     }
     public void AddPvpStar3(global::zendara.message.PVPUserBaseData value) {
+      memoizedSerializedSize = -1;
       pvpStar3_.Add(value);
     }
 
@@ -54,6 +55,7 @@ namespace zendara.message {
       return pvpStar4_[index];
     }
     public void AddPvpStar4(global::zendara.message.PVPUserBaseData value) {
+      memoizedSerializedSize = -1;
       pvpStar4_.Add(value);
     }
 
@@ -69,6 +71,7 @@ namespace zendara.message {
       return pvpStar5_[index];
     }
     public void AddPvpStar5(global::zendara.message.PVPUserBaseData value) {
+      memoizedSerializedSize = -1;
       pvpStar5_.Add(value);
     }
 
@@ -84,6 +87,7 @@ namespace zendara.message {
       return pvpStar6_[index];
     }
     public void AddPvpStar6(global::zendara.message.PVPUserBaseData value) {
+      memoizedSerializedSize = -1;
       pvpStar6_.Add(value);
     }
 
@@ -99,6 +103,7 @@ namespace zendara.message {
       return pvpStar7_[index];
     }
     public void AddPvpStar7(global::zendara.message.PVPUserBaseData value) {
+      memoizedSerializedSize = -1;
       pvpStar7_.Add(value);
     }
 
@@ -117,6 +122,7 @@ namespace zendara.message {
       set { SetStartTime(value); }
     }
     public void SetStartTime(long value) {
+      memoizedSerializedSize = -1;
       hasStartTime = true;
       startTime_ = value;
     }
@@ -132,6 +138,7 @@ namespace zendara.message {
       set { SetEndTime(value); }
     }
     public void SetEndTime(long value) {
+      memoizedSerializedSize = -1;
       hasEndTime = true;
       endTime_ = value;
     }
@@ -153,6 +160,7 @@ namespace zendara.message {
       return ranks_[index];
     }
     public void AddRanks(int value) {
+      memoizedSerializedSize = -1;
       ranks_.Add(value);
     }
 
@@ -172,6 +180,7 @@ namespace zendara.message {
       return rewards_[index];
     }
     public void AddRewards(int value) {
+      memoizedSerializedSize = -1;
       rewards_.Add(value);
     }
 
@@ -190,6 +199,7 @@ namespace zendara.message {
       set { SetQxzbBeatCdTime(value); }
     }
     public void SetQxzbBeatCdTime(long value) {
+      memoizedSerializedSize = -1;
       hasQxzbBeatCdTime = true;
       qxzbBeatCdTime_ = value;
     }
@@ -205,6 +215,7 @@ namespace zendara.message {
       set { SetQxzbRemainingBeatCount(value); }
     }
     public void SetQxzbRemainingBeatCount(int value) {
+      memoizedSerializedSize = -1;
       hasQxzbRemainingBeatCount = true;
       qxzbRemainingBeatCount_ = value;
     }
@@ -213,7 +224,7 @@ namespace zendara.message {
     #region Methods
     /// <summary>
     /// -1 means "not yet computed". After the first SerializedSize call the size is reused as is,
-    /// so every field should be set before the message is measured or written.
+    /// until a setter clears it.
     /// </summary>
     private int memoizedSerializedSize = -1;
 
@@ -289,7 +300,7 @@ namespace zendara.message {
     
     public override int SerializedSize() {
       // A cached value short-circuits the whole sum. The cache is only ever filled here, at the
-      // end of this method.
+      // end of this method, and the setters clear it.
       int size = memoizedSerializedSize;
       if (size != -1) {
         return size;
@@ -378,6 +389,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 10: {

@@ -24,6 +24,7 @@ namespace zendara.message {
       set { SetTemplateID(value); }
     }
     public void SetTemplateID(int value) {
+      memoizedSerializedSize = -1;
       hasTemplateID = true;
       templateID_ = value;
     }
@@ -47,6 +48,7 @@ namespace zendara.message {
     /// marks the field as present.
     /// </summary>
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -62,6 +64,7 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
@@ -76,14 +79,17 @@ namespace zendara.message {
       if (thisMessage.HasTemplateID) {
         output.WriteInt32(1, thisMessage.TemplateID);
       }
-      // Unlike TemplateID, both nested messages are always written, even when never set. In that
-      // case the default instance goes out, and the receiver will then see the field as present.
-      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) thisMessage.BaseData.SerializedSize());
-      thisMessage.BaseData.WriteTo(output);
-      output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) thisMessage.BagData.SerializedSize());
-      thisMessage.BagData.WriteTo(output);
+      // Like TemplateID, both nested messages are written only when set.
+      if (HasBaseData) {
+        output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) thisMessage.BaseData.SerializedSize());
+        thisMessage.BaseData.WriteTo(output);
+      }
+      if (HasBagData) {
+        output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) thisMessage.BagData.SerializedSize());
+        thisMessage.BagData.WriteTo(output);
+      }
     }
     
     public override int SerializedSize() {
@@ -96,13 +102,13 @@ namespace zendara.message {
       if (HasTemplateID) {
         size += pb::CodedOutputStream.ComputeInt32Size(1, TemplateID);
       }
-      {
-        // This is counted unconditionally to match WriteTo. Guarding it with HasBaseData here but
-        // not there would make the declared size disagree with the bytes written.
+      if (HasBaseData) {
+        // This is guarded with HasBaseData here and in WriteTo alike; otherwise the declared size
+        // would disagree with the bytes written.
         int baseDataSize = BaseData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) baseDataSize) + baseDataSize;
       }
-      {
+      if (HasBagData) {
         int bagDataSize = BagData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) bagDataSize) + bagDataSize;
       }
@@ -119,6 +125,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
+            input.SkipField();
             break;
           }
           // Tags: 8 = field 1 varint, 18 = field 2 length-delimited, and 26 = field 3

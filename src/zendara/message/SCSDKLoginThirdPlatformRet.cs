@@ -25,6 +25,7 @@ namespace zendara.message {
       set { SetState(value); }
     }
     public void SetState(int value) {
+      memoizedSerializedSize = -1;
       hasState = true;
       state_ = value;
     }
@@ -48,6 +49,7 @@ namespace zendara.message {
     /// ComputeStringSize unchanged.
     /// </summary>
     public void SetUcAccount(string value) {
+      memoizedSerializedSize = -1;
       hasUcAccount = true;
       ucAccount_ = value;
     }
@@ -63,6 +65,7 @@ namespace zendara.message {
       set { SetNickName(value); }
     }
     public void SetNickName(string value) {
+      memoizedSerializedSize = -1;
       hasNickName = true;
       nickName_ = value;
     }
@@ -82,6 +85,7 @@ namespace zendara.message {
       set { SetGuide_finished_step(value); }
     }
     public void SetGuide_finished_step(int value) {
+      memoizedSerializedSize = -1;
       hasGuide_finished_step = true;
       guide_finished_step_ = value;
     }
@@ -97,6 +101,7 @@ namespace zendara.message {
       set { SetRetCode(value); }
     }
     public void SetRetCode(int value) {
+      memoizedSerializedSize = -1;
       hasRetCode = true;
       retCode_ = value;
     }
@@ -112,6 +117,7 @@ namespace zendara.message {
       set { SetGameId(value); }
     }
     public void SetGameId(int value) {
+      memoizedSerializedSize = -1;
       hasGameId = true;
       gameId_ = value;
     }
@@ -127,6 +133,7 @@ namespace zendara.message {
       set { SetServerId(value); }
     }
     public void SetServerId(int value) {
+      memoizedSerializedSize = -1;
       hasServerId = true;
       serverId_ = value;
     }
@@ -142,6 +149,7 @@ namespace zendara.message {
       set { SetAppkey(value); }
     }
     public void SetAppkey(string value) {
+      memoizedSerializedSize = -1;
       hasAppkey = true;
       appkey_ = value;
     }
@@ -157,6 +165,7 @@ namespace zendara.message {
       set { SetAppsecret(value); }
     }
     public void SetAppsecret(string value) {
+      memoizedSerializedSize = -1;
       hasAppsecret = true;
       appsecret_ = value;
     }
@@ -172,6 +181,7 @@ namespace zendara.message {
       set { SetCpId(value); }
     }
     public void SetCpId(int value) {
+      memoizedSerializedSize = -1;
       hasCpId = true;
       cpId_ = value;
     }
@@ -187,6 +197,7 @@ namespace zendara.message {
       set { SetApiKey(value); }
     }
     public void SetApiKey(string value) {
+      memoizedSerializedSize = -1;
       hasApiKey = true;
       apiKey_ = value;
     }
@@ -202,6 +213,7 @@ namespace zendara.message {
       set { SetUcchannelId(value); }
     }
     public void SetUcchannelId(int value) {
+      memoizedSerializedSize = -1;
       hasUcchannelId = true;
       ucchannelId_ = value;
     }
@@ -221,6 +233,7 @@ namespace zendara.message {
       set { SetAccountId(value); }
     }
     public void SetAccountId(long value) {
+      memoizedSerializedSize = -1;
       hasAccountId = true;
       accountId_ = value;
     }
@@ -236,6 +249,7 @@ namespace zendara.message {
       set { SetGiftison(value); }
     }
     public void SetGiftison(int value) {
+      memoizedSerializedSize = -1;
       hasGiftison = true;
       giftison_ = value;
     }
@@ -251,6 +265,7 @@ namespace zendara.message {
       set { SetJsonData(value); }
     }
     public void SetJsonData(string value) {
+      memoizedSerializedSize = -1;
       hasJsonData = true;
       jsonData_ = value;
     }
@@ -258,8 +273,7 @@ namespace zendara.message {
     
     #region Methods
     /// <summary>
-    /// Cached after the first SerializedSize call. Setting more fields afterwards is not reflected,
-    /// so finish populating the message before measuring or writing it.
+    /// Cached after the first SerializedSize call. Setting more fields afterwards clears it.
     /// </summary>
     private int memoizedSerializedSize = -1;
 
@@ -387,6 +401,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

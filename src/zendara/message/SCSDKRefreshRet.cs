@@ -25,13 +25,13 @@ namespace zendara.message {
       set { SetJsonData(value); }
     }
     public void SetJsonData(string value) {
+      memoizedSerializedSize = -1;
       hasJsonData = true;
       jsonData_ = value;
     }
 
     /// <summary>
-    /// The size is memoized on first call and never invalidated, so setting JsonData after sizing
-    /// leaves a stale total.
+    /// The size is memoized on first call and invalidated when JsonData is set.
     /// </summary>
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
@@ -64,6 +64,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           // A repeated field 1 overwrites the earlier value, so the last string read wins.

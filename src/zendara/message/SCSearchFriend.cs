@@ -7,7 +7,7 @@ using System;
 namespace zendara.message {
   #region Messages
   /// <summary>
-  /// Reply carrying one friend record; the sub-message is always written, even when never set.
+  /// Reply carrying one friend record; the sub-message is written only when set.
   /// </summary>
   [global::System.SerializableAttribute()]
   public class SCSearchFriend : PacketDistributed {
@@ -27,6 +27,7 @@ namespace zendara.message {
       set { SetFriend_info(value); }
     }
     public void SetFriend_info(global::zendara.message.PBFriend value) {
+      memoizedSerializedSize = -1;
       hasFriend_info = true;
       friend_info_ = value;
     }
@@ -40,7 +41,7 @@ namespace zendara.message {
       if (size != -1) return size;
       
       size = 0;
-      {
+      if (HasFriend_info) {
         int msgSize = Friend_info.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(1) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
@@ -54,11 +55,12 @@ namespace zendara.message {
     public override void WriteTo(pb::CodedOutputStream output) {
       int size = SerializedSize();
 
-      // Field 1 goes out whether or not HasFriend_info is set, as the default empty PBFriend when
-      // unset.
-      output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) Friend_info.SerializedSize());
-      Friend_info.WriteTo(output);
+      // Field 1 goes out only when HasFriend_info is set.
+      if (HasFriend_info) {
+        output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) Friend_info.SerializedSize());
+        Friend_info.WriteTo(output);
+      }
     }
     
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
@@ -69,6 +71,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           // Each occurrence replaces the previous friend record rather than merging into it.

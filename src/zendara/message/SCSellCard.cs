@@ -26,6 +26,7 @@ namespace zendara.message {
       return card_guid_[index];
     }
     public void AddCard_guid(long value) {
+      memoizedSerializedSize = -1;
       card_guid_.Add(value);
     }
 
@@ -43,6 +44,7 @@ namespace zendara.message {
       set { SetNew_money(value); }
     }
     public void SetNew_money(int value) {
+      memoizedSerializedSize = -1;
       hasNew_money = true;
       new_money_ = value;
     }
@@ -93,6 +95,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           // Tag 8 is field 1 as a varint; each occurrence appends, so duplicate guids are kept.

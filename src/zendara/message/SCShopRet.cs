@@ -25,6 +25,7 @@ namespace zendara.message {
       set { SetResult(value); }
     }
     public void SetResult(int value) {
+      memoizedSerializedSize = -1;
       hasResult = true;
       result_ = value;
     }
@@ -43,12 +44,13 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
 
     /// <summary>
-    /// BaseData is counted even when unset, matching WriteTo, which always emits field 2.
+    /// BaseData is counted only when set, matching WriteTo, which emits field 2 only then.
     /// </summary>
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
@@ -58,7 +60,7 @@ namespace zendara.message {
       if (HasResult) {
         size += pb::CodedOutputStream.ComputeInt32Size(1, Result);
       }
-      {
+      if (HasBaseData) {
         int msgSize = BaseData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
@@ -75,9 +77,11 @@ namespace zendara.message {
         output.WriteInt32(1, Result);
       }
 
-      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) BaseData.SerializedSize());
-      BaseData.WriteTo(output);
+      if (HasBaseData) {
+        output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
     }
     
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
@@ -88,6 +92,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

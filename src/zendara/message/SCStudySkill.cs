@@ -25,6 +25,7 @@ namespace zendara.message {
       set { SetCombine_result(value); }
     }
     public void SetCombine_result(int value) {
+      memoizedSerializedSize = -1;
       hasCombine_result = true;
       combine_result_ = value;
     }
@@ -43,6 +44,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -61,12 +63,13 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
 
     /// <summary>
-    /// Both sub-messages are always counted, each as tag + length varint + body; tags for fields 2
+    /// Each sub-message is counted when set, as tag + length varint + body; tags for fields 2
     /// and 3 are one byte each, so two empty sub-messages add 2 * (1 + 1) = 4 bytes.
     /// </summary>
     public override int SerializedSize() {
@@ -77,11 +80,11 @@ namespace zendara.message {
       if (HasCombine_result) {
         size += pb::CodedOutputStream.ComputeInt32Size(1, Combine_result);
       }
-      {
+      if (HasBaseData) {
         int msgSize = BaseData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
-      {
+      if (HasBagData) {
         int msgSize = BagData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
@@ -99,14 +102,18 @@ namespace zendara.message {
         output.WriteInt32(1, Combine_result);
       }
 
-      // Fields 2 and 3 are written unconditionally, defaulting to empty instances when unset.
-      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) BaseData.SerializedSize());
-      BaseData.WriteTo(output);
+      // Fields 2 and 3 are written only when set.
+      if (HasBaseData) {
+        output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
 
-      output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) BagData.SerializedSize());
-      BagData.WriteTo(output);
+      if (HasBagData) {
+        output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) BagData.SerializedSize());
+        BagData.WriteTo(output);
+      }
     }
     
     /// <summary>
@@ -121,6 +128,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -25,6 +25,7 @@ namespace zendara.message {
       set { SetCombine_result(value); }
     }
     public void SetCombine_result(int value) {
+      memoizedSerializedSize = -1;
       hasCombine_result = true;
       combine_result_ = value;
     }
@@ -43,6 +44,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -61,13 +63,13 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
 
     /// <summary>
-    /// The memoized total is never reset; any setter called after the first size call leaves it
-    /// stale.
+    /// The memoized total is reset by any setter called after the first size call.
     /// </summary>
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
@@ -77,13 +79,13 @@ namespace zendara.message {
       if (HasCombine_result) {
         size += pb::CodedOutputStream.ComputeInt32Size(1, Combine_result);
       }
-      {
+      if (HasBaseData) {
         // Each sub-message adds tag + length varint + body; a 130-byte body takes a 2-byte length,
         // giving 1 + 2 + 130 = 133 bytes.
         int msgSize = BaseData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(2) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
-      {
+      if (HasBagData) {
         int msgSize = BagData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(3) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
@@ -92,8 +94,8 @@ namespace zendara.message {
     }
     
     /// <summary>
-    /// Base and bag data are always written, so an unset field still appears on the wire as an
-    /// empty message.
+    /// Base and bag data are written only when set, so an unset field does not appear on the
+    /// wire.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
       int size = SerializedSize();
@@ -101,18 +103,21 @@ namespace zendara.message {
         output.WriteInt32(1, Combine_result);
       }
 
-      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) BaseData.SerializedSize());
-      BaseData.WriteTo(output);
+      if (HasBaseData) {
+        output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
 
-      output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) BagData.SerializedSize());
-      BagData.WriteTo(output);
+      if (HasBagData) {
+        output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) BagData.SerializedSize());
+        BagData.WriteTo(output);
+      }
     }
     
     /// <summary>
-    /// Unknown tags fall through to default and are skipped without reading their payload from the
-    /// stream.
+    /// Unknown tags fall through to default, which skips their payload in the stream.
     /// </summary>
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       SCStudySkillUpdate _this = (SCStudySkillUpdate) _base;
@@ -122,6 +127,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -26,6 +26,7 @@ namespace zendara.message {
       return pbTask_[index];
     }
     public void AddPbTask(global::zendara.message.PBTask value) {
+      memoizedSerializedSize = -1;
       pbTask_.Add(value);
     }
 
@@ -66,6 +67,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           // Each tag 10 appends a new task, so order on the wire is kept and duplicates stay.

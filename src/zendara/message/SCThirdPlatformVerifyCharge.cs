@@ -25,6 +25,7 @@ namespace zendara.message {
       set { SetResult(value); }
     }
     public void SetResult(int value) {
+      memoizedSerializedSize = -1;
       hasResult = true;
       result_ = value;
     }
@@ -42,6 +43,7 @@ namespace zendara.message {
       set { SetGoodsId(value); }
     }
     public void SetGoodsId(int value) {
+      memoizedSerializedSize = -1;
       hasGoodsId = true;
       goodsId_ = value;
     }
@@ -59,6 +61,7 @@ namespace zendara.message {
       set { SetPlayerDollar(value); }
     }
     public void SetPlayerDollar(int value) {
+      memoizedSerializedSize = -1;
       hasPlayerDollar = true;
       playerDollar_ = value;
     }
@@ -76,6 +79,7 @@ namespace zendara.message {
       set { SetOrderId(value); }
     }
     public void SetOrderId(string value) {
+      memoizedSerializedSize = -1;
       hasOrderId = true;
       orderId_ = value;
     }
@@ -93,6 +97,7 @@ namespace zendara.message {
       set { SetGoodsPrice(value); }
     }
     public void SetGoodsPrice(int value) {
+      memoizedSerializedSize = -1;
       hasGoodsPrice = true;
       goodsPrice_ = value;
     }
@@ -161,6 +166,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -7,7 +7,7 @@ using System;
 namespace zendara.message {
   #region Messages
   /// <summary>
-  /// VIP shop reply: four required counters plus base and bag data, which are always written.
+  /// VIP shop reply: four required counters plus base and bag data, which are written when set.
   /// </summary>
   [global::System.SerializableAttribute()]
   public class SCVipShopBuy : PacketDistributed {
@@ -25,6 +25,7 @@ namespace zendara.message {
       set { SetResult(value); }
     }
     public void SetResult(int value) {
+      memoizedSerializedSize = -1;
       hasResult = true;
       result_ = value;
     }
@@ -42,6 +43,7 @@ namespace zendara.message {
       set { SetExpCount(value); }
     }
     public void SetExpCount(int value) {
+      memoizedSerializedSize = -1;
       hasExpCount = true;
       expCount_ = value;
     }
@@ -59,6 +61,7 @@ namespace zendara.message {
       set { SetPowerCount(value); }
     }
     public void SetPowerCount(int value) {
+      memoizedSerializedSize = -1;
       hasPowerCount = true;
       powerCount_ = value;
     }
@@ -76,6 +79,7 @@ namespace zendara.message {
       set { SetMoneyCount(value); }
     }
     public void SetMoneyCount(int value) {
+      memoizedSerializedSize = -1;
       hasMoneyCount = true;
       moneyCount_ = value;
     }
@@ -94,6 +98,7 @@ namespace zendara.message {
       set { SetBaseData(value); }
     }
     public void SetBaseData(global::zendara.message.PBUserBaseData value) {
+      memoizedSerializedSize = -1;
       hasBaseData = true;
       baseData_ = value;
     }
@@ -112,13 +117,14 @@ namespace zendara.message {
       set { SetBagData(value); }
     }
     public void SetBagData(global::zendara.message.PBUserBagData value) {
+      memoizedSerializedSize = -1;
       hasBagData = true;
       bagData_ = value;
     }
 
     /// <summary>
-    /// Scalars count only when set and sub-messages always do; an empty reply with only Result = 0
-    /// totals 2 + (1 + 1) + (1 + 1) = 6 bytes.
+    /// Scalars and sub-messages count only when set; an empty reply with only Result = 0
+    /// totals 2 bytes.
     /// </summary>
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
@@ -137,11 +143,11 @@ namespace zendara.message {
       if (HasMoneyCount) {
         size += pb::CodedOutputStream.ComputeInt32Size(4, MoneyCount);
       }
-      {
+      if (HasBaseData) {
         int msgSize = BaseData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(5) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
-      {
+      if (HasBagData) {
         int msgSize = BagData.SerializedSize();
         size += pb::CodedOutputStream.ComputeTagSize(6) + pb::CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
@@ -167,14 +173,18 @@ namespace zendara.message {
         output.WriteInt32(4, MoneyCount);
       }
 
-      // Fields 5 and 6 are emitted even when unset, as default empty instances.
-      output.WriteTag(5, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) BaseData.SerializedSize());
-      BaseData.WriteTo(output);
+      // Fields 5 and 6 are emitted only when set.
+      if (HasBaseData) {
+        output.WriteTag(5, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) BaseData.SerializedSize());
+        BaseData.WriteTo(output);
+      }
 
-      output.WriteTag(6, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) BagData.SerializedSize());
-      BagData.WriteTo(output);
+      if (HasBagData) {
+        output.WriteTag(6, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) BagData.SerializedSize());
+        BagData.WriteTo(output);
+      }
     }
     
     /// <summary>
@@ -189,6 +199,7 @@ namespace zendara.message {
           case 0:
             return _this;
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

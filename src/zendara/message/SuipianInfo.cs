@@ -19,6 +19,7 @@ namespace zendara.message {
       set { SetId(value); }
     }
     public void SetId(int value) {
+      memoizedSerializedSize = -1;
       hasId = true;
       id_ = value;
     }
@@ -33,6 +34,7 @@ namespace zendara.message {
       set { SetNum(value); }
     }
     public void SetNum(int value) {
+      memoizedSerializedSize = -1;
       hasNum = true;
       num_ = value;
     }
@@ -75,6 +77,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

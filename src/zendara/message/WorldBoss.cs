@@ -24,6 +24,7 @@ namespace zendara.message {
     /// once set is always written.
     /// </summary>
     public void SetId(global::System.Int32 value) {
+      memoizedSerializedSize = -1;
       hasId = true;
       id_ = value;
     }
@@ -38,6 +39,7 @@ namespace zendara.message {
       set { SetName(value); }
     }
     public void SetName(string value) {
+      memoizedSerializedSize = -1;
       hasName = true;
       name_ = value;
     }
@@ -52,6 +54,7 @@ namespace zendara.message {
       set { SetCardid(value); }
     }
     public void SetCardid(int value) {
+      memoizedSerializedSize = -1;
       hasCardid = true;
       cardid_ = value;
     }
@@ -66,6 +69,7 @@ namespace zendara.message {
       set { SetCurrentHp(value); }
     }
     public void SetCurrentHp(long value) {
+      memoizedSerializedSize = -1;
       hasCurrentHp = true;
       currentHp_ = value;
     }
@@ -80,6 +84,7 @@ namespace zendara.message {
       set { SetTotalHp(value); }
     }
     public void SetTotalHp(long value) {
+      memoizedSerializedSize = -1;
       hasTotalHp = true;
       totalHp_ = value;
     }
@@ -94,6 +99,7 @@ namespace zendara.message {
       set { SetActiveFlag(value); }
     }
     public void SetActiveFlag(int value) {
+      memoizedSerializedSize = -1;
       hasActiveFlag = true;
       activeFlag_ = value;
     }
@@ -108,6 +114,7 @@ namespace zendara.message {
       set { SetRemainOpenTime(value); }
     }
     public void SetRemainOpenTime(int value) {
+      memoizedSerializedSize = -1;
       hasRemainOpenTime = true;
       remainOpenTime_ = value;
     }
@@ -122,13 +129,14 @@ namespace zendara.message {
       set { SetAliveTime(value); }
     }
     public void SetAliveTime(int value) {
+      memoizedSerializedSize = -1;
       hasAliveTime = true;
       aliveTime_ = value;
     }
 
     /// <summary>
-    /// Cached size; -1 means not yet computed. Setters do not reset it, so changing a field after
-    /// the first SerializedSize call leaves a stale length.
+    /// Cached size; -1 means not yet computed. Setters reset it, so changing a field after the
+    /// first SerializedSize call gives a fresh length.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize() {
@@ -208,8 +216,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
-            // An unknown tag only breaks the switch; its payload is not skipped, so the next
-            // ReadTag starts inside that payload's bytes.
+            input.SkipField();
             break;
           }
           case 8: {

@@ -19,6 +19,7 @@ namespace zendara.message {
       set { SetAttTimes(value); }
     }
     public void SetAttTimes(int value) {
+      memoizedSerializedSize = -1;
       hasAttTimes = true;
       attTimes_ = value;
     }
@@ -33,6 +34,7 @@ namespace zendara.message {
       set { SetCurrentDamage(value); }
     }
     public void SetCurrentDamage(long value) {
+      memoizedSerializedSize = -1;
       hasCurrentDamage = true;
       currentDamage_ = value;
     }
@@ -47,6 +49,7 @@ namespace zendara.message {
       set { SetTotalDamage(value); }
     }
     public void SetTotalDamage(long value) {
+      memoizedSerializedSize = -1;
       hasTotalDamage = true;
       totalDamage_ = value;
     }
@@ -61,6 +64,7 @@ namespace zendara.message {
       set { SetAttRank(value); }
     }
     public void SetAttRank(int value) {
+      memoizedSerializedSize = -1;
       hasAttRank = true;
       attRank_ = value;
     }
@@ -84,6 +88,7 @@ namespace zendara.message {
       return rankInfo_[index];
     }
     public void AddRankInfo(global::zendara.message.WorldBossDamageRankInfo value) {
+      memoizedSerializedSize = -1;
       rankInfo_.Add(value);
     }
     public const int zhufuTimesFieldNumber = 6;
@@ -97,6 +102,7 @@ namespace zendara.message {
       set { SetZhufuTimes(value); }
     }
     public void SetZhufuTimes(int value) {
+      memoizedSerializedSize = -1;
       hasZhufuTimes = true;
       zhufuTimes_ = value;
     }
@@ -111,6 +117,7 @@ namespace zendara.message {
       set { SetFuhuoTime(value); }
     }
     public void SetFuhuoTime(int value) {
+      memoizedSerializedSize = -1;
       hasFuhuoTime = true;
       fuhuoTime_ = value;
     }
@@ -136,8 +143,7 @@ namespace zendara.message {
       // takes 1 + 1 + 20 = 22 bytes; a body of 128 bytes or more needs a two-byte length.
       foreach (var element in rankInfoList) {
         int msgSize = element.SerializedSize();
-        // The inner size is memoized too, so an entry changed after being sized here keeps its old
-        // length in both this total and the prefix written below.
+        // The inner size is memoized too, and the entry's own setters clear it.
         size += pb.CodedOutputStream.ComputeTagSize(5) + pb.CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
       if (HasZhufuTimes) {
@@ -188,6 +194,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

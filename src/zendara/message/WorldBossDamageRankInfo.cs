@@ -19,6 +19,7 @@ namespace zendara.message {
       set { SetRank(value); }
     }
     public void SetRank(int value) {
+      memoizedSerializedSize = -1;
       hasRank = true;
       rank_ = value;
     }
@@ -36,6 +37,7 @@ namespace zendara.message {
       set { SetPid(value); }
     }
     public void SetPid(long value) {
+      memoizedSerializedSize = -1;
       hasPid = true;
       pid_ = value;
     }
@@ -50,6 +52,7 @@ namespace zendara.message {
       set { SetName(value); }
     }
     public void SetName(string value) {
+      memoizedSerializedSize = -1;
       hasName = true;
       name_ = value;
     }
@@ -64,6 +67,7 @@ namespace zendara.message {
       set { SetTotalDamage(value); }
     }
     public void SetTotalDamage(long value) {
+      memoizedSerializedSize = -1;
       hasTotalDamage = true;
       totalDamage_ = value;
     }
@@ -78,6 +82,7 @@ namespace zendara.message {
       set { SetCardid(value); }
     }
     public void SetCardid(int value) {
+      memoizedSerializedSize = -1;
       hasCardid = true;
       cardid_ = value;
     }
@@ -92,6 +97,7 @@ namespace zendara.message {
       set { SetPower(value); }
     }
     public void SetPower(int value) {
+      memoizedSerializedSize = -1;
       hasPower = true;
       power_ = value;
     }
@@ -106,6 +112,7 @@ namespace zendara.message {
       set { SetPlayerLev(value); }
     }
     public void SetPlayerLev(int value) {
+      memoizedSerializedSize = -1;
       hasPlayerLev = true;
       playerLev_ = value;
     }
@@ -113,7 +120,7 @@ namespace zendara.message {
     private int memoizedSerializedSize = -1;
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
-      // Returns the cached size; see the setter note on stale values.
+      // Returns the cached size, which every setter clears.
       if (size != -1) return size;
       size = 0;
       if (HasRank) {
@@ -175,6 +182,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

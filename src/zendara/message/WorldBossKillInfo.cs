@@ -12,8 +12,8 @@ namespace zendara.message {
     public const int lastBossInfoFieldNumber = 1;
     private bool hasLastBossInfo;
     /// <summary>
-    /// Both embedded messages start as empty instances, never null, so sizing and writing always
-    /// have an object to work on.
+    /// Both embedded messages start as empty instances, never null, so reading them never gives
+    /// null before they are set.
     /// </summary>
     private global::zendara.message.WorldBoss lastBossInfo_ = new global::zendara.message.WorldBoss();
     public bool HasLastBossInfo {
@@ -24,10 +24,11 @@ namespace zendara.message {
       set { SetLastBossInfo(value); }
     }
     /// <summary>
-    /// Assigning null here would make SerializedSize and WriteTo throw, since both always
-    /// dereference this field.
+    /// Assigning null here would make SerializedSize and WriteTo throw, since both
+    /// dereference this field once it is set.
     /// </summary>
     public void SetLastBossInfo(global::zendara.message.WorldBoss value) {
+      memoizedSerializedSize = -1;
       hasLastBossInfo = true;
       lastBossInfo_ = value;
     }
@@ -42,6 +43,7 @@ namespace zendara.message {
       set { SetLastKiller(value); }
     }
     public void SetLastKiller(global::zendara.message.WorldBossDamageRankInfo value) {
+      memoizedSerializedSize = -1;
       hasLastKiller = true;
       lastKiller_ = value;
     }
@@ -57,6 +59,7 @@ namespace zendara.message {
       return top3Killer_[index];
     }
     public void AddTop3Killer(global::zendara.message.WorldBossDamageRankInfo value) {
+      memoizedSerializedSize = -1;
       top3Killer_.Add(value);
     }
 
@@ -64,14 +67,14 @@ namespace zendara.message {
     public override int SerializedSize() {
       int size = memoizedSerializedSize;
       if (size != -1) return size;
-      // The two single embedded fields are sized unconditionally, unlike the scalar fields
-      // elsewhere; an unset one still costs its tag plus a zero-length prefix, two bytes.
+      // The two single embedded fields are sized only when set, like the scalar fields
+      // elsewhere.
       size = 0;
-      {
+      if (HasLastBossInfo) {
         int msgSize = LastBossInfo.SerializedSize();
         size += pb.CodedOutputStream.ComputeTagSize(1) + pb.CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
-      {
+      if (HasLastKiller) {
         int msgSize = LastKiller.SerializedSize();
         size += pb.CodedOutputStream.ComputeTagSize(2) + pb.CodedOutputStream.ComputeRawVarint32Size((uint) msgSize) + msgSize;
       }
@@ -85,14 +88,17 @@ namespace zendara.message {
 
     public override void WriteTo(pb::CodedOutputStream output) {
       int size = SerializedSize();
-      // Written whether or not HasLastBossInfo is set, matching the unconditional sizing above. An
-      // unset boss goes out as an empty message.
-      output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) LastBossInfo.SerializedSize());
-      LastBossInfo.WriteTo(output);
-      output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-      output.WriteRawVarint32((uint) LastKiller.SerializedSize());
-      LastKiller.WriteTo(output);
+      // Written only when HasLastBossInfo is set, matching the sizing above.
+      if (HasLastBossInfo) {
+        output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) LastBossInfo.SerializedSize());
+        LastBossInfo.WriteTo(output);
+      }
+      if (HasLastKiller) {
+        output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
+        output.WriteRawVarint32((uint) LastKiller.SerializedSize());
+        LastKiller.WriteTo(output);
+      }
       foreach (global::zendara.message.WorldBossDamageRankInfo element in top3KillerList) {
         output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
         output.WriteRawVarint32((uint) element.SerializedSize());
@@ -109,6 +115,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
+            input.SkipField();
             break;
           }
           // Replaces rather than merges: a second field 1 in the stream discards the first boss.

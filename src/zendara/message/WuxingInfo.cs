@@ -19,6 +19,7 @@ namespace zendara.message {
       set { SetId(value); }
     }
     public void SetId(int value) {
+      memoizedSerializedSize = -1;
       hasId = true;
       id_ = value;
     }
@@ -33,6 +34,7 @@ namespace zendara.message {
       set { SetLevel(value); }
     }
     public void SetLevel(int value) {
+      memoizedSerializedSize = -1;
       hasLevel = true;
       level_ = value;
     }
@@ -75,6 +77,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -23,6 +23,7 @@ namespace zendara.message {
       set { SetCardGuid(value); }
     }
     public void SetCardGuid(long value) {
+      memoizedSerializedSize = -1;
       hasCardGuid = true;
       cardGuid_ = value;
     }
@@ -37,6 +38,7 @@ namespace zendara.message {
       set { SetCardTempleID(value); }
     }
     public void SetCardTempleID(int value) {
+      memoizedSerializedSize = -1;
       hasCardTempleID = true;
       cardTempleID_ = value;
     }
@@ -51,12 +53,13 @@ namespace zendara.message {
       set { SetWhereIn(value); }
     }
     public void SetWhereIn(int value) {
+      memoizedSerializedSize = -1;
       hasWhereIn = true;
       whereIn_ = value;
     }
 
     /// <summary>
-    /// Size is fixed after the first call even if a setter runs later.
+    /// Size is fixed after the first call until a setter runs.
     /// </summary>
     private int memoizedSerializedSize = -1;
     public override int SerializedSize() {
@@ -101,6 +104,7 @@ namespace zendara.message {
             return _this;
           }
           default: {
+            input.SkipField();
             break;
           }
           case 8: {

@@ -90,8 +90,7 @@ namespace zendara.message
 		private int studySkillID_;
 		/// <summary>
 		/// -1 means "not yet computed", because 0 is a real size (a mail with no field set). Once
-		/// computed, the value is returned as is and no setter clears it, so all fields must be set
-		/// before the first SerializedSize or WriteTo call.
+		/// computed, the value is returned as is until a setter clears it.
 		/// </summary>
 		private int memoizedSerializedSize = -1;
 		#endregion
@@ -107,6 +106,7 @@ namespace zendara.message
 
 		public void SetMail_id(long value)
 		{
+			memoizedSerializedSize = -1;
 			// The flag is set even for 0, so an explicit zero is still sent. Type = 0 writes two
 			// bytes: tag 16, then value 0.
 			hasMail_id = true;
@@ -124,6 +124,7 @@ namespace zendara.message
 
 		public void SetType(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasType = true;
 			type_ = value;
 		}
@@ -139,6 +140,7 @@ namespace zendara.message
 
 		public void SetIcon_id(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasIcon_id = true;
 			icon_id_ = value;
 		}
@@ -154,6 +156,7 @@ namespace zendara.message
 
 		public void SetFrom(string value)
 		{
+			memoizedSerializedSize = -1;
 			hasFrom = true;
 			from_ = value;
 		}
@@ -169,6 +172,7 @@ namespace zendara.message
 
 		public void SetLevel(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasLevel = true;
 			level_ = value;
 		}
@@ -184,6 +188,7 @@ namespace zendara.message
 
 		public void SetFriend_id(long value)
 		{
+			memoizedSerializedSize = -1;
 			hasFriend_id = true;
 			friend_id_ = value;
 		}
@@ -199,6 +204,7 @@ namespace zendara.message
 
 		public void SetContent(string value)
 		{
+			memoizedSerializedSize = -1;
 			hasContent = true;
 			content_ = value;
 		}
@@ -214,6 +220,7 @@ namespace zendara.message
 
 		public void SetFrom_time(long value)
 		{
+			memoizedSerializedSize = -1;
 			hasFrom_time = true;
 			from_time_ = value;
 		}
@@ -229,6 +236,7 @@ namespace zendara.message
 
 		public void SetItem_type(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasItem_type = true;
 			item_type_ = value;
 		}
@@ -244,6 +252,7 @@ namespace zendara.message
 
 		public void SetItem_value(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasItem_value = true;
 			item_value_ = value;
 		}
@@ -259,6 +268,7 @@ namespace zendara.message
 
 		public void SetState(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasState = true;
 			state_ = value;
 		}
@@ -274,6 +284,7 @@ namespace zendara.message
 
 		public void SetAssist_card_guid(long value)
 		{
+			memoizedSerializedSize = -1;
 			hasAssist_card_guid = true;
 			assist_card_guid_ = value;
 		}
@@ -289,6 +300,7 @@ namespace zendara.message
 
 		public void SetAssist_card_templet_id(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasAssist_card_templet_id = true;
 			assist_card_templet_id_ = value;
 		}
@@ -304,6 +316,7 @@ namespace zendara.message
 
 		public void SetAssist_card_level(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasAssist_card_level = true;
 			assist_card_level_ = value;
 		}
@@ -319,6 +332,7 @@ namespace zendara.message
 
 		public void SetAssist_card_skill_id(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasAssist_card_skill_id = true;
 			assist_card_skill_id_ = value;
 		}
@@ -334,6 +348,7 @@ namespace zendara.message
 
 		public void SetAssist_card_att_times(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasAssist_card_att_times = true;
 			assist_card_att_times_ = value;
 		}
@@ -349,6 +364,7 @@ namespace zendara.message
 
 		public void SetAssist_card_hp_times(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasAssist_card_hp_times = true;
 			assist_card_hp_times_ = value;
 		}
@@ -364,6 +380,7 @@ namespace zendara.message
 
 		public void SetAssist_card_skill_lev(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasAssist_card_skill_lev = true;
 			assist_card_skill_lev_ = value;
 		}
@@ -379,6 +396,7 @@ namespace zendara.message
 
 		public void SetLast_online_hours(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasLast_online_hours = true;
 			last_online_hours_ = value;
 		}
@@ -394,6 +412,7 @@ namespace zendara.message
 
 		public void SetItem_num(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasItem_num = true;
 			item_num_ = value;
 		}
@@ -409,6 +428,7 @@ namespace zendara.message
 
 		public void SetStudySkillLev(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasStudySkillLev = true;
 			studySkillLev_ = value;
 		}
@@ -424,6 +444,7 @@ namespace zendara.message
 
 		public void SetStudySkillID(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasStudySkillID = true;
 			studySkillID_ = value;
 		}
@@ -595,6 +616,7 @@ namespace zendara.message
 				case 0:
 					return _prototype;
 				default: {
+					input.SkipField();
 					break;
 				}
 				// Each case value is a wire tag: the field number shifted left three bits, ORed
@@ -727,7 +749,7 @@ namespace zendara.message
 		private bool hasState;
 		private int state_;
 		/// <summary>
-		/// -1 means "not yet computed", since a task with nothing set has size 0. No setter clears
+		/// -1 means "not yet computed", since a task with nothing set has size 0. Every setter clears
 		/// the cached value.
 		/// </summary>
 		private int memoizedSerializedSize = -1;
@@ -744,6 +766,7 @@ namespace zendara.message
 
 		public void SetTemplet_id(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasTemplet_id = true;
 			templet_id_ = value;
 		}
@@ -759,6 +782,7 @@ namespace zendara.message
 
 		public void SetProcess(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasProcess = true;
 			process_ = value;
 		}
@@ -774,6 +798,7 @@ namespace zendara.message
 
 		public void SetState(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasState = true;
 			state_ = value;
 		}
@@ -823,6 +848,7 @@ namespace zendara.message
 				case 0:
 					return _prototype;
 				default: {
+					input.SkipField();
 					break;
 				}
 				case 8: {
@@ -870,8 +896,8 @@ namespace zendara.message
 		private Google.ProtocolBuffers.Collections.PopsicleList<global::zendara.message.CardInfo> cardInfo_ = new Google.ProtocolBuffers.Collections.PopsicleList<global::zendara.message.CardInfo>();
 		private Google.ProtocolBuffers.Collections.PopsicleList<global::zendara.message.ItemInfo> itemInfo_ = new Google.ProtocolBuffers.Collections.PopsicleList<global::zendara.message.ItemInfo>();
 		/// <summary>
-		/// -1 means "not yet computed". The cache also holds after AddCardInfo or AddItemInfo, so
-		/// the lists must be complete before the first size or write call.
+		/// -1 means "not yet computed". AddCardInfo and AddItemInfo clear the cache, so an entry
+		/// added after the first size or write call is counted.
 		/// </summary>
 		private int memoizedSerializedSize = -1;
 		#endregion
@@ -887,6 +913,7 @@ namespace zendara.message
 
 		public void SetBagCapacity(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasBagCapacity = true;
 			bagCapacity_ = value;
 		}
@@ -908,6 +935,7 @@ namespace zendara.message
 
 		public void AddCardInfo(CardInfo value)
 		{
+			memoizedSerializedSize = -1;
 			// Entries keep insertion order, which is also the order they are written and read
 			// back.
 			cardInfo_.Add (value);
@@ -928,6 +956,7 @@ namespace zendara.message
 
 		public void AddItemInfo(ItemInfo value)
 		{
+			memoizedSerializedSize = -1;
 			itemInfo_.Add (value);
 		}
 
@@ -987,6 +1016,7 @@ namespace zendara.message
 				case 0:
 					return _prototype;
 				default: {
+					input.SkipField();
 					break;
 				}
 				case 8: {

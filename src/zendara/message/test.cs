@@ -74,6 +74,7 @@ namespace zendara.message
 		/// </summary>
 		public void SetCardId(long value)
 		{
+			memoizedSerializedSize = -1;
 			hasCardId = true; cardId_ = value; }
 
 		public bool HasTemplateId { get { return hasTemplateId; } }
@@ -81,6 +82,7 @@ namespace zendara.message
 
 		public void SetTemplateId(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasTemplateId = true; templateId_ = value; }
 
 		public bool HasLevel { get { return hasLevel; } }
@@ -88,6 +90,7 @@ namespace zendara.message
 
 		public void SetLevel(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasLevel = true; level_ = value; }
 
 		public bool HasSkill_level { get { return hasSkill_level; } }
@@ -95,6 +98,7 @@ namespace zendara.message
 
 		public void SetSkill_level(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasSkill_level = true; skill_level_ = value; }
 
 		public bool HasAdd_quality_att { get { return hasAdd_quality_att; } }
@@ -102,6 +106,7 @@ namespace zendara.message
 
 		public void SetAdd_quality_att(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasAdd_quality_att = true; add_quality_att_ = value; }
 
 		public bool HasAdd_quality_hp { get { return hasAdd_quality_hp; } }
@@ -109,6 +114,7 @@ namespace zendara.message
 
 		public void SetAdd_quality_hp(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasAdd_quality_hp = true; add_quality_hp_ = value; }
 
 		public bool HasFightIndex { get { return hasFightIndex; } }
@@ -116,6 +122,7 @@ namespace zendara.message
 
 		public void SetFightIndex(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasFightIndex = true; fightIndex_ = value; }
 
 		public bool HasCurLevExp { get { return hasCurLevExp; } }
@@ -123,6 +130,7 @@ namespace zendara.message
 
 		public void SetCurLevExp(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasCurLevExp = true; curLevExp_ = value; }
 
 		public bool HasMemberID { get { return hasMemberID; } }
@@ -130,6 +138,7 @@ namespace zendara.message
 
 		public void SetMemberID(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasMemberID = true; memberID_ = value; }
 
 		public bool HasStudySkillID { get { return hasStudySkillID; } }
@@ -137,6 +146,7 @@ namespace zendara.message
 
 		public void SetStudySkillID(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasStudySkillID = true; studySkillID_ = value; }
 
 		public bool HasStudySkillLev { get { return hasStudySkillLev; } }
@@ -144,6 +154,7 @@ namespace zendara.message
 
 		public void SetStudySkillLev(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasStudySkillLev = true; studySkillLev_ = value; }
 
 		public bool HasStudySkillcurLevExp { get { return hasStudySkillcurLevExp; } }
@@ -151,6 +162,7 @@ namespace zendara.message
 
 		public void SetStudySkillcurLevExp(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasStudySkillcurLevExp = true; studySkillcurLevExp_ = value; }
 
 		public bool HasQxzbFightIndex { get { return hasQxzbFightIndex; } }
@@ -158,6 +170,7 @@ namespace zendara.message
 
 		public void SetQxzbFightIndex(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasQxzbFightIndex = true; QxzbFightIndex_ = value; }
 
 		public bool HasSurpassLv { get { return hasSurpassLv; } }
@@ -165,6 +178,7 @@ namespace zendara.message
 
 		public void SetSurpassLv(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasSurpassLv = true; surpassLv_ = value; }
 
 		public override int SerializedSize()
@@ -222,7 +236,8 @@ namespace zendara.message
 			if (HasSurpassLv) {
 				size += Google.ProtocolBuffers.CodedOutputStream.ComputeInt32Size(surpassLvFieldNumber, SurpassLv);
 			}
-			// The cache is written only here, so every later call returns this value.
+			// The cache is written only here, so every later call returns this value until a setter
+			// clears it.
 			memoizedSerializedSize = size;
 			return size;
 		}
@@ -296,6 +311,7 @@ namespace zendara.message
 						}
 					default:
 						{
+							input.SkipField();
 							break;
 						}
 					case 8:
@@ -452,6 +468,7 @@ namespace zendara.message
 
 		public void SetChangeType_1(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasChangeType_1 = true; changeType_1_ = value; }
 
 		public bool HasChangeNum_1 { get { return hasChangeNum_1; } }
@@ -459,6 +476,7 @@ namespace zendara.message
 
 		public void SetChangeNum_1(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasChangeNum_1 = true; changeNum_1_ = value; }
 
 		public bool HasChangeType_2 { get { return hasChangeType_2; } }
@@ -466,6 +484,7 @@ namespace zendara.message
 
 		public void SetChangeType_2(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasChangeType_2 = true; changeType_2_ = value; }
 
 		public bool HasChangeNum_2 { get { return hasChangeNum_2; } }
@@ -473,6 +492,7 @@ namespace zendara.message
 
 		public void SetChangeNum_2(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasChangeNum_2 = true; changeNum_2_ = value; }
 
 		public bool HasChangeType_3 { get { return hasChangeType_3; } }
@@ -480,6 +500,7 @@ namespace zendara.message
 
 		public void SetChangeType_3(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasChangeType_3 = true; changeType_3_ = value; }
 
 		public bool HasChangeNum_3 { get { return hasChangeNum_3; } }
@@ -487,6 +508,7 @@ namespace zendara.message
 
 		public void SetChangeNum_3(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasChangeNum_3 = true; changeNum_3_ = value; }
 
 		public bool HasResultID { get { return hasResultID; } }
@@ -494,6 +516,7 @@ namespace zendara.message
 
 		public void SetResultID(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasResultID = true; resultID_ = value; }
 
 		public bool HasCardInfoID { get { return hasCardInfoID; } }
@@ -501,6 +524,7 @@ namespace zendara.message
 
 		public void SetCardInfoID(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasCardInfoID = true; cardInfoID_ = value; }
 
 		public bool HasTimes { get { return hasTimes; } }
@@ -508,6 +532,7 @@ namespace zendara.message
 
 		public void SetTimes(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasTimes = true; times_ = value; }
 
 		public override int SerializedSize()
@@ -594,6 +619,7 @@ namespace zendara.message
 						}
 					default:
 						{
+							input.SkipField();
 							break;
 						}
 					case 8:
@@ -684,6 +710,7 @@ namespace zendara.message
 
 		public void SetCopyId(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasCopyId = true; copyId_ = value; }
 
 		public bool HasStart_rest_time { get { return hasStart_rest_time; } }
@@ -691,6 +718,7 @@ namespace zendara.message
 
 		public void SetStart_rest_time(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasStart_rest_time = true; start_rest_time_ = value; }
 
 		public bool HasClose_rest_time { get { return hasClose_rest_time; } }
@@ -698,6 +726,7 @@ namespace zendara.message
 
 		public void SetClose_rest_time(int value)
 		{
+			memoizedSerializedSize = -1;
 			hasClose_rest_time = true; close_rest_time_ = value; }
 
 		/// <summary>
@@ -719,6 +748,7 @@ namespace zendara.message
 		/// </summary>
 		public void AddSubcopys(zendara.message.MissionInfo value)
 		{
+			memoizedSerializedSize = -1;
 			subcopys_.Add(value);
 		}
 
@@ -786,6 +816,7 @@ namespace zendara.message
 						}
 					default:
 						{
+							input.SkipField();
 							break;
 						}
 					case 8:
@@ -864,6 +895,7 @@ namespace zendara.message
 
 		public void AddAttacker_actions(zendara.message.DataSingleAction value)
 		{
+			memoizedSerializedSize = -1;
 			attacker_actions_.Add(value);
 		}
 
@@ -879,6 +911,7 @@ namespace zendara.message
 
 		public void AddBe_attacker_actions(zendara.message.DataSingleAction value)
 		{
+			memoizedSerializedSize = -1;
 			be_attacker_actions_.Add(value);
 		}
 
@@ -934,6 +967,7 @@ namespace zendara.message
 						}
 					default:
 						{
+							input.SkipField();
 							break;
 						}
 					// Field 1 with wire type 2 gives the tag 10, and field 2 gives 18. The two
