@@ -105,8 +105,8 @@ public class CardSurpassController : MonoBehaviour
             materialCard.SetActive(true);
 
             // Row ID is the next level, so a hero at level 0 reads row 1. At level 3 or above this
-            // row may be absent; the max branch does not read it, but the material branch below
-            // still does.
+            // row may be absent; neither the max branch nor the material branch below reads it
+            // then.
             JaldeLio.Table.Tab_CardSurpass tempSurpassAttri = JaldeLio.Table.TableManager.GetCardSurpassByID((int)((int)heroCardItem.surpassLev + 1));
             JaldeLio.Table.Tab_Card heroCardTableData = JaldeLio.Table.TableManager.GetCardByID((int)heroCardItem.templateID);
             ShuiPian.transform.FindChild("Icon").GetComponent<UISprite>().spriteName = Games.LogicObject.UserCardItem.elementTypeName[(int)heroCardTableData.Element];
@@ -200,7 +200,7 @@ public class CardSurpassController : MonoBehaviour
                 }
             }
 
-            if (Games.CharacterLogic.Obj_MyselfPlayer.GetMe().surpassMaterialItem != null)
+            if (Games.CharacterLogic.Obj_MyselfPlayer.GetMe().surpassMaterialItem != null && tempSurpassAttri != null)
             {
                 GameObject materialSurpassLevel = materialCard.transform.FindChild("SurpassInfo").gameObject;
                 if (materialSurpassLevel != null)

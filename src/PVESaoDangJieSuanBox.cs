@@ -64,7 +64,7 @@ public class PVESaoDangJieSuanBox : MonoBehaviour
         TuLabel.text = Games.CharacterLogic.Obj_MyselfPlayer.GetMe().nTuSaoDang.ToString();
         for (int i = 0; i < 8; i++)
         {
-            // Slots with no card id, including ones taken by non-positive ids, are hidden.
+            // Slots with no card id are hidden.
             if (cardTempIds[i] > 0)
             {
                 rewardCardObj[i].SetActive(true);
@@ -123,7 +123,8 @@ public class PVESaoDangJieSuanBox : MonoBehaviour
     /// </summary>
     void CountCardTemples()
     {
-        // Distinct ids take slots in order of first appearance, so at most 8 distinct ids fit.
+        // Distinct ids take slots in order of first appearance; ids of 0 or less and those past
+        // the eighth are left out.
         // Example: [5, 7, 5] gives ids [5, 7, 0, ...] and counts [2, 1, 0, ...].
         List<int> listtempID = Games.CharacterLogic.Obj_MyselfPlayer.GetMe().cardTempleIDList;
 
@@ -135,7 +136,7 @@ public class PVESaoDangJieSuanBox : MonoBehaviour
             {
                 cardTempIdsNum[nIndex] = cardTempIdsNum[nIndex] + 1;
             }
-            else
+            else if (cardTempID > 0 && index < cardTempIds.Length)
             {
                 cardTempIdsNum[index] = cardTempIdsNum[index] + 1;
                 cardTempIds[index] = cardTempID;

@@ -57,6 +57,7 @@ public class PVESaoDangTip : MonoBehaviour
 			if (CannelBtn != null) {
 				UIEventListener.Get (CannelBtn).onClick = OnClickCannelBtn;
 			}
+			FreshShow ();
 		}
 	}
 	void OnClickOkBtn (GameObject btn)

@@ -243,7 +243,7 @@ public class VIPShopController : MonoBehaviour {
     }
     
     void BuyShopItemDone(bool isSuccess) {
-        for (int i = 0; i < shopList.Count; ++i) {
+        for (int i = 0; isSuccess && i < shopList.Count; ++i) {
             if (shopList[i].type == selectType) {
                 switch (selectType) {
                     case 0:

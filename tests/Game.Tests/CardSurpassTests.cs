@@ -42,6 +42,12 @@ public class CardSurpassTests
         Assert.Equal("2232", Text("Labels/hp_next"));
         Assert.Equal("458", Text("Labels/attack_next"));
         Assert.Equal(next.CoinsExpend.ToString(), Text("Consumes/Jinbi/number"));
+
+        // At level 3 there is no next row: a material picked anyway leaves the button off.
+        Program.Pick("OnSelectHero", 4);
+        Program.Pick("OnSelectMaterial", 2);
+        Assert.Equal("3", Text("Labels/level_max"));
+        Assert.False(ButtonOn);
     }
 
     [Fact]

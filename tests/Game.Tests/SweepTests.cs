@@ -1,4 +1,5 @@
 using Games.CharacterLogic;
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -44,6 +45,18 @@ public class SweepTests
         Scene.Click(tip.minusTimeBtn);
         Assert.Equal("1", tip.saoDangTimeLabel.text);
         Assert.False(tip.minusTimeBtn.GetComponent<UIImageButton>().isEnabled);
+    }
+
+    [Fact]
+    public void ResultBoxFillsEightSlotsAndSkipsIdsBelowOne()
+    {
+        Scene.Start();
+        Obj_MyselfPlayer.GetMe().cardTempleIDList = new List<int> { 0, -1, 0, 101, 1, 2, 3, 4, 5, 6, 7, 8, 101 };
+        BoxManager.SaoDangResultRecall(true);
+        PVESaoDangJieSuanBox box = GameObject.Find("PVESaoDangJieSuanBox").GetComponent<PVESaoDangJieSuanBox>();
+        Assert.Equal("2", box.rewardCardObj[0].transform.FindChild("number").GetComponent<UILabel>().text);
+        Assert.Equal("head_liubei", box.rewardCardObj[0].transform.FindChild("Sprite-Icon").GetComponent<UISprite>().spriteName);
+        Assert.True(box.rewardCardObj[7].activeSelf);
     }
 
     [Fact]
