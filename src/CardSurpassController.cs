@@ -96,7 +96,7 @@ public class CardSurpassController : MonoBehaviour
                     surpassLevel.SetActive(false);
                 }
             }
-            surpassCard.GetComponent<CardLarge>().SetCardTemplateID((int)heroCardItem.templateID);
+            surpassCard.GetComponent<CardLarge>().SetCardTemplateID(heroCardItem.templateID);
             materialCard.transform.FindChild("Sprite-Add").gameObject.SetActive(true);
             surpassBtn.SetActive(true);
             Labels.SetActive(true);
@@ -107,10 +107,10 @@ public class CardSurpassController : MonoBehaviour
             // Row ID is the next level, so a hero at level 0 reads row 1. At level 3 or above this
             // row may be absent; neither the max branch nor the material branch below reads it
             // then.
-            JaldeLio.Table.Tab_CardSurpass tempSurpassAttri = JaldeLio.Table.TableManager.GetCardSurpassByID((int)((int)heroCardItem.surpassLev + 1));
-            JaldeLio.Table.Tab_Card heroCardTableData = JaldeLio.Table.TableManager.GetCardByID((int)heroCardItem.templateID);
-            ShuiPian.transform.FindChild("Icon").GetComponent<UISprite>().spriteName = Games.LogicObject.UserCardItem.elementTypeName[(int)heroCardTableData.Element];
-            ShuiPian.transform.FindChild("Value").GetComponent<UILabel>().text = Games.LogicObject.FengShuiData.Instance().SuipianInfor[(int)heroCardTableData.Element].ToString();
+            JaldeLio.Table.Tab_CardSurpass tempSurpassAttri = JaldeLio.Table.TableManager.GetCardSurpassByID(heroCardItem.surpassLev + 1);
+            JaldeLio.Table.Tab_Card heroCardTableData = JaldeLio.Table.TableManager.GetCardByID(heroCardItem.templateID);
+            ShuiPian.transform.FindChild("Icon").GetComponent<UISprite>().spriteName = Games.LogicObject.UserCardItem.elementTypeName[heroCardTableData.Element];
+            ShuiPian.transform.FindChild("Value").GetComponent<UILabel>().text = Games.LogicObject.FengShuiData.Instance().SuipianInfor[heroCardTableData.Element].ToString();
             Module.Log.LogModule.DebugLog("Surpass Card Lev = " + heroCardItem.surpassLev);
             // Levels above 2 count as the cap: cost and material are hidden and only the current
             // values are shown in the max labels.
@@ -158,7 +158,6 @@ public class CardSurpassController : MonoBehaviour
                 int nextAtc;
                 if (heroCardItem.surpassLev > 0)
                 {
-                    JaldeLio.Table.Tab_CardSurpass surpassTableData = JaldeLio.Table.TableManager.GetCardSurpassByID((int)heroCardItem.surpassLev);
                     // Removes the bonus of the current level and adds the next level's percentage
                     // of base. Example: hp 1200, surpass part 100, base 1000, HpIncreased 20 gives
                     // 1200 - 100 + 200 = 1300.
@@ -177,7 +176,7 @@ public class CardSurpassController : MonoBehaviour
 
                 transform.FindChild("describe").GetComponent<UILabel>().text = JaldeLio.Table.TableManager.GetLanguageByID(tempSurpassAttri.MaterialInfo).Chinese;
 
-                Consumes.transform.FindChild("Shuipian/item").GetComponent<UISprite>().spriteName = Games.LogicObject.UserCardItem.elementTypeName[(int)heroCardTableData.Element];
+                Consumes.transform.FindChild("Shuipian/item").GetComponent<UISprite>().spriteName = Games.LogicObject.UserCardItem.elementTypeName[heroCardTableData.Element];
                 Consumes.transform.FindChild("Shuipian/number").GetComponent<UILabel>().text = tempSurpassAttri.ChipsExpend.ToString();
                 Consumes.transform.FindChild("Jinbi/number").GetComponent<UILabel>().text = tempSurpassAttri.CoinsExpend.ToString();
                 // Red marks a cost the player cannot pay; the same comparisons gate the button
@@ -190,7 +189,7 @@ public class CardSurpassController : MonoBehaviour
                 {
                     Consumes.transform.FindChild("Jinbi/number").GetComponent<UILabel>().color = Color.white ;
                 }
-                if (tempSurpassAttri.ChipsExpend > Games.LogicObject.FengShuiData.Instance().SuipianInfor[(int)heroCardTableData.Element])
+                if (tempSurpassAttri.ChipsExpend > Games.LogicObject.FengShuiData.Instance().SuipianInfor[heroCardTableData.Element])
                 {
                     Consumes.transform.FindChild("Shuipian/number").GetComponent<UILabel>().color = Color.red;
                 }
@@ -217,14 +216,14 @@ public class CardSurpassController : MonoBehaviour
                     }
                 }
                 materialCard.transform.FindChild("Icon").gameObject.SetActive(true);
-                materialCard.transform.FindChild("Icon").gameObject.GetComponent<CardIcon>().SetCardTemplateID((int)Games.CharacterLogic.Obj_MyselfPlayer.GetMe().
+                materialCard.transform.FindChild("Icon").gameObject.GetComponent<CardIcon>().SetCardTemplateID(Games.CharacterLogic.Obj_MyselfPlayer.GetMe().
                                         surpassMaterialItem.templateID);
                 materialCard.transform.FindChild("Sprite-Add").gameObject.SetActive(false);
                 // The server-side flag enables the button first; a shard or coin shortfall then
                 // forces it off, never on.
                 surpassBtn.GetComponent<UIImageButton>().isEnabled = Games.CharacterLogic.Obj_MyselfPlayer.GetMe().isCanSurpass;
 				
-				if (tempSurpassAttri.ChipsExpend > Games.LogicObject.FengShuiData.Instance().SuipianInfor[(int)heroCardTableData.Element]
+				if (tempSurpassAttri.ChipsExpend > Games.LogicObject.FengShuiData.Instance().SuipianInfor[heroCardTableData.Element]
 					|| tempSurpassAttri.CoinsExpend > Games.CharacterLogic.Obj_MyselfPlayer.GetMe().money)
 					{
 						surpassBtn.GetComponent<UIImageButton>().isEnabled = false;

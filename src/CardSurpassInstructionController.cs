@@ -27,7 +27,7 @@ public class CardSurpassInstructionController : MonoBehaviour
 
         // The help text comes from the language table; a missing row or label leaves the text
         // unchanged.
-        JaldeLio.Table.Tab_Language languageTable = JaldeLio.Table.TableManager.GetLanguageByID((int)100204);
+        JaldeLio.Table.Tab_Language languageTable = JaldeLio.Table.TableManager.GetLanguageByID(100204);
         if (languageTable != null && instructionLabel != null)
         {
             instructionLabel.text = languageTable.Chinese;

@@ -121,7 +121,7 @@ namespace zendara.message {
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
       // Computing the size here fills the cache. Fields are then written in field-number order,
       // matching the order SerializedSize counts them.
-      int size = SerializedSize();
+      SerializedSize();
       if (HasIsNewUser) {
         output.WriteInt32(1, IsNewUser);
       }

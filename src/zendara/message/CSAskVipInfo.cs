@@ -28,7 +28,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
     }
     /// <summary>
     /// With no fields, every read loop ends at tag 0. Any other tag matches no case and the loop

@@ -27,7 +27,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
     }
     /// <summary>
     /// The only exit is tag 0 at the end of input. Other tags match no case and their values are

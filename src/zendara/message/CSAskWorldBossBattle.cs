@@ -119,7 +119,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasBossid) {
         output.WriteInt32(1, Bossid);
       }

@@ -138,7 +138,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasMissionID) {
         output.WriteInt64(1, MissionID);
       }

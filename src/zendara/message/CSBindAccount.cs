@@ -152,7 +152,7 @@ namespace zendara.message {
     /// them, so the cached size matches the bytes written.
     /// </summary>
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasAccountid) {
         output.WriteInt32(1, Accountid);
       }

@@ -186,9 +186,9 @@ namespace zendara.message {
 
 		public override void WriteTo (CodedOutputStream output)
 		{
-			// Called for its side effect of filling the size cache; the local result is not used
+			// Called for its side effect of filling the size cache; the result is not used
 			// here.
-			int size = SerializedSize ();
+			SerializedSize ();
 			if (HasOrderId) {
 				output.WriteString (1, OrderId);
 			}

@@ -57,7 +57,7 @@ namespace zendara.message {
 
         public override void WriteTo (CodedOutputStream output)
         {
-            int size = SerializedSize ();
+            SerializedSize ();
         }
 
 

@@ -157,7 +157,7 @@ namespace zendara.message {
 
 		public override void WriteTo (CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			if (HasGoodsId) {
 				output.WriteInt32 (1, GoodsId);
 			}

@@ -112,7 +112,7 @@ namespace zendara.message {
 
 		public override void WriteTo (CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			if (HasHero_cardguid) {
 				output.WriteInt64 (1, Hero_cardguid);
 			}

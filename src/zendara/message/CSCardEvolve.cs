@@ -105,7 +105,7 @@ namespace zendara.message {
 
 		public override void WriteTo (CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			if (HasEvolve_cardguid) {
 				output.WriteInt64 (1, Evolve_cardguid);
 			}

@@ -118,7 +118,7 @@ namespace zendara.message {
 
 		public override void WriteTo (CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			if (HasStreng_cardguid) {
 				output.WriteInt64 (1, Streng_cardguid);
 			}

@@ -98,7 +98,7 @@ namespace zendara.message {
 
 		public override void WriteTo (CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			if (HasSrcCardId) {
 				output.WriteInt32 (1, SrcCardId);
 			}

@@ -80,7 +80,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(global::Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasCombine_result) {
         output.WriteInt32(1, Combine_result);
       }
@@ -223,7 +223,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(global::Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasEvolve_result) {
         output.WriteInt32(1, Evolve_result);
       }
@@ -360,7 +360,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(global::Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasStreng_result) {
         output.WriteInt32(1, Streng_result);
       }
@@ -516,7 +516,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(global::Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasResult) {
         output.WriteInt32(1, Result);
       }

@@ -179,7 +179,7 @@ namespace zendara.message {
 
 		public override void WriteTo (CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			if (HasChangeCardInfoID) {
 				output.WriteInt32 (1, ChangeCardInfoID);
 			}

@@ -86,7 +86,7 @@ namespace zendara.message {
 
 		public override void WriteTo (CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			// An empty list writes nothing, and the message then encodes as zero bytes.
 			if (cardguidList_.Count > 0) {
 				foreach (long element in cardguidListList) {

@@ -62,7 +62,7 @@ namespace zendara.message {
       
     }
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasCopyDetial) {
         output.WriteInt32(1, CopyDetial);
       }

@@ -62,7 +62,7 @@ namespace zendara.message {
       
     }
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasGuid) {
         output.WriteInt64(1, Guid);
       }

@@ -43,7 +43,7 @@ namespace zendara.message {
       
     }
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasChannelid) {
         output.WriteInt32(1, Channelid);
       }

@@ -21,7 +21,7 @@ namespace zendara.message {
       
     }
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
     }
     
     /// <summary>

@@ -43,7 +43,7 @@ namespace zendara.message {
       
     }
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasUser_guid) {
         output.WriteInt64(1, User_guid);
       }

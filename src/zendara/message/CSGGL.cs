@@ -60,7 +60,7 @@ namespace zendara.message {
       
     }
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasPlayer_guid) {
         output.WriteInt32(1, Player_guid);
       }

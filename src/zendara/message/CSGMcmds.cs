@@ -42,7 +42,7 @@ namespace zendara.message {
       
     }
     public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasCmds) {
         output.WriteString(1, Cmds);
       }

@@ -46,7 +46,7 @@ namespace zendara.message {
     }
     
     public override void WriteTo(CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasMail_id) {
         output.WriteInt64(1, Mail_id);
       }

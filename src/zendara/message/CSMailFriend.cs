@@ -74,7 +74,7 @@ namespace zendara.message {
     public override void WriteTo(CodedOutputStream output) {
       // Computing the size here fills the cache even though the result is unused; fields are
       // written in field-number order, 1 then 2.
-      int size = SerializedSize();
+      SerializedSize();
       if (HasMail_id) {
         output.WriteInt64(1, Mail_id);
       }

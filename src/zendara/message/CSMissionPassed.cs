@@ -63,7 +63,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasMissionId) {
         output.WriteInt32(1, MissionId);
       }

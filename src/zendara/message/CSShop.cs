@@ -61,7 +61,7 @@ namespace zendara.message {
       return __size;
     }
     public override void WriteTo(pbc::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasPlayer_guid) {
         output.WriteInt32(1, Player_guid);
       }

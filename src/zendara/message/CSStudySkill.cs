@@ -63,7 +63,7 @@ namespace zendara.message {
       return __size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasHero_cardguid) {
         output.WriteInt64(1, Hero_cardguid);
       }
@@ -155,7 +155,7 @@ namespace zendara.message {
       return __size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasHero_cardguid) {
         output.WriteInt64(1, Hero_cardguid);
       }

@@ -115,7 +115,7 @@ namespace zendara.message {
       return __size;
     }
     public override void WriteTo(pbc::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasGoodsId) {
         output.WriteInt32(1, GoodsId);
       }

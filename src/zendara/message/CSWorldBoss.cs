@@ -25,7 +25,7 @@ namespace zendara.message {
       return __size;
     }
     public override void WriteTo(pbc::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       CSWorldBossAddZhufu target = (CSWorldBossAddZhufu) _base;
@@ -62,7 +62,7 @@ namespace zendara.message {
       return __size;
     }
     public override void WriteTo(pbc::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       CSWorldBossResurgence target = (CSWorldBossResurgence) _base;
@@ -99,7 +99,7 @@ namespace zendara.message {
       return __size;
     }
     public override void WriteTo(pbc::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       CSWorldBossWeekRank target = (CSWorldBossWeekRank) _base;
@@ -136,7 +136,7 @@ namespace zendara.message {
       return __size;
     }
     public override void WriteTo(pbc::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
       CSWorldBossWeekReward target = (CSWorldBossWeekReward) _base;

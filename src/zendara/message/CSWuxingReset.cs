@@ -43,7 +43,7 @@ namespace zendara.message {
       return __size;
     }
     public override void WriteTo(pbc::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasId) {
         output.WriteInt32(1, Id);
       }

@@ -126,7 +126,7 @@ namespace zendara.message
 		{
 			// This computes and caches the sizes of the whole tree before writing, so the length
 			// prefixes below come from cached values.
-			int unused = SerializedSize();
+			SerializedSize();
 
 			foreach (WuxingInfo element in wuxingInfoList) {
 				output.WriteTag(1, Google.ProtocolBuffers.WireFormat.WireType.LengthDelimited);

@@ -130,7 +130,7 @@ namespace zendara.message {
     public override void WriteTo(global::Google.ProtocolBuffers.CodedOutputStream output) {
       // SerializedSize is called here so the cached size is filled before writing. The result
       // itself is not used.
-      int size = SerializedSize();
+      SerializedSize();
       // Fields are written in ascending field-number order, the same order used to size them in
       // SerializedSize.
       if (HasResult) {
@@ -242,7 +242,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(global::Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       foreach (global::zendara.message.ProductInfo element in productList) {
         // A product is written with its tag and length first so the reader knows where the
         // embedded message ends.
@@ -381,7 +381,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(global::Google.ProtocolBuffers.CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasResult) {
         output.WriteInt32(1, Result);
       }

@@ -79,7 +79,7 @@ namespace zendara.message
 		public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output)
 		{
 			// Called for the caching side effect, so the size is ready before any write.
-			int unused = SerializedSize();
+			SerializedSize();
 
 			if (HasItemId) {
 				output.WriteInt32(1, ItemId);

@@ -50,7 +50,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasState) {
         output.WriteInt32(1, State);
       }
@@ -127,7 +127,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasState) {
         output.WriteInt32(1, State);
       }
@@ -294,7 +294,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       // Each element is written as its own length-delimited record under field 1, not packed, so
       // the reader appends one mail per tag 10.
       foreach (global::zendara.message.PBMail element in pbMailList) {
@@ -405,7 +405,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasState) {
         output.WriteInt32(1, State);
       }
@@ -481,7 +481,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasState) {
         output.WriteInt32(1, State);
       }

@@ -99,7 +99,7 @@ namespace zendara.message
 		public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output)
 		{
 			// This fills the size cache before writing, matching the other messages in this set.
-			int unused = SerializedSize();
+			SerializedSize();
 
 			if (HasBattleId) {
 				output.WriteInt32(1, BattleId);

@@ -191,7 +191,7 @@ namespace zendara.message
 		{
 			// This caches every reward's size so each length prefix below comes from a stored
 			// value.
-			int unused = SerializedSize();
+			SerializedSize();
 
 			if (HasTotalTime) {
 				output.WriteInt32(1, TotalTime);

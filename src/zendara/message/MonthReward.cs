@@ -105,7 +105,7 @@ namespace zendara.message
 		public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output)
 		{
 			// The cached size lets a parent's length prefix and this body agree.
-			int unused = SerializedSize();
+			SerializedSize();
 
 			if (HasType) {
 				output.WriteInt32(1, Type);

@@ -497,7 +497,7 @@ namespace zendara.message
         /// or the other way round, the computed size will not match the bytes written.
         /// </summary>
         public override void WriteTo(pb::CodedOutputStream output) {
-          int size = SerializedSize();
+          SerializedSize();
           if (HasGuid) {
             output.WriteInt64(1, Guid);
           }

@@ -1374,8 +1374,8 @@ namespace zendara.message
 		public override void WriteTo(CodedOutputStream output)
 		{
 			// SerializedSize is called first so the cached sizes are filled before any nested
-			// message writes its length prefix; the local value itself is not used.
-			int size = this.SerializedSize();
+			// message writes its length prefix; the value itself is not used.
+			this.SerializedSize();
 			if (this.HasName)
 			{
 				output.WriteString(2, this.Name);

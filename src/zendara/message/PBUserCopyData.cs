@@ -90,7 +90,7 @@ namespace zendara.message
 
         public override void WriteTo(CodedOutputStream output)
         {
-            int num = SerializedSize();
+            SerializedSize();
             {
                 foreach (CopyInfo element in activityCopyList)
                 {

@@ -328,7 +328,7 @@ namespace zendara.message
         public override void WriteTo(CodedOutputStream output)
         {
             // The result is unused here. Calling it fills the cache before the fields are written.
-            int num = SerializedSize();
+            SerializedSize();
             {
                 // The fields are written in ascending field order, matching the order in which
                 // SerializedSize counts them.

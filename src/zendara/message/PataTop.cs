@@ -204,7 +204,7 @@ namespace zendara.message
         public override void WriteTo(CodedOutputStream output)
         {
             // This fills the size cache. The returned value is not used here.
-            int num = SerializedSize();
+            SerializedSize();
             {
                 if (HasPlayerId)
                 {

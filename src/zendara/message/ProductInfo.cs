@@ -206,8 +206,8 @@ namespace zendara.message
 
         public override void WriteTo(CodedOutputStream output)
         {
-            // This call fills the size cache. The local value is not read.
-            int num = SerializedSize();
+            // This call fills the size cache. The returned value is not read.
+            SerializedSize();
             {
                 if (HasGoodsId)
                 {

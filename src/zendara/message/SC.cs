@@ -73,7 +73,7 @@ namespace zendara.message {
     public override void WriteTo(pb::CodedOutputStream output) {
       // Computing the size first fills the cached sizes of nested messages before the length
       // prefixes are written from them.
-      int size = SerializedSize();
+      SerializedSize();
       foreach (global::zendara.message.ProductInfo element in productList) {
         output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
         // The length prefix must equal exactly what element.WriteTo emits next, or a reader will
@@ -255,7 +255,7 @@ namespace zendara.message {
     /// Fields are written in ascending field-number order to match the size sum above.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasResult) {
         output.WriteInt32(1, Result);
       }
@@ -368,7 +368,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasState) {
         output.WriteInt32(1, State);
       }
@@ -452,7 +452,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       // Written only when set, matching the size above; the two must stay in step.
       if (HasActivityData) {
         output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
@@ -557,7 +557,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       foreach (global::zendara.message.ChangeCardInfo element in infoList) {
         output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
         output.WriteRawVarint32((uint)element.SerializedSize());
@@ -708,7 +708,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasNHeroRank) {
         output.WriteInt32(1, NHeroRank);
       }
@@ -817,7 +817,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasNScore) {
         output.WriteInt32(1, NScore);
       }
@@ -937,7 +937,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       // The write order 1, 2, 3 must match the size computation above.
       if (HasBaseData) {
         output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
@@ -1085,7 +1085,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasRubyNum) {
         output.WriteInt32(1, RubyNum);
       }
@@ -1241,7 +1241,7 @@ namespace zendara.message {
       return size;
     }
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasRubyNum) {
         output.WriteInt32(1, RubyNum);
       }

@@ -61,7 +61,7 @@ namespace zendara.message
 
         public override void WriteTo(CodedOutputStream output)
         {
-            int num = SerializedSize();
+            SerializedSize();
             {
                 foreach (ProductInfo element in productList)
                 {

@@ -130,7 +130,7 @@ namespace zendara.message
         public override void WriteTo(CodedOutputStream output)
         {
             // This fills the size cache. The returned value is not used.
-            int num = SerializedSize();
+            SerializedSize();
             {
                 if (HasResult)
                 {

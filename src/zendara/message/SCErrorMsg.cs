@@ -42,7 +42,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasErrorId) {
         output.WriteInt32(1, ErrorId);
       }

@@ -144,7 +144,7 @@ namespace zendara.message {
     /// own SerializedSize, so that method must agree with what the sub-message's WriteTo produces.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasPlayer_guid) {
         output.WriteInt32(1, Player_guid);
       }

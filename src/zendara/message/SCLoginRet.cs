@@ -254,7 +254,7 @@ namespace zendara.message {
     /// the bytes written.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasState) {
         output.WriteInt32(1, State);
       }

@@ -417,7 +417,7 @@ namespace zendara.message {
     /// a field means updating both methods and MergeFrom.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasState) {
         output.WriteInt32(1, State);
       }

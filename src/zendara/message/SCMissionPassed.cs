@@ -258,7 +258,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasResult) {
         output.WriteInt32(1, Result);
       }

@@ -336,7 +336,7 @@ namespace zendara.message
         /// </summary>
         public override void WriteTo(CodedOutputStream output)
         {
-            int dummy = SerializedSize();
+            SerializedSize();
             if (HasBattle)
             {
                 // A length-delimited field needs its byte length written before its body, so each

@@ -188,7 +188,7 @@ namespace zendara.message
         public override void WriteTo(CodedOutputStream output)
         {
             // This call fills the size cache; the returned value is unused.
-            int dummy = SerializedSize();
+            SerializedSize();
             if (HasMoneynum)
             {
                 output.WriteInt32(1, Moneynum);

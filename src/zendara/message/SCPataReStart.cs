@@ -103,7 +103,7 @@ namespace zendara.message
         public override void WriteTo(CodedOutputStream output)
         {
             // Fills the size cache before writing; the value itself is unused.
-            int dummy = SerializedSize();
+            SerializedSize();
             if (HasResult)
             {
                 output.WriteInt32(1, Result);

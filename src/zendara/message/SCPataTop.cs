@@ -77,7 +77,7 @@ namespace zendara.message
 
         public override void WriteTo(CodedOutputStream output)
         {
-            int dummy = SerializedSize();
+            SerializedSize();
             foreach (PataTop element in pataTopList)
             {
                 output.WriteTag(1, WireFormat.WireType.LengthDelimited);

@@ -103,7 +103,7 @@ namespace zendara.message
 
         public override void WriteTo(CodedOutputStream output)
         {
-            int dummy = SerializedSize();
+            SerializedSize();
             if (HasIsFirst)
             {
                 output.WriteInt32(1, IsFirst);

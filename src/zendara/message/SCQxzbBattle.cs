@@ -197,7 +197,7 @@ namespace zendara.message
         {
             // Fills the size cache; the value is unused. Writes must follow the same conditions as
             // SerializedSize so the outer length prefix stays correct.
-            int dummy = SerializedSize();
+            SerializedSize();
             if (HasBattle)
             {
                 output.WriteTag(1, WireFormat.WireType.LengthDelimited);

@@ -69,7 +69,7 @@ namespace zendara.message
 
         public override void WriteTo(CodedOutputStream output)
         {
-            int dummy = SerializedSize();
+            SerializedSize();
             if (HasResult)
             {
                 output.WriteInt32(1, Result);

@@ -229,10 +229,8 @@ namespace zendara.message {
     private int memoizedSerializedSize = -1;
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      SCQxzbPVPDataAsk thisMessage = this;
-      // The size is computed up front so the memo is filled before writing. The local itself is
-      // not read afterwards.
-      int size = thisMessage.SerializedSize();
+      // The size is computed up front so the memo is filled before writing.
+      SerializedSize();
       // Emit order follows field number, 1 to 11. Protobuf readers accept any order, but keeping
       // it ascending matches what SerializedSize counts.
       if (pvpStar3_.Count > 0) {
@@ -272,11 +270,11 @@ namespace zendara.message {
           element.WriteTo(output);
         }
       }
-      if (thisMessage.HasStartTime) {
-        output.WriteInt64(6, thisMessage.StartTime);
+      if (HasStartTime) {
+        output.WriteInt64(6, StartTime);
       }
-      if (thisMessage.HasEndTime) {
-        output.WriteInt64(7, thisMessage.EndTime);
+      if (HasEndTime) {
+        output.WriteInt64(7, EndTime);
       }
       // Each rank is written with WriteInt32 under tag 8 individually rather than as one packed
       // block, which is why SerializedSize adds one tag byte per element.
@@ -290,11 +288,11 @@ namespace zendara.message {
           output.WriteInt32(9, element);
         }
       }
-      if (thisMessage.HasQxzbBeatCdTime) {
-        output.WriteInt64(qxzbBeatCdTimeFieldNumber, thisMessage.QxzbBeatCdTime);
+      if (HasQxzbBeatCdTime) {
+        output.WriteInt64(qxzbBeatCdTimeFieldNumber, QxzbBeatCdTime);
       }
-      if (thisMessage.HasQxzbRemainingBeatCount) {
-        output.WriteInt32(qxzbRemainingBeatCountFieldNumber, thisMessage.QxzbRemainingBeatCount);
+      if (HasQxzbRemainingBeatCount) {
+        output.WriteInt32(qxzbRemainingBeatCountFieldNumber, QxzbRemainingBeatCount);
       }
     }
     

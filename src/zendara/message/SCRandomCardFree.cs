@@ -74,21 +74,20 @@ namespace zendara.message {
     private int memoizedSerializedSize = -1;
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      SCRandomCardFree thisMessage = this;
-      int size = thisMessage.SerializedSize();
-      if (thisMessage.HasTemplateID) {
-        output.WriteInt32(1, thisMessage.TemplateID);
+      SerializedSize();
+      if (HasTemplateID) {
+        output.WriteInt32(1, TemplateID);
       }
       // Like TemplateID, both nested messages are written only when set.
       if (HasBaseData) {
         output.WriteTag(2, pb::WireFormat.WireType.LengthDelimited);
-        output.WriteRawVarint32((uint) thisMessage.BaseData.SerializedSize());
-        thisMessage.BaseData.WriteTo(output);
+        output.WriteRawVarint32((uint) BaseData.SerializedSize());
+        BaseData.WriteTo(output);
       }
       if (HasBagData) {
         output.WriteTag(3, pb::WireFormat.WireType.LengthDelimited);
-        output.WriteRawVarint32((uint) thisMessage.BagData.SerializedSize());
-        thisMessage.BagData.WriteTo(output);
+        output.WriteRawVarint32((uint) BagData.SerializedSize());
+        BagData.WriteTo(output);
       }
     }
     

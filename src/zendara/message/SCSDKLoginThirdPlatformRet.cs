@@ -278,56 +278,55 @@ namespace zendara.message {
     private int memoizedSerializedSize = -1;
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      SCSDKLoginThirdPlatformRet thisMessage = this;
-      int size = thisMessage.SerializedSize();
+      SerializedSize();
       // Every field is written only when its Has flag is set, in ascending field order from 1 to
       // 15.
-      if (thisMessage.HasState) {
-        output.WriteInt32(1, thisMessage.State);
+      if (HasState) {
+        output.WriteInt32(1, State);
       }
-      if (thisMessage.HasUcAccount) {
-        output.WriteString(2, thisMessage.UcAccount);
+      if (HasUcAccount) {
+        output.WriteString(2, UcAccount);
       }
-      if (thisMessage.HasNickName) {
-        output.WriteString(3, thisMessage.NickName);
+      if (HasNickName) {
+        output.WriteString(3, NickName);
       }
-      if (thisMessage.HasGuide_finished_step) {
-        output.WriteInt32(4, thisMessage.Guide_finished_step);
+      if (HasGuide_finished_step) {
+        output.WriteInt32(4, Guide_finished_step);
       }
-      if (thisMessage.HasRetCode) {
-        output.WriteInt32(5, thisMessage.RetCode);
+      if (HasRetCode) {
+        output.WriteInt32(5, RetCode);
       }
-      if (thisMessage.HasGameId) {
-        output.WriteInt32(6, thisMessage.GameId);
+      if (HasGameId) {
+        output.WriteInt32(6, GameId);
       }
-      if (thisMessage.HasServerId) {
-        output.WriteInt32(7, thisMessage.ServerId);
+      if (HasServerId) {
+        output.WriteInt32(7, ServerId);
       }
-      if (thisMessage.HasAppkey) {
-        output.WriteString(8, thisMessage.Appkey);
+      if (HasAppkey) {
+        output.WriteString(8, Appkey);
       }
-      if (thisMessage.HasAppsecret) {
-        output.WriteString(9, thisMessage.Appsecret);
+      if (HasAppsecret) {
+        output.WriteString(9, Appsecret);
       }
-      if (thisMessage.HasCpId) {
+      if (HasCpId) {
         // Fields 10 to 15 pass their FieldNumber constants instead of literals. The encoding is
         // the same, and these constants must stay in step with the case labels in MergeFrom.
-        output.WriteInt32(cpIdFieldNumber, thisMessage.CpId);
+        output.WriteInt32(cpIdFieldNumber, CpId);
       }
-      if (thisMessage.HasApiKey) {
-        output.WriteString(apiKeyFieldNumber, thisMessage.ApiKey);
+      if (HasApiKey) {
+        output.WriteString(apiKeyFieldNumber, ApiKey);
       }
-      if (thisMessage.HasUcchannelId) {
-        output.WriteInt32(ucchannelIdFieldNumber, thisMessage.UcchannelId);
+      if (HasUcchannelId) {
+        output.WriteInt32(ucchannelIdFieldNumber, UcchannelId);
       }
-      if (thisMessage.HasAccountId) {
-        output.WriteInt64(accountIdFieldNumber, thisMessage.AccountId);
+      if (HasAccountId) {
+        output.WriteInt64(accountIdFieldNumber, AccountId);
       }
-      if (thisMessage.HasGiftison) {
-        output.WriteInt32(giftisonFieldNumber, thisMessage.Giftison);
+      if (HasGiftison) {
+        output.WriteInt32(giftisonFieldNumber, Giftison);
       }
-      if (thisMessage.HasJsonData) {
-        output.WriteString(jsonDataFieldNumber, thisMessage.JsonData);
+      if (HasJsonData) {
+        output.WriteString(jsonDataFieldNumber, JsonData);
       }
     }
     

@@ -46,7 +46,7 @@ namespace zendara.message {
     }
     
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasJsonData) {
         output.WriteString(1, JsonData);
       }

@@ -53,7 +53,7 @@ namespace zendara.message {
     /// The body length is written before the body, so it must match what the nested WriteTo emits.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
 
       // Field 1 goes out only when HasFriend_info is set.
       if (HasFriend_info) {

@@ -75,7 +75,7 @@ namespace zendara.message {
     }
     
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       // An empty list writes nothing for field 1.
       if (card_guid_.Count > 0) {
         foreach (long element in card_guidList) {

@@ -72,7 +72,7 @@ namespace zendara.message {
     /// Field order on the wire is 1 then 2; the sizes above must stay in step with these writes.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasResult) {
         output.WriteInt32(1, Result);
       }

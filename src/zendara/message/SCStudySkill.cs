@@ -97,7 +97,7 @@ namespace zendara.message {
     /// writing, or the prefixes will disagree with the bodies.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasCombine_result) {
         output.WriteInt32(1, Combine_result);
       }

@@ -98,7 +98,7 @@ namespace zendara.message {
     /// wire.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasCombine_result) {
         output.WriteInt32(1, Combine_result);
       }

@@ -51,7 +51,7 @@ namespace zendara.message {
     /// Tasks are written in list order, each prefixed with its own recomputed length.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       foreach (global::zendara.message.PBTask element in pbTaskList) {
         output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);
         output.WriteRawVarint32((uint) element.SerializedSize());

@@ -159,7 +159,7 @@ namespace zendara.message {
     /// The write order 1 through 6 matches the sizing order; both must change together.
     /// </summary>
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasResult) {
         output.WriteInt32(1, Result);
       }

@@ -59,7 +59,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasId) {
         output.WriteInt32(1, Id);
       }

@@ -174,7 +174,7 @@ namespace zendara.message {
 
     public override void WriteTo(pb::CodedOutputStream output) {
       // Called for its caching side effect; the result is unused here.
-      int size = SerializedSize();
+      SerializedSize();
       if (HasId) {
         output.WriteInt32(1, Id);
       }

@@ -157,7 +157,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasAttTimes) {
         output.WriteInt32(1, AttTimes);
       }

@@ -149,7 +149,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasRank) {
         output.WriteInt32(1, Rank);
       }

@@ -87,7 +87,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       // Written only when HasLastBossInfo is set, matching the sizing above.
       if (HasLastBossInfo) {
         output.WriteTag(1, pb::WireFormat.WireType.LengthDelimited);

@@ -80,7 +80,7 @@ namespace zendara.message {
     }
 
     public override void WriteTo(pb::CodedOutputStream output) {
-      int size = SerializedSize();
+      SerializedSize();
       if (HasCardGuid) {
         output.WriteInt64(1, CardGuid);
       }

@@ -531,7 +531,7 @@ namespace zendara.message
 
 		public override void WriteTo(CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			// Fields are written in field-number order, the same order SerializedSize counts them.
 			if (HasMail_id) {
 				output.WriteInt64 (mail_idFieldNumber, Mail_id);
@@ -824,7 +824,7 @@ namespace zendara.message
 
 		public override void WriteTo(CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			if (HasTemplet_id) {
 				output.WriteInt32 (templet_idFieldNumber, Templet_id);
 			}
@@ -987,7 +987,7 @@ namespace zendara.message
 
 		public override void WriteTo(CodedOutputStream output)
 		{
-			int size = SerializedSize ();
+			SerializedSize ();
 			if (HasBagCapacity) {
 				output.WriteInt32 (bagCapacityFieldNumber, BagCapacity);
 			}
