@@ -62,7 +62,7 @@ public class PVESaoDangJieSuanBox : MonoBehaviour
         shuiLabel.text = Games.CharacterLogic.Obj_MyselfPlayer.GetMe().nShuiSaoDang.ToString();
         huoLabel.text = Games.CharacterLogic.Obj_MyselfPlayer.GetMe().nHuoSaoDang.ToString();
         TuLabel.text = Games.CharacterLogic.Obj_MyselfPlayer.GetMe().nTuSaoDang.ToString();
-        for (int i = 0; i < 8; i++)
+        for (int i = 0; i < cardTempIds.Length; i++)
         {
             // Slots with no card id are hidden.
             if (cardTempIds[i] > 0)

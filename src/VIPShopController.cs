@@ -54,7 +54,7 @@ public class VIPShopController : MonoBehaviour {
         mainLogic = GameObject.Find("MainUILogic");
         selectCountGo.SetActive(false);
 
-		NetworkSender.Instance().RequestVIPShopInfo(this.RequestVipInfoDone);
+		NetworkSender.Instance().RequestVIPShopInfo(this.RequestVipShopInfoDone);
     }
 
     void OnDisable() {
@@ -113,14 +113,14 @@ public class VIPShopController : MonoBehaviour {
         CalcTotalPrice((BuyType)selectType, selectCount);
         FreshInfoLabel();
 
-        switch (selectType) {
-            case 0:
+        switch ((BuyType)selectType) {
+            case BuyType.EXP:
                 labelContent.text = "金棋子";
                 break;
-            case 1:
+            case BuyType.MONEY:
                 labelContent.text = "金币";
                 break;
-            case 2:
+            case BuyType.POWER:
                 labelContent.text = "体力";
                 break;
             default:
@@ -159,14 +159,14 @@ public class VIPShopController : MonoBehaviour {
             return;
         }
 
-        if (selectType == 0) {
+        if (selectType == (int)BuyType.EXP) {
             // EXP items need a free slot in the card bag.
             if (Obj_MyselfPlayer.GetMe().cardBagList.Count >= Obj_MyselfPlayer.GetMe().bagMax) {
                 BoxManager.showMessageByID(74);
                 return;
             }
         }
-        else if (selectType == 2) {
+        else if (selectType == (int)BuyType.POWER) {
             for (int i = 0; i < shopList.Count; ++i) {
                 if (shopList[i].type == selectType) {
                     // Example: buying 3 × 50 stamina with 360 power gives 510, which is over 500,
@@ -245,15 +245,15 @@ public class VIPShopController : MonoBehaviour {
     void BuyShopItemDone(bool isSuccess) {
         for (int i = 0; isSuccess && i < shopList.Count; ++i) {
             if (shopList[i].type == selectType) {
-                switch (selectType) {
-                    case 0:
+                switch ((BuyType)selectType) {
+                    case BuyType.EXP:
                         // Shows the total gained, e.g. 20 per purchase × 3 purchases = 60.
                         BoxManager.showMessageByID(256, (shopList[i].count * selectCount).ToString());
                         break;
-                    case 1:
+                    case BuyType.MONEY:
                         BoxManager.showMessageByID(258, (shopList[i].count * selectCount).ToString());
                         break;
-                    case 2:
+                    case BuyType.POWER:
                         BoxManager.showMessageByID(257, (shopList[i].count * selectCount).ToString());
                         break;
                     default:
@@ -267,7 +267,7 @@ public class VIPShopController : MonoBehaviour {
         selectCountGo.SetActive(false);
     }
 
-    void RequestVipInfoDone(bool isSuccsee) {
+    void RequestVipShopInfoDone(bool isSuccess) {
         FreshUI();
     }
 
@@ -318,14 +318,14 @@ public class VIPShopController : MonoBehaviour {
         int buyCount = 0;
         for (int i = 0; i < shopList.Count; ++i) {
             if (shopList[i].type == (int)type) {
-                switch (shopList[i].type) {
-                    case 0:
+                switch ((BuyType)shopList[i].type) {
+                    case BuyType.EXP:
                         buyCount = expCount;
                         break;
-                    case 1:
+                    case BuyType.MONEY:
                         buyCount = moneyCount;
                         break;
-                    case 2:
+                    case BuyType.POWER:
                         buyCount = powerCount;
                         break;
                     default:

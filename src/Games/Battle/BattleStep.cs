@@ -85,9 +85,8 @@ namespace Games.Battle
                     attStep.skillID = 10000;//共用，10000普通攻击
 
 					StepAction beatStep = new StepAction();
-					// Defenders sit at slots 6 to 11, so the offset 6 must match STEP_COUNT for
-					// the two sides to line up.
-					beatStep.slotIndex = j + 6;
+					// Defenders sit at slots 6 to 11, STEP_COUNT past the attackers.
+					beatStep.slotIndex = j + STEP_COUNT;
 					// Damage is stored as a negative number, so -1000 means the target loses 1000
 					// HP.
 					beatStep.attackHp = -1000;
@@ -100,7 +99,7 @@ namespace Games.Battle
                     // The counterattack swaps the slot indexes of the first step, so every unit
                     // both attacks and gets hit once.
                     StepAction attStep2 = new StepAction();
-                    attStep2.slotIndex = j+ 6;
+                    attStep2.slotIndex = j + STEP_COUNT;
                     attStep2.skillID = 10000;//共用，10000普通攻击
 
                     StepAction beatStep2 = new StepAction();
@@ -195,16 +194,16 @@ namespace Games.Battle
 		/// <summary>
 		/// 被攻击者
 		/// </summary>
-		public int loverIdx;
+		public int behitIdx;
 
         /// <summary>
-        /// skillID starts at -1, which marks a substitute, and loverIdx -1 means no target yet.
+        /// skillID starts at -1, which marks a substitute, and behitIdx -1 means no target yet.
         /// </summary>
         public AttackBag()
         {
 			skillID = -1;
 			curHp = 0;
-            loverIdx = -1;
+            behitIdx = -1;
             attackBuffs = new List<BuffInfo>();
         }
     }
