@@ -1198,171 +1198,171 @@ namespace zendara.message
 		/// </summary>
 		public override int SerializedSize()
 		{
-			int num = this.memoizedSerializedSize;
+			int size = this.memoizedSerializedSize;
 			int result;
 			// -1 marks "not yet computed". The setters and AddBeforeDrops reset the cached size,
 			// so a change made after the first call is counted again.
-			if (num != -1)
+			if (size != -1)
 			{
-				result = num;
+				result = size;
 			}
 			else
 			{
-				num = 0;
+				size = 0;
 				if (this.HasName)
 				{
-					num += CodedOutputStream.ComputeStringSize(2, this.Name);
+					size += CodedOutputStream.ComputeStringSize(2, this.Name);
 				}
 				if (this.HasMail)
 				{
-					num += CodedOutputStream.ComputeInt32Size(3, this.Mail);
+					size += CodedOutputStream.ComputeInt32Size(3, this.Mail);
 				}
 				if (this.HasLevel)
 				{
-					num += CodedOutputStream.ComputeInt32Size(4, this.Level);
+					size += CodedOutputStream.ComputeInt32Size(4, this.Level);
 				}
 				if (this.HasExp)
 				{
-					num += CodedOutputStream.ComputeInt32Size(5, this.Exp);
+					size += CodedOutputStream.ComputeInt32Size(5, this.Exp);
 				}
 				if (this.HasMoney)
 				{
-					num += CodedOutputStream.ComputeInt32Size(6, this.Money);
+					size += CodedOutputStream.ComputeInt32Size(6, this.Money);
 				}
 				if (this.HasDollar)
 				{
-					num += CodedOutputStream.ComputeInt32Size(7, this.Dollar);
+					size += CodedOutputStream.ComputeInt32Size(7, this.Dollar);
 				}
 				if (this.HasPower)
 				{
-					num += CodedOutputStream.ComputeInt32Size(8, this.Power);
+					size += CodedOutputStream.ComputeInt32Size(8, this.Power);
 				}
 				if (this.HasLeadership)
 				{
-					num += CodedOutputStream.ComputeInt32Size(9, this.Leadership);
+					size += CodedOutputStream.ComputeInt32Size(9, this.Leadership);
 				}
 				if (this.HasFriendpoint)
 				{
-					num += CodedOutputStream.ComputeInt32Size(10, this.Friendpoint);
+					size += CodedOutputStream.ComputeInt32Size(10, this.Friendpoint);
 				}
 				if (this.HasPowertime)
 				{
-					num += CodedOutputStream.ComputeInt64Size(11, this.Powertime);
+					size += CodedOutputStream.ComputeInt64Size(11, this.Powertime);
 				}
 				if (this.HasLuckyPoint)
 				{
-					num += CodedOutputStream.ComputeInt32Size(12, this.LuckyPoint);
+					size += CodedOutputStream.ComputeInt32Size(12, this.LuckyPoint);
 				}
 				if (this.HasFriendNumMax)
 				{
-					num += CodedOutputStream.ComputeInt32Size(13, this.FriendNumMax);
+					size += CodedOutputStream.ComputeInt32Size(13, this.FriendNumMax);
 				}
 				if (this.HasBagCapacity)
 				{
-					num += CodedOutputStream.ComputeInt32Size(14, this.BagCapacity);
+					size += CodedOutputStream.ComputeInt32Size(14, this.BagCapacity);
 				}
 				if (this.HasNoReadMail)
 				{
-					num += CodedOutputStream.ComputeInt32Size(15, this.NoReadMail);
+					size += CodedOutputStream.ComputeInt32Size(15, this.NoReadMail);
 				}
 				if (this.HasNoGetQuest)
 				{
-					num += CodedOutputStream.ComputeInt32Size(16, this.NoGetQuest);
+					size += CodedOutputStream.ComputeInt32Size(16, this.NoGetQuest);
 				}
 				// LastBattleData is sized only when HasLastBattleData is true, because WriteTo
 				// emits field 17 only then; sizing and writing must stay in step or the memoized
 				// total will not match the bytes written.
 				if (this.HasLastBattleData)
 				{
-					int num2 = this.LastBattleData.SerializedSize();
+					int lastBattleDataSize = this.LastBattleData.SerializedSize();
 					// Embedded message cost is tag plus length varint plus body. Field 17 needs a
 					// two-byte tag, so a 5-byte battle body adds 2 + 1 + 5 = 8 bytes.
-					num += CodedOutputStream.ComputeTagSize(17) + CodedOutputStream.ComputeRawVarint32Size((uint)num2) + num2;
+					size += CodedOutputStream.ComputeTagSize(17) + CodedOutputStream.ComputeRawVarint32Size((uint)lastBattleDataSize) + lastBattleDataSize;
 				}
 				if (this.HasIfFreeGamble)
 				{
-					num += CodedOutputStream.ComputeInt32Size(18, this.IfFreeGamble);
+					size += CodedOutputStream.ComputeInt32Size(18, this.IfFreeGamble);
 				}
 				if (this.HasFreeCD)
 				{
-					num += CodedOutputStream.ComputeInt64Size(19, this.FreeCD);
+					size += CodedOutputStream.ComputeInt64Size(19, this.FreeCD);
 				}
 				if (this.HasPvptimes)
 				{
-					num += CodedOutputStream.ComputeInt32Size(20, this.Pvptimes);
+					size += CodedOutputStream.ComputeInt32Size(20, this.Pvptimes);
 				}
 				if (this.HasPurchaseDollar)
 				{
-					num += CodedOutputStream.ComputeInt32Size(21, this.PurchaseDollar);
+					size += CodedOutputStream.ComputeInt32Size(21, this.PurchaseDollar);
 				}
 				if (this.HasDaysAfterFirstLogin)
 				{
-					num += CodedOutputStream.ComputeInt32Size(22, this.DaysAfterFirstLogin);
+					size += CodedOutputStream.ComputeInt32Size(22, this.DaysAfterFirstLogin);
 				}
 				if (this.HasFinish_step)
 				{
-					num += CodedOutputStream.ComputeInt32Size(23, this.Finish_step);
+					size += CodedOutputStream.ComputeInt32Size(23, this.Finish_step);
 				}
 				// Each repeated entry carries its own tag and length, so n drops add n
 				// tag-and-length overheads.
 				foreach (DropBag current in this.beforeDropsList)
 				{
-					int num3 = current.SerializedSize();
-					num += CodedOutputStream.ComputeTagSize(24) + CodedOutputStream.ComputeRawVarint32Size((uint)num3) + num3;
+					int dropBagSize = current.SerializedSize();
+					size += CodedOutputStream.ComputeTagSize(24) + CodedOutputStream.ComputeRawVarint32Size((uint)dropBagSize) + dropBagSize;
 				}
 				if (this.HasBuyMoneyTimes)
 				{
-					num += CodedOutputStream.ComputeInt32Size(25, this.BuyMoneyTimes);
+					size += CodedOutputStream.ComputeInt32Size(25, this.BuyMoneyTimes);
 				}
 				if (this.HasBuyPowerTimes)
 				{
-					num += CodedOutputStream.ComputeInt32Size(26, this.BuyPowerTimes);
+					size += CodedOutputStream.ComputeInt32Size(26, this.BuyPowerTimes);
 				}
 				if (this.HasGGLTimes)
 				{
-					num += CodedOutputStream.ComputeInt32Size(27, this.GGLTimes);
+					size += CodedOutputStream.ComputeInt32Size(27, this.GGLTimes);
 				}
 				// FengshuiInfo, like LastBattleData, is counted only when its has-flag is set,
 				// matching the write of field 28.
 				if (this.HasFengshuiInfo)
 				{
-					int num4 = this.FengshuiInfo.SerializedSize();
-					num += CodedOutputStream.ComputeTagSize(28) + CodedOutputStream.ComputeRawVarint32Size((uint)num4) + num4;
+					int fengshuiInfoSize = this.FengshuiInfo.SerializedSize();
+					size += CodedOutputStream.ComputeTagSize(28) + CodedOutputStream.ComputeRawVarint32Size((uint)fengshuiInfoSize) + fengshuiInfoSize;
 				}
 				if (this.HasBBZTimes)
 				{
-					num += CodedOutputStream.ComputeInt32Size(29, this.BBZTimes);
+					size += CodedOutputStream.ComputeInt32Size(29, this.BBZTimes);
 				}
 				if (this.HasBBZFlag)
 				{
-					num += CodedOutputStream.ComputeInt32Size(30, this.BBZFlag);
+					size += CodedOutputStream.ComputeInt32Size(30, this.BBZFlag);
 				}
 				if (this.HasMonthCardFlag)
 				{
-					num += CodedOutputStream.ComputeInt32Size(31, this.MonthCardFlag);
+					size += CodedOutputStream.ComputeInt32Size(31, this.MonthCardFlag);
 				}
 				if (this.HasGglLastRewardID)
 				{
-					num += CodedOutputStream.ComputeInt32Size(32, this.GglLastRewardID);
+					size += CodedOutputStream.ComputeInt32Size(32, this.GglLastRewardID);
 				}
 				if (this.HasPataTimes)
 				{
-					num += CodedOutputStream.ComputeInt32Size(33, this.PataTimes);
+					size += CodedOutputStream.ComputeInt32Size(33, this.PataTimes);
 				}
 				if (this.HasPataNum)
 				{
-					num += CodedOutputStream.ComputeInt32Size(34, this.PataNum);
+					size += CodedOutputStream.ComputeInt32Size(34, this.PataNum);
 				}
 				if (this.HasVipLev)
 				{
-					num += CodedOutputStream.ComputeInt32Size(35, this.VipLev);
+					size += CodedOutputStream.ComputeInt32Size(35, this.VipLev);
 				}
 				if (this.HasPataMaxNum)
 				{
-					num += CodedOutputStream.ComputeInt32Size(36, this.PataMaxNum);
+					size += CodedOutputStream.ComputeInt32Size(36, this.PataMaxNum);
 				}
-				this.memoizedSerializedSize = num;
-				result = num;
+				this.memoizedSerializedSize = size;
+				result = size;
 			}
 			return result;
 		}
@@ -1541,8 +1541,8 @@ namespace zendara.message
 			{
 				// Each tag is (field number << 3) | wire type. Varints use type 0 and embedded
 				// messages type 2, so field 4 gives 32 and field 17 gives 17 * 8 + 2 = 138.
-				uint num = input.ReadTag();
-				switch (num)
+				uint tag = input.ReadTag();
+				switch (tag)
 				{
 				// A zero tag means the end of input and is the only way out of the loop.
 				case 0u:

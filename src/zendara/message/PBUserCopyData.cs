@@ -64,28 +64,28 @@ namespace zendara.message
 
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
+            int size = memoizedSerializedSize;
             // Returns the cached size, which adding an entry clears.
-            if (num != -1) return num;
+            if (size != -1) return size;
             
-            num = 0;
+            size = 0;
 
             foreach (CopyInfo element in activityCopyList)
             {
-                int num2 = element.SerializedSize();
+                int elementSize = element.SerializedSize();
                 // Each entry costs its tag, a varint length prefix and its body. For example, a
                 // 130-byte entry needs a 1-byte tag, a 2-byte length (130 is at least 128) and the
                 // 130 bytes, giving 133 in total.
-                num += CodedOutputStream.ComputeTagSize(1) + CodedOutputStream.ComputeRawVarint32Size((uint) num2) + num2;
+                size += CodedOutputStream.ComputeTagSize(1) + CodedOutputStream.ComputeRawVarint32Size((uint) elementSize) + elementSize;
             }
             foreach (MissionInfo element in normalCopyList)
             {
-                int num2 = element.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(2) + CodedOutputStream.ComputeRawVarint32Size((uint) num2) + num2;
+                int elementSize = element.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(2) + CodedOutputStream.ComputeRawVarint32Size((uint) elementSize) + elementSize;
             }
             
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)
@@ -112,14 +112,14 @@ namespace zendara.message
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
             PBUserCopyData thiz = (PBUserCopyData) _base;
-            uint num;
+            uint tag;
             // ReadTag returns 0 at the end of the input, which ends the loop.
-            while ((num = input.ReadTag()) != 0)
+            while ((tag = input.ReadTag()) != 0)
             {
                 // A tag is the field number shifted left by three, plus the wire type. For
                 // example, 10 = (1<<3)|2 and 18 = (2<<3)|2, both length-delimited. Any other tag
                 // has its payload skipped.
-                switch (num)
+                switch (tag)
                 {
                     case 10:
                     {

@@ -261,68 +261,68 @@ namespace zendara.message
 
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
+            int size = memoizedSerializedSize;
             // Returns the cached size without checking has-flags again.
-            if (num != -1) return num;
+            if (size != -1) return size;
             
-            num = 0;
+            size = 0;
             if (HasNGuid)
             {
                 // An int64 uses a varint. Negative values always take 10 bytes, plus 1 byte of
                 // tag.
-                num += CodedOutputStream.ComputeInt64Size(1, NGuid);
+                size += CodedOutputStream.ComputeInt64Size(1, NGuid);
             }
             if (HasName)
             {
-                num += CodedOutputStream.ComputeStringSize(2, Name);
+                size += CodedOutputStream.ComputeStringSize(2, Name);
             }
             if (HasNTempleID)
             {
                 // An int32 uses a varint as well. A negative int32 is sign-extended and also costs
                 // 10 bytes, so for example a negative rank makes this entry 11 bytes.
-                num += CodedOutputStream.ComputeInt32Size(3, NTempleID);
+                size += CodedOutputStream.ComputeInt32Size(3, NTempleID);
             }
             if (HasNLevel)
             {
-                num += CodedOutputStream.ComputeInt32Size(4, NLevel);
+                size += CodedOutputStream.ComputeInt32Size(4, NLevel);
             }
             if (HasNRank)
             {
-                num += CodedOutputStream.ComputeInt32Size(5, NRank);
+                size += CodedOutputStream.ComputeInt32Size(5, NRank);
             }
             if (HasNFight)
             {
-                num += CodedOutputStream.ComputeInt32Size(6, NFight);
+                size += CodedOutputStream.ComputeInt32Size(6, NFight);
             }
             if (HasSkill_level)
             {
-                num += CodedOutputStream.ComputeInt32Size(7, Skill_level);
+                size += CodedOutputStream.ComputeInt32Size(7, Skill_level);
             }
             if (HasAdd_quality_att)
             {
-                num += CodedOutputStream.ComputeInt32Size(8, Add_quality_att);
+                size += CodedOutputStream.ComputeInt32Size(8, Add_quality_att);
             }
             if (HasAdd_quality_hp)
             {
-                num += CodedOutputStream.ComputeInt32Size(9, Add_quality_hp);
+                size += CodedOutputStream.ComputeInt32Size(9, Add_quality_hp);
             }
             if (HasStudySkillLev)
             {
                 // This uses the named constant 10, the same field number as the literal form used
                 // above. Field numbers of 1 to 15 all take a 1-byte tag.
-                num += CodedOutputStream.ComputeInt32Size(studySkillLevFieldNumber, StudySkillLev);
+                size += CodedOutputStream.ComputeInt32Size(studySkillLevFieldNumber, StudySkillLev);
             }
             if (HasStudySkillID)
             {
-                num += CodedOutputStream.ComputeInt32Size(studySkillIDFieldNumber, StudySkillID);
+                size += CodedOutputStream.ComputeInt32Size(studySkillIDFieldNumber, StudySkillID);
             }
             if (HasSurpassLv)
             {
-                num += CodedOutputStream.ComputeInt32Size(surpassLvFieldNumber, SurpassLv);
+                size += CodedOutputStream.ComputeInt32Size(surpassLvFieldNumber, SurpassLv);
             }
             
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)
@@ -386,15 +386,15 @@ namespace zendara.message
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
             PVPUserBaseData thiz = (PVPUserBaseData) _base;
-            uint num;
+            uint tag;
             // Reading stops when ReadTag returns 0 at the end of the input.
-            while ((num = input.ReadTag()) != 0)
+            while ((tag = input.ReadTag()) != 0)
             {
                 // Each case is the field number shifted left by three, plus the wire type. For
                 // example, 8 is field 1 as a varint, 18 is field 2 length-delimited and 96 is
                 // field 12 as a varint. Going through the setters marks each field as present. An
                 // unmatched tag does nothing.
-                switch (num)
+                switch (tag)
                 {
                     // An int64 guid read as varint. A later occurrence of the same tag overwrites
                     // the earlier value.

@@ -162,43 +162,43 @@ namespace zendara.message
 
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
+            int size = memoizedSerializedSize;
             // Returns the cached size, which every setter clears.
-            if (num != -1) return num;
+            if (size != -1) return size;
 
-            num = 0;
+            size = 0;
             if (HasPlayerId)
             {
-                num += CodedOutputStream.ComputeInt32Size(1, PlayerId);
+                size += CodedOutputStream.ComputeInt32Size(1, PlayerId);
             }
             if (HasName)
             {
                 // Costs a 1-byte tag, a varint length and the encoded bytes of the name.
-                num += CodedOutputStream.ComputeStringSize(2, Name);
+                size += CodedOutputStream.ComputeStringSize(2, Name);
             }
             if (HasLevel)
             {
-                num += CodedOutputStream.ComputeInt32Size(3, Level);
+                size += CodedOutputStream.ComputeInt32Size(3, Level);
             }
             if (HasCombatPower)
             {
-                num += CodedOutputStream.ComputeInt32Size(4, CombatPower);
+                size += CodedOutputStream.ComputeInt32Size(4, CombatPower);
             }
             if (HasCardId)
             {
-                num += CodedOutputStream.ComputeInt32Size(5, CardId);
+                size += CodedOutputStream.ComputeInt32Size(5, CardId);
             }
             if (HasFloor)
             {
-                num += CodedOutputStream.ComputeInt32Size(6, Floor);
+                size += CodedOutputStream.ComputeInt32Size(6, Floor);
             }
             if (HasRank)
             {
-                num += CodedOutputStream.ComputeInt32Size(7, Rank);
+                size += CodedOutputStream.ComputeInt32Size(7, Rank);
             }
 
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)
@@ -240,13 +240,13 @@ namespace zendara.message
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
             PataTop thiz = (PataTop)_base;
-            uint num;
+            uint tag;
             // ReadTag yields 0 at the end of the input, which finishes the merge.
-            while ((num = input.ReadTag()) != 0)
+            while ((tag = input.ReadTag()) != 0)
             {
                 // Tags are the field number shifted left by three, plus the wire type. 18 is field
                 // 2, the string. The others are varints 1 and 3 to 7.
-                switch (num)
+                switch (tag)
                 {
                     // A repeated tag overwrites the earlier value. Tags not listed here have
                     // their values skipped.

@@ -164,44 +164,44 @@ namespace zendara.message
 
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
+            int size = memoizedSerializedSize;
             // Returns the cached size, which every setter clears.
-            if (num != -1) return num;
+            if (size != -1) return size;
 
-            num = 0;
+            size = 0;
             if (HasGoodsId)
             {
-                num += CodedOutputStream.ComputeInt32Size(1, GoodsId);
+                size += CodedOutputStream.ComputeInt32Size(1, GoodsId);
             }
             if (HasProductId)
             {
                 // Costs a tag, a varint length and the encoded bytes. For example, an 11-character
                 // ASCII id costs 1+1+11 = 13 bytes.
-                num += CodedOutputStream.ComputeStringSize(2, ProductId);
+                size += CodedOutputStream.ComputeStringSize(2, ProductId);
             }
             if (HasGoodsIcon)
             {
-                num += CodedOutputStream.ComputeStringSize(3, GoodsIcon);
+                size += CodedOutputStream.ComputeStringSize(3, GoodsIcon);
             }
             if (HasGoodsNumber)
             {
-                num += CodedOutputStream.ComputeInt32Size(4, GoodsNumber);
+                size += CodedOutputStream.ComputeInt32Size(4, GoodsNumber);
             }
             if (HasGoodsPrice)
             {
-                num += CodedOutputStream.ComputeStringSize(5, GoodsPrice);
+                size += CodedOutputStream.ComputeStringSize(5, GoodsPrice);
             }
             if (HasGoodsName)
             {
-                num += CodedOutputStream.ComputeStringSize(6, GoodsName);
+                size += CodedOutputStream.ComputeStringSize(6, GoodsName);
             }
             if (HasGoodDec)
             {
-                num += CodedOutputStream.ComputeStringSize(7, GoodDec);
+                size += CodedOutputStream.ComputeStringSize(7, GoodDec);
             }
 
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)
@@ -243,13 +243,13 @@ namespace zendara.message
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
             ProductInfo thiz = (ProductInfo)_base;
-            uint num;
+            uint tag;
             // The loop exits when ReadTag returns 0 at the end of the input.
-            while ((num = input.ReadTag()) != 0)
+            while ((tag = input.ReadTag()) != 0)
             {
                 // Field numbers 1 and 4 are varints (tags 8 and 32). The strings use wire type 2:
                 // 18, 26, 42, 50 and 58 for fields 2, 3, 5, 6 and 7.
-                switch (num)
+                switch (tag)
                 {
                     // Tags not listed here have their values skipped. A repeated tag replaces the earlier value.
                     case 8:

@@ -42,21 +42,21 @@ namespace zendara.message
 
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
-            if (num != -1) return num;
+            int size = memoizedSerializedSize;
+            if (size != -1) return size;
 
-            num = 0;
+            size = 0;
 
             foreach (ProductInfo element in productList)
             {
-                int num2 = element.SerializedSize();
+                int elementSize = element.SerializedSize();
                 // Each product costs a 1-byte tag, a varint length and its own size. For example,
                 // a 40-byte product adds 1 + 1 + 40 = 42 bytes.
-                num += CodedOutputStream.ComputeTagSize(1) + CodedOutputStream.ComputeRawVarint32Size((uint)num2) + num2;
+                size += CodedOutputStream.ComputeTagSize(1) + CodedOutputStream.ComputeRawVarint32Size((uint)elementSize) + elementSize;
             }
 
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)
@@ -77,10 +77,10 @@ namespace zendara.message
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
             SC30038 thiz = (SC30038)_base;
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     // Tag 10 is field 1, length-delimited. Products are appended in the order they
                     // arrive. Other tags are skipped.

@@ -99,32 +99,32 @@ namespace zendara.message
 
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
+            int size = memoizedSerializedSize;
             // Returns the cached size, which every setter clears.
-            if (num != -1) return num;
+            if (size != -1) return size;
 
-            num = 0;
+            size = 0;
             if (HasResult)
             {
                 // An int32 varint. A negative result is sign-extended and costs 10 bytes plus the
                 // 1-byte tag.
-                num += CodedOutputStream.ComputeInt32Size(1, Result);
+                size += CodedOutputStream.ComputeInt32Size(1, Result);
             }
             if (HasGoodsId)
             {
-                num += CodedOutputStream.ComputeInt32Size(2, GoodsId);
+                size += CodedOutputStream.ComputeInt32Size(2, GoodsId);
             }
             if (HasPlayerDollar)
             {
-                num += CodedOutputStream.ComputeInt32Size(3, PlayerDollar);
+                size += CodedOutputStream.ComputeInt32Size(3, PlayerDollar);
             }
             if (HasOrderId)
             {
-                num += CodedOutputStream.ComputeStringSize(4, OrderId);
+                size += CodedOutputStream.ComputeStringSize(4, OrderId);
             }
 
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)
@@ -154,13 +154,13 @@ namespace zendara.message
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
             SC30039 thiz = (SC30039)_base;
-            uint num;
+            uint tag;
             // ReadTag returns 0 at the end of the input, which ends the loop.
-            while ((num = input.ReadTag()) != 0)
+            while ((tag = input.ReadTag()) != 0)
             {
                 // Tags 8, 16 and 24 are the varint fields 1 to 3. Tag 34 is field 4, the orderId
                 // string, length-delimited.
-                switch (num)
+                switch (tag)
                 {
                     // A repeated tag overwrites the earlier value. Tags not listed here have
                     // their values skipped.

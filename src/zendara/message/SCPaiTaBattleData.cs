@@ -271,63 +271,63 @@ namespace zendara.message
         /// </summary>
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
-            if (num != -1)
-                return num;
+            int size = memoizedSerializedSize;
+            if (size != -1)
+                return size;
 
-            num = 0;
+            size = 0;
             if (HasBattle)
             {
-                int size = Battle.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(1)
-                    + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int battleSize = Battle.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(1)
+                    + CodedOutputStream.ComputeRawVarint32Size((uint) battleSize) + battleSize;
             }
             // Scalar fields are counted only when their setter has run. A field set to 0 still
             // counts and is still sent.
             if (HasFlag)
             {
-                num += CodedOutputStream.ComputeInt32Size(2, Flag);
+                size += CodedOutputStream.ComputeInt32Size(2, Flag);
             }
             if (HasMoneynum)
             {
-                num += CodedOutputStream.ComputeInt32Size(3, Moneynum);
+                size += CodedOutputStream.ComputeInt32Size(3, Moneynum);
             }
             if (HasRubynum)
             {
-                num += CodedOutputStream.ComputeInt32Size(4, Rubynum);
+                size += CodedOutputStream.ComputeInt32Size(4, Rubynum);
             }
             if (HasNum)
             {
-                num += CodedOutputStream.ComputeInt32Size(5, Num);
+                size += CodedOutputStream.ComputeInt32Size(5, Num);
             }
             if (HasNextmoneynum)
             {
-                num += CodedOutputStream.ComputeInt32Size(6, Nextmoneynum);
+                size += CodedOutputStream.ComputeInt32Size(6, Nextmoneynum);
             }
             if (HasNextrubynum)
             {
-                num += CodedOutputStream.ComputeInt32Size(7, Nextrubynum);
+                size += CodedOutputStream.ComputeInt32Size(7, Nextrubynum);
             }
             if (HasBaseData)
             {
-                int size = BaseData.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(8)
-                    + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int baseDataSize = BaseData.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(8)
+                    + CodedOutputStream.ComputeRawVarint32Size((uint) baseDataSize) + baseDataSize;
             }
             if (HasBagData)
             {
-                int size = BagData.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(9)
-                    + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int bagDataSize = BagData.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(9)
+                    + CodedOutputStream.ComputeRawVarint32Size((uint) bagDataSize) + bagDataSize;
             }
             if (HasCopyData)
             {
-                int size = CopyData.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(10)
-                    + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int copyDataSize = CopyData.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(10)
+                    + CodedOutputStream.ComputeRawVarint32Size((uint) copyDataSize) + copyDataSize;
             }
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         /// <summary>

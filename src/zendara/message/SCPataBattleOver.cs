@@ -154,35 +154,35 @@ namespace zendara.message
         /// </summary>
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
-            if (num != -1)
-                return num;
+            int size = memoizedSerializedSize;
+            if (size != -1)
+                return size;
 
-            num = 0;
+            size = 0;
             if (HasMoneynum)
             {
-                num += CodedOutputStream.ComputeInt32Size(1, Moneynum);
+                size += CodedOutputStream.ComputeInt32Size(1, Moneynum);
             }
             if (HasRubynum)
             {
-                num += CodedOutputStream.ComputeInt32Size(2, Rubynum);
+                size += CodedOutputStream.ComputeInt32Size(2, Rubynum);
             }
             if (HasStartfloor)
             {
-                num += CodedOutputStream.ComputeInt32Size(3, Startfloor);
+                size += CodedOutputStream.ComputeInt32Size(3, Startfloor);
             }
             if (HasEndfloor)
             {
-                num += CodedOutputStream.ComputeInt32Size(4, Endfloor);
+                size += CodedOutputStream.ComputeInt32Size(4, Endfloor);
             }
             if (HasBaseData)
             {
-                int size = BaseData.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(5)
-                       + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int baseDataSize = BaseData.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(5)
+                       + CodedOutputStream.ComputeRawVarint32Size((uint) baseDataSize) + baseDataSize;
             }
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)

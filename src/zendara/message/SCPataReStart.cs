@@ -81,23 +81,23 @@ namespace zendara.message
         /// </summary>
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
-            if (num != -1)
-                return num;
+            int size = memoizedSerializedSize;
+            if (size != -1)
+                return size;
 
-            num = 0;
+            size = 0;
             if (HasResult)
             {
-                num += CodedOutputStream.ComputeInt32Size(1, Result);
+                size += CodedOutputStream.ComputeInt32Size(1, Result);
             }
             if (HasBaseData)
             {
-                int size = BaseData.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(2)
-                       + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int baseDataSize = BaseData.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(2)
+                       + CodedOutputStream.ComputeRawVarint32Size((uint) baseDataSize) + baseDataSize;
             }
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)

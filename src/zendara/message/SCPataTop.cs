@@ -60,19 +60,19 @@ namespace zendara.message
         /// </summary>
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
-            if (num != -1)
-                return num;
+            int size = memoizedSerializedSize;
+            if (size != -1)
+                return size;
 
-            num = 0;
+            size = 0;
             foreach (PataTop element in pataTopList)
             {
-                int size = element.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(1)
-                       + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int elementSize = element.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(1)
+                       + CodedOutputStream.ComputeRawVarint32Size((uint) elementSize) + elementSize;
             }
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)

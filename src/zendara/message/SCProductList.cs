@@ -82,23 +82,23 @@ namespace zendara.message
         /// </summary>
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
-            if (num != -1)
-                return num;
+            int size = memoizedSerializedSize;
+            if (size != -1)
+                return size;
 
-            num = 0;
+            size = 0;
             if (HasIsFirst)
             {
-                num += CodedOutputStream.ComputeInt32Size(1, IsFirst);
+                size += CodedOutputStream.ComputeInt32Size(1, IsFirst);
             }
             foreach (ProductInfo element in productList)
             {
-                int size = element.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(2)
-                       + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int elementSize = element.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(2)
+                       + CodedOutputStream.ComputeRawVarint32Size((uint) elementSize) + elementSize;
             }
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)

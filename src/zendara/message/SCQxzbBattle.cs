@@ -156,41 +156,41 @@ namespace zendara.message
         /// </summary>
         public override int SerializedSize()
         {
-            int num = memoizedSerializedSize;
-            if (num != -1)
-                return num;
+            int size = memoizedSerializedSize;
+            if (size != -1)
+                return size;
 
-            num = 0;
+            size = 0;
             if (HasBattle)
             {
-                int size = Battle.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(1)
-                       + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int battleSize = Battle.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(1)
+                       + CodedOutputStream.ComputeRawVarint32Size((uint) battleSize) + battleSize;
             }
             if (HasBaseData)
             {
-                int size = BaseData.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(2)
-                       + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int baseDataSize = BaseData.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(2)
+                       + CodedOutputStream.ComputeRawVarint32Size((uint) baseDataSize) + baseDataSize;
             }
             if (HasBagData)
             {
-                int size = BagData.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(3)
-                       + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int bagDataSize = BagData.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(3)
+                       + CodedOutputStream.ComputeRawVarint32Size((uint) bagDataSize) + bagDataSize;
             }
             if (HasCopyData)
             {
-                int size = CopyData.SerializedSize();
-                num += CodedOutputStream.ComputeTagSize(4)
-                       + CodedOutputStream.ComputeRawVarint32Size((uint) size) + size;
+                int copyDataSize = CopyData.SerializedSize();
+                size += CodedOutputStream.ComputeTagSize(4)
+                       + CodedOutputStream.ComputeRawVarint32Size((uint) copyDataSize) + copyDataSize;
             }
             if (HasMoney)
             {
-                num += CodedOutputStream.ComputeInt32Size(5, Money);
+                size += CodedOutputStream.ComputeInt32Size(5, Money);
             }
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public override void WriteTo(CodedOutputStream output)

@@ -246,7 +246,7 @@ namespace zendara.message
 		{
 			// This call fills the size cache, and the nested writes below rely on it. A parent's
 			// length prefix must equal the bytes its children actually write.
-			int _ = SerializedSize();
+			SerializedSize();
 			if (HasCardId) {
 				// Fields are written in ascending field number, the same order SerializedSize
 				// counts them.
@@ -575,7 +575,7 @@ namespace zendara.message
 
 		public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output)
 		{
-			int _ = SerializedSize();
+			SerializedSize();
 			if (HasChangeType_1) {
 				output.WriteInt32(1, ChangeType_1);
 			}
@@ -771,10 +771,10 @@ namespace zendara.message
 			// Each sub-message costs its tag, a varint length prefix and its own bytes. Example: a
 			// 5-byte MissionInfo costs 1 + 1 + 5 = 7 bytes.
 			foreach (zendara.message.MissionInfo element in subcopysList) {
-				int __i = element.SerializedSize();
+				int elementSize = element.SerializedSize();
 				// ComputeRawVarint32Size covers the length prefix. Lengths up to 127 take one
 				// byte, and lengths 128 to 16383 take two.
-				size += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(4) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)__i) + __i;
+				size += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(4) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)elementSize) + elementSize;
 			}
 			memoizedSerializedSize = size;
 			return size;
@@ -782,7 +782,7 @@ namespace zendara.message
 
 		public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output)
 		{
-			int _ = SerializedSize();
+			SerializedSize();
 			if (HasCopyId) {
 				output.WriteInt32(1, CopyId);
 			}
@@ -923,14 +923,14 @@ namespace zendara.message
 
 			int size = 0;
 			foreach (zendara.message.DataSingleAction element in attacker_actionsList) {
-				int __i = element.SerializedSize();
+				int elementSize = element.SerializedSize();
 				// Each attacker action is sized the same way as a sub-mission: tag + length prefix
 				// + body.
-				size += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(1) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)__i) + __i;
+				size += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(1) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)elementSize) + elementSize;
 			}
 			foreach (zendara.message.DataSingleAction element in be_attacker_actionsList) {
-				int __i = element.SerializedSize();
-				size += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(2) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)__i) + __i;
+				int elementSize = element.SerializedSize();
+				size += Google.ProtocolBuffers.CodedOutputStream.ComputeTagSize(2) + Google.ProtocolBuffers.CodedOutputStream.ComputeRawVarint32Size((uint)elementSize) + elementSize;
 			}
 			memoizedSerializedSize = size;
 			return size;
@@ -938,7 +938,7 @@ namespace zendara.message
 
 		public override void WriteTo(Google.ProtocolBuffers.CodedOutputStream output)
 		{
-			int _ = SerializedSize();
+			SerializedSize();
 			// All attacker actions are written before any defender actions. A reader sees field 1
 			// entries first, though the tags alone identify each list.
 			foreach (zendara.message.DataSingleAction element in attacker_actionsList) {
