@@ -221,14 +221,14 @@ namespace zendara.message {
 				CodedInputStream input,
 				global::com.google.protobuf.PacketDistributed _base)
 		{
-			CSCYouPayVerifyCharge _protobuf = (CSCYouPayVerifyCharge)_base;
+			CSCYouPayVerifyCharge _this = (CSCYouPayVerifyCharge)_base;
 
 			while (true) {
 				uint tag = input.ReadTag ();
 
 				switch(tag) {
 				case 0: {
-					return _protobuf;
+					return _this;
 				} 
 				// An unknown tag has its value bytes skipped.
 				default: {
@@ -236,27 +236,27 @@ namespace zendara.message {
 				}
 
 				case 10: {
-					_protobuf.OrderId = input.ReadString ();
+					_this.OrderId = input.ReadString ();
 					break;
 				}
 				case 16: {
-					_protobuf.GoodsId = input.ReadInt32 ();
+					_this.GoodsId = input.ReadInt32 ();
 					break;
 				}
 				case 24: {
-					_protobuf.GoodPrice = input.ReadInt32 ();
+					_this.GoodPrice = input.ReadInt32 ();
 					break;
 				}
 				case 34: {
-					_protobuf.ProductId = input.ReadString ();
+					_this.ProductId = input.ReadString ();
 					break;
 				}
 				case 40: {
-					_protobuf.ChannelId = input.ReadInt32 ();
+					_this.ChannelId = input.ReadInt32 ();
 					break;
 				}
 				case 50: {
-					_protobuf.PayWay = input.ReadString ();
+					_this.PayWay = input.ReadString ();
 					break;
 				}
 				}

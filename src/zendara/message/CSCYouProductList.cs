@@ -69,14 +69,14 @@ namespace zendara.message {
                 CodedInputStream input,
                 global::com.google.protobuf.PacketDistributed _base)
         {
-            CSCYouProductList _protobuf = (CSCYouProductList)_base;
+            CSCYouProductList _this = (CSCYouProductList)_base;
 
             while (true) {
                 uint tag = input.ReadTag ();
 
                 switch(tag) {
                 case 0: {
-                    return _protobuf;
+                    return _this;
                 } 
                 default: {
                     break;

@@ -185,37 +185,37 @@ namespace zendara.message {
 				CodedInputStream input,
 				global::com.google.protobuf.PacketDistributed _base)
 		{
-			CSCYouVerifyCharge _protobuf = (CSCYouVerifyCharge)_base;
+			CSCYouVerifyCharge _this = (CSCYouVerifyCharge)_base;
 
 			while (true) {
 				uint tag = input.ReadTag ();
 
 				switch(tag) {
 				case 0: {
-					return _protobuf;
+					return _this;
 				} 
 				default: {
 					break;
 				}
 
 				case 8: {
-					_protobuf.GoodsId = input.ReadInt32 ();
+					_this.GoodsId = input.ReadInt32 ();
 					break;
 				}
 				case 18: {
-					_protobuf.ProductId = input.ReadString ();
+					_this.ProductId = input.ReadString ();
 					break;
 				}
 				case 24: {
-					_protobuf.Payway = input.ReadInt32 ();
+					_this.Payway = input.ReadInt32 ();
 					break;
 				}
 				case 34: {
-					_protobuf.OrderId = input.ReadString ();
+					_this.OrderId = input.ReadString ();
 					break;
 				}
 				case 40: {
-					_protobuf.GoodPrice = input.ReadInt32 ();
+					_this.GoodPrice = input.ReadInt32 ();
 					break;
 				}
 				}

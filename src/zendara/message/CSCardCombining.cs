@@ -129,27 +129,27 @@ namespace zendara.message {
 				CodedInputStream input,
 				global::com.google.protobuf.PacketDistributed _base)
 		{
-			CSCardCombining _protobuf = (CSCardCombining)_base;
+			CSCardCombining _this = (CSCardCombining)_base;
 
 			while (true) {
 				uint tag = input.ReadTag ();
 
 				switch(tag) {
 				case 0: {
-					return _protobuf;
+					return _this;
 				} 
 				default: {
 					break;
 				}
 
 				case 8: {
-					_protobuf.Hero_cardguid = input.ReadInt64 ();
+					_this.Hero_cardguid = input.ReadInt64 ();
 					break;
 				}
 				// Each occurrence of tag 16 appends, so repeated elements and elements arriving in
 				// several chunks accumulate in stream order.
 				case 16: {
-					_protobuf.AddSwallowed_cardguid (input.ReadInt64 ());
+					_this.AddSwallowed_cardguid (input.ReadInt64 ());
 					break;
 				}
 				}

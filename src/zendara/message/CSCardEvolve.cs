@@ -122,26 +122,26 @@ namespace zendara.message {
 				CodedInputStream input,
 				global::com.google.protobuf.PacketDistributed _base)
 		{
-			CSCardEvolve _protobuf = (CSCardEvolve)_base;
+			CSCardEvolve _this = (CSCardEvolve)_base;
 
 			while (true) {
 				uint tag = input.ReadTag ();
 
 				switch(tag) {
 				case 0: {
-					return _protobuf;
+					return _this;
 				} 
 				default: {
 					break;
 				}
 
 				case 8: {
-					_protobuf.Evolve_cardguid = input.ReadInt64 ();
+					_this.Evolve_cardguid = input.ReadInt64 ();
 					break;
 				}
 				// Unpacked repeated field: every element carries its own tag 16 and is appended.
 				case 16: {
-					_protobuf.AddMaterial_cardguid (input.ReadInt64 ());
+					_this.AddMaterial_cardguid (input.ReadInt64 ());
 					break;
 				}
 				}

@@ -136,29 +136,29 @@ namespace zendara.message {
 				CodedInputStream input,
 				global::com.google.protobuf.PacketDistributed _base)
 		{
-			CSCardStrengthen _protobuf = (CSCardStrengthen)_base;
+			CSCardStrengthen _this = (CSCardStrengthen)_base;
 
 			while (true) {
 				uint tag = input.ReadTag ();
 
 				switch(tag) {
 				case 0: {
-					return _protobuf;
+					return _this;
 				} 
 				default: {
 					break;
 				}
 
 				case 8: {
-					_protobuf.Streng_cardguid = input.ReadInt64 ();
+					_this.Streng_cardguid = input.ReadInt64 ();
 					break;
 				}
 				case 16: {
-					_protobuf.Streng_type = input.ReadInt32 ();
+					_this.Streng_type = input.ReadInt32 ();
 					break;
 				}
 				case 24: {
-					_protobuf.Streng_times = input.ReadInt32 ();
+					_this.Streng_times = input.ReadInt32 ();
 					break;
 				}
 				}

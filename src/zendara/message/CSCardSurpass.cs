@@ -113,25 +113,25 @@ namespace zendara.message {
 				CodedInputStream input,
 				global::com.google.protobuf.PacketDistributed _base)
 		{
-			CSCardSurpass _protobuf = (CSCardSurpass)_base;
+			CSCardSurpass _this = (CSCardSurpass)_base;
 
 			while (true) {
 				uint tag = input.ReadTag ();
 
 				switch(tag) {
 				case 0: {
-					return _protobuf;
+					return _this;
 				} 
 				default: {
 					break;
 				}
 
 				case 8: {
-					_protobuf.SrcCardId = input.ReadInt32 ();
+					_this.SrcCardId = input.ReadInt32 ();
 					break;
 				}
 				case 16: {
-					_protobuf.TarCardId = input.ReadInt32 ();
+					_this.TarCardId = input.ReadInt32 ();
 					break;
 				}
 				}

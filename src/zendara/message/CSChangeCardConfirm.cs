@@ -211,39 +211,39 @@ namespace zendara.message {
 				CodedInputStream input,
 				global::com.google.protobuf.PacketDistributed _base)
 		{
-			CSChangeCardConfirm _protobuf = (CSChangeCardConfirm)_base;
+			CSChangeCardConfirm _this = (CSChangeCardConfirm)_base;
 
 			while (true) {
 				uint tag = input.ReadTag ();
 
 				switch(tag) {
 				case 0: {
-					return _protobuf;
+					return _this;
 				} 
 				default: {
 					break;
 				}
 
 				case 8: {
-					_protobuf.ChangeCardInfoID = input.ReadInt32 ();
+					_this.ChangeCardInfoID = input.ReadInt32 ();
 					break;
 				}
 				case 16: {
-					_protobuf.HaveCardflag = input.ReadInt32 ();
+					_this.HaveCardflag = input.ReadInt32 ();
 					break;
 				}
 				// Tags 24, 32 and 40 are fields 3, 4 and 5 as varints; each occurrence appends one
 				// element to the matching list.
 				case 24: {
-					_protobuf.AddInfo_1 (input.ReadInt64 ());
+					_this.AddInfo_1 (input.ReadInt64 ());
 					break;
 				}
 				case 32: {
-					_protobuf.AddInfo_2 (input.ReadInt64 ());
+					_this.AddInfo_2 (input.ReadInt64 ());
 					break;
 				}
 				case 40: {
-					_protobuf.AddInfo_3 (input.ReadInt64 ());
+					_this.AddInfo_3 (input.ReadInt64 ());
 					break;
 				}
 				}

@@ -101,14 +101,14 @@ namespace zendara.message {
 				CodedInputStream input,
 				global::com.google.protobuf.PacketDistributed _base)
 		{
-			CSChangeMember _protobuf = (CSChangeMember)_base;
+			CSChangeMember _this = (CSChangeMember)_base;
 
 			while (true) {
 				uint tag = input.ReadTag ();
 
 				switch(tag) {
 				case 0: {
-					return _protobuf;
+					return _this;
 				} 
 				default: {
 					break;
@@ -116,7 +116,7 @@ namespace zendara.message {
 
 				// Duplicate guids are kept as separate entries; nothing here removes duplicates.
 				case 8: {
-					_protobuf.AddCardguidList (input.ReadInt64 ());
+					_this.AddCardguidList (input.ReadInt64 ());
 					break;
 				}
 				}

@@ -72,12 +72,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSChangeName output = (CSChangeName) _base;
+      CSChangeName _this = (CSChangeName) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           // Unknown tags have their payload skipped.
           default: {
@@ -87,11 +87,11 @@ namespace zendara.message {
           // Tag 8 is field 1 as a varint (1 << 3 | 0). Tag 18 is field 2, length-delimited (2 << 3
           // | 2).
           case 8: {
-            output.Player_guid = input.ReadInt32();
+            _this.Player_guid = input.ReadInt32();
             break;
           }
           case 18: {
-            output.Name = input.ReadString();
+            _this.Name = input.ReadString();
             break;
           }
         }

@@ -72,12 +72,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSClearBattleData output = (CSClearBattleData) _base;
+      CSClearBattleData _this = (CSClearBattleData) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           // Any other tag has its value bytes skipped.
           default: {
@@ -87,11 +87,11 @@ namespace zendara.message {
           // Tags 8 and 16 are fields 1 and 2 as varints. Reading a tag of 0 ends the loop, and
           // that is the only exit.
           case 8: {
-            output.CopyDetial = input.ReadInt32();
+            _this.CopyDetial = input.ReadInt32();
             break;
           }
           case 16: {
-            output.CopyFather = input.ReadInt32();
+            _this.CopyFather = input.ReadInt32();
             break;
           }
         }

@@ -72,12 +72,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSClearPaiTaBattleData output = (CSClearPaiTaBattleData) _base;
+      CSClearPaiTaBattleData _this = (CSClearPaiTaBattleData) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           // Unrecognized tags have their payload skipped.
           default: {
@@ -87,11 +87,11 @@ namespace zendara.message {
           // Field 1 is read as int64. A sender writing int32 here reads back the same for values
           // that fit.
           case 8: {
-            output.Guid = input.ReadInt64();
+            _this.Guid = input.ReadInt64();
             break;
           }
           case 16: {
-            output.Clearflag = input.ReadInt32();
+            _this.Clearflag = input.ReadInt32();
             break;
           }
         }

@@ -50,12 +50,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSCommonProductList output = (CSCommonProductList) _base;
+      CSCommonProductList _this = (CSCommonProductList) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           default: {
             input.SkipField();
@@ -63,7 +63,7 @@ namespace zendara.message {
           }
           // Only tag 8 (field 1, varint) is recognized. Tag 0 signals the end of input.
           case 8: {
-            output.Channelid = input.ReadInt32();
+            _this.Channelid = input.ReadInt32();
             break;
           }
         }

@@ -49,12 +49,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSDeleteFriend output = (CSDeleteFriend) _base;
+      CSDeleteFriend _this = (CSDeleteFriend) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           default: {
             input.SkipField();
@@ -62,7 +62,7 @@ namespace zendara.message {
           }
           // Field 1 is read as a varint int64. Unknown tags have their data skipped.
           case 8: {
-            output.Friend_guid = input.ReadInt64();
+            _this.Friend_guid = input.ReadInt64();
             break;
           }
         }

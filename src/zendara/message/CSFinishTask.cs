@@ -72,12 +72,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSFinishTask output = (CSFinishTask) _base;
+      CSFinishTask _this = (CSFinishTask) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           // Other tags have their payload skipped.
           default: {
@@ -87,11 +87,11 @@ namespace zendara.message {
           // Tag 8 is field 1 as int64, and tag 16 is field 2 as int32. Tag 0 returns the merged
           // object.
           case 8: {
-            output.Player_guid = input.ReadInt64();
+            _this.Player_guid = input.ReadInt64();
             break;
           }
           case 16: {
-            output.Templet_id = input.ReadInt32();
+            _this.Templet_id = input.ReadInt32();
             break;
           }
         }

@@ -28,12 +28,12 @@ namespace zendara.message {
     /// Loops until tag 0. Any other tag has its value skipped.
     /// </summary>
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSFriendMailDelete output = (CSFriendMailDelete) _base;
+      CSFriendMailDelete _this = (CSFriendMailDelete) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           default: {
             input.SkipField();

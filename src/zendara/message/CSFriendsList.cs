@@ -50,12 +50,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSFriendsList output = (CSFriendsList) _base;
+      CSFriendsList _this = (CSFriendsList) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           default: {
             input.SkipField();
@@ -63,7 +63,7 @@ namespace zendara.message {
           }
           // Only field 1 as an int64 varint is understood. Tag 0 ends parsing.
           case 8: {
-            output.User_guid = input.ReadInt64();
+            _this.User_guid = input.ReadInt64();
             break;
           }
         }

@@ -70,12 +70,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSGGL output = (CSGGL) _base;
+      CSGGL _this = (CSGGL) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           // Unknown tags have their bytes skipped.
           default: {
@@ -85,11 +85,11 @@ namespace zendara.message {
           // Tag 8 is Player_guid and tag 16 is Times, both varints. Tag 0 is the only way out of
           // the loop.
           case 8: {
-            output.Player_guid = input.ReadInt32();
+            _this.Player_guid = input.ReadInt32();
             break;
           }
           case 16: {
-            output.Times = input.ReadInt32();
+            _this.Times = input.ReadInt32();
             break;
           }
         }

@@ -49,12 +49,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSGMcmds output = (CSGMcmds) _base;
+      CSGMcmds _this = (CSGMcmds) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           default: {
             input.SkipField();
@@ -62,7 +62,7 @@ namespace zendara.message {
           }
           // Tag 10 is field 1, length-delimited. Tag 0 ends the read.
           case 10: {
-            output.Cmds = input.ReadString();
+            _this.Cmds = input.ReadString();
             break;
           }
         }

@@ -72,12 +72,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSGamble output = (CSGamble) _base;
+      CSGamble _this = (CSGamble) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           // Unrecognized tags have their payload skipped.
           default: {
@@ -87,11 +87,11 @@ namespace zendara.message {
           // Tags 8 and 16 are fields 1 and 2 as int32 varints. A later duplicate tag overwrites
           // the earlier value.
           case 8: {
-            output.Type = input.ReadInt32();
+            _this.Type = input.ReadInt32();
             break;
           }
           case 16: {
-            output.Times = input.ReadInt32();
+            _this.Times = input.ReadInt32();
             break;
           }
         }

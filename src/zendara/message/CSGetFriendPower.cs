@@ -50,12 +50,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSGetFriendPower output = (CSGetFriendPower) _base;
+      CSGetFriendPower _this = (CSGetFriendPower) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           default: {
             input.SkipField();
@@ -63,7 +63,7 @@ namespace zendara.message {
           }
           // Field 1 is read as int64. Tag 0 returns, and other tags are skipped.
           case 8: {
-            output.Friend_guid = input.ReadInt64();
+            _this.Friend_guid = input.ReadInt64();
             break;
           }
         }

@@ -50,12 +50,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSGetRandomAssistanceList output = (CSGetRandomAssistanceList) _base;
+      CSGetRandomAssistanceList _this = (CSGetRandomAssistanceList) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           default: {
             input.SkipField();
@@ -63,7 +63,7 @@ namespace zendara.message {
           }
           // Tag 8 is field 1, int64. Parsing stops only at tag 0, and other tags are skipped.
           case 8: {
-            output.User_guid = input.ReadInt64();
+            _this.User_guid = input.ReadInt64();
             break;
           }
         }

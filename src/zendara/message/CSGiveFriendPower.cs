@@ -50,12 +50,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSGiveFriendPower output = (CSGiveFriendPower) _base;
+      CSGiveFriendPower _this = (CSGiveFriendPower) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           default: {
             input.SkipField();
@@ -64,7 +64,7 @@ namespace zendara.message {
           // Field 1 is read as int64. Tags other than 0 and 8 have their payload
           // skipped.
           case 8: {
-            output.Friend_guid = input.ReadInt64();
+            _this.Friend_guid = input.ReadInt64();
             break;
           }
         }

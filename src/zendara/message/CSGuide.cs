@@ -72,12 +72,12 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base) {
-      CSGuide output = (CSGuide) _base;
+      CSGuide _this = (CSGuide) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return output;
+            return _this;
           }
           // Unknown tags have their value bytes skipped, and tag 0 is the only return.
           default: {
@@ -87,11 +87,11 @@ namespace zendara.message {
           // Tag 8 is Player_guid read as int32, and tag 16 is Finish_step. If a tag repeats, the
           // last value wins.
           case 8: {
-            output.Player_guid = input.ReadInt32();
+            _this.Player_guid = input.ReadInt32();
             break;
           }
           case 16: {
-            output.Finish_step = input.ReadInt32();
+            _this.Finish_step = input.ReadInt32();
             break;
           }
         }

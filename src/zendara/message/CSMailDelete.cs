@@ -53,19 +53,19 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
-      CSMailDelete _b = (CSMailDelete) _base;
+      CSMailDelete _this = (CSMailDelete) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
             // ReadTag yields 0 at end of input, the only exit from the loop; the caller's instance
             // is filled in and returned.
-            return _b;
+            return _this;
           }
           case 8: {
             // Tag 8 is field 1 with varint wire type 0 (1 << 3 | 0); tags not matched by a case
             // are skipped.
-            _b.Mail_id = input.ReadInt64();
+            _this.Mail_id = input.ReadInt64();
             break;
           }
           default: {

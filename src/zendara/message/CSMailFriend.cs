@@ -84,21 +84,21 @@ namespace zendara.message {
     }
     
     public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base) {
-      CSMailFriend _b = (CSMailFriend) _base;
+      CSMailFriend _this = (CSMailFriend) _base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return _b;
+            return _this;
           }
           case 8: {
-            _b.Mail_id = input.ReadInt64();
+            _this.Mail_id = input.ReadInt64();
             break;
           }
           case 16: {
             // Tag 16 is field 2 as a varint; a negative state reads back as a sign-extended 64-bit
             // varint.
-            _b.State = input.ReadInt32();
+            _this.State = input.ReadInt32();
             break;
           }
           default: {

@@ -56,15 +56,15 @@ namespace zendara.message {
       }
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
-      SCMailDelete _rmessage = (SCMailDelete)_base;
+      SCMailDelete _this = (SCMailDelete)_base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return _rmessage;
+            return _this;
           }
           case 8: {
-            _rmessage.State = input.ReadInt32();
+            _this.State = input.ReadInt32();
             break;
           }
           default: {
@@ -133,15 +133,15 @@ namespace zendara.message {
       }
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
-      SCMailFriend _rmessage = (SCMailFriend)_base;
+      SCMailFriend _this = (SCMailFriend)_base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return _rmessage;
+            return _this;
           }
           case 8: {
-            _rmessage.State = input.ReadInt32();
+            _this.State = input.ReadInt32();
             break;
           }
           default: {
@@ -313,31 +313,31 @@ namespace zendara.message {
       }
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
-      SCMailList _rmessage = (SCMailList)_base;
+      SCMailList _this = (SCMailList)_base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return _rmessage;
+            return _this;
           }
           // Tag 10 = 1 << 3 | 2. Each occurrence appends a new mail, so merging into an instance
           // that already holds mails keeps the old ones and duplicates are not removed.
           case 10: {
             global::zendara.message.PBMail subMessage = new global::zendara.message.PBMail();
             input.ReadMessage(subMessage);
-            _rmessage.AddPbMail(subMessage);
+            _this.AddPbMail(subMessage);
             break;
           }
           case 16: {
-            _rmessage.Isfull = input.ReadInt32();
+            _this.Isfull = input.ReadInt32();
             break;
           }
           case 24: {
-            _rmessage.FriendIsfull = input.ReadInt32();
+            _this.FriendIsfull = input.ReadInt32();
             break;
           }
           case 32: {
-            _rmessage.NoReadMail = input.ReadInt32();
+            _this.NoReadMail = input.ReadInt32();
             break;
           }
           default: {
@@ -411,15 +411,15 @@ namespace zendara.message {
       }
     }
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
-      SCMailRead _rmessage = (SCMailRead)_base;
+      SCMailRead _this = (SCMailRead)_base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return _rmessage;
+            return _this;
           }
           case 8: {
-            _rmessage.State = input.ReadInt32();
+            _this.State = input.ReadInt32();
             break;
           }
           default: {
@@ -491,15 +491,15 @@ namespace zendara.message {
     /// last value.
     /// </summary>
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
-      SCMailSend _rmessage = (SCMailSend)_base;
+      SCMailSend _this = (SCMailSend)_base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return _rmessage;
+            return _this;
           }
           case 8: {
-            _rmessage.State = input.ReadInt32();
+            _this.State = input.ReadInt32();
             break;
           }
           default: {

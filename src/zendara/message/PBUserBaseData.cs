@@ -1536,7 +1536,7 @@ namespace zendara.message
 		{
 			// _base must be a PBUserBaseData or the cast throws. The fields are set on it through
 			// the public setters, which also raise their has-flags.
-			PBUserBaseData pBUserBaseData = (PBUserBaseData)_base;
+			PBUserBaseData _this = (PBUserBaseData)_base;
 			while (true)
 			{
 				// Each tag is (field number << 3) | wire type. Varints use type 0 and embedded
@@ -1546,55 +1546,55 @@ namespace zendara.message
 				{
 				// A zero tag means the end of input and is the only way out of the loop.
 				case 0u:
-					return pBUserBaseData;
+					return _this;
 				// Field 2 is length-delimited (type 2), so its tag is 2 * 8 + 2 = 18 rather than
 				// 16.
 				case 18u:
-					pBUserBaseData.Name = input.ReadString();
+					_this.Name = input.ReadString();
 					break;
 				case 24u:
-					pBUserBaseData.Mail = input.ReadInt32();
+					_this.Mail = input.ReadInt32();
 					break;
 				case 32u:
-					pBUserBaseData.Level = input.ReadInt32();
+					_this.Level = input.ReadInt32();
 					break;
 				case 40u:
-					pBUserBaseData.Exp = input.ReadInt32();
+					_this.Exp = input.ReadInt32();
 					break;
 				case 48u:
-					pBUserBaseData.Money = input.ReadInt32();
+					_this.Money = input.ReadInt32();
 					break;
 				case 56u:
-					pBUserBaseData.Dollar = input.ReadInt32();
+					_this.Dollar = input.ReadInt32();
 					break;
 				case 64u:
-					pBUserBaseData.Power = input.ReadInt32();
+					_this.Power = input.ReadInt32();
 					break;
 				case 72u:
-					pBUserBaseData.Leadership = input.ReadInt32();
+					_this.Leadership = input.ReadInt32();
 					break;
 				case 80u:
-					pBUserBaseData.Friendpoint = input.ReadInt32();
+					_this.Friendpoint = input.ReadInt32();
 					break;
 				case 88u:
-					pBUserBaseData.Powertime = input.ReadInt64();
+					_this.Powertime = input.ReadInt64();
 					break;
 				case 96u:
-					pBUserBaseData.LuckyPoint = input.ReadInt32();
+					_this.LuckyPoint = input.ReadInt32();
 					break;
 				case 104u:
-					pBUserBaseData.FriendNumMax = input.ReadInt32();
+					_this.FriendNumMax = input.ReadInt32();
 					break;
 				case 112u:
-					pBUserBaseData.BagCapacity = input.ReadInt32();
+					_this.BagCapacity = input.ReadInt32();
 					break;
 				case 120u:
-					pBUserBaseData.NoReadMail = input.ReadInt32();
+					_this.NoReadMail = input.ReadInt32();
 					break;
 				// Tags from 128 upward take two bytes as varints, but ReadTag returns the decoded
 				// value, so the case labels are plain numbers.
 				case 128u:
-					pBUserBaseData.NoGetQuest = input.ReadInt32();
+					_this.NoGetQuest = input.ReadInt32();
 					break;
 				case 138u:
 				{
@@ -1602,26 +1602,26 @@ namespace zendara.message
 					// only the last copy instead of merging into it.
 					DataBattle battleData = new DataBattle();
 					input.ReadMessage(battleData);
-					pBUserBaseData.LastBattleData = battleData;
+					_this.LastBattleData = battleData;
 					break;
 				}
 				case 144u:
-					pBUserBaseData.IfFreeGamble = input.ReadInt32();
+					_this.IfFreeGamble = input.ReadInt32();
 					break;
 				case 152u:
-					pBUserBaseData.FreeCD = input.ReadInt64();
+					_this.FreeCD = input.ReadInt64();
 					break;
 				case 160u:
-					pBUserBaseData.Pvptimes = input.ReadInt32();
+					_this.Pvptimes = input.ReadInt32();
 					break;
 				case 168u:
-					pBUserBaseData.PurchaseDollar = input.ReadInt32();
+					_this.PurchaseDollar = input.ReadInt32();
 					break;
 				case 176u:
-					pBUserBaseData.DaysAfterFirstLogin = input.ReadInt32();
+					_this.DaysAfterFirstLogin = input.ReadInt32();
 					break;
 				case 184u:
-					pBUserBaseData.Finish_step = input.ReadInt32();
+					_this.Finish_step = input.ReadInt32();
 					break;
 				case 194u:
 				{
@@ -1629,48 +1629,48 @@ namespace zendara.message
 					// drops adds to them instead of replacing them.
 					DropBag dropBag = new DropBag();
 					input.ReadMessage(dropBag);
-					pBUserBaseData.AddBeforeDrops(dropBag);
+					_this.AddBeforeDrops(dropBag);
 					break;
 				}
 				case 200u:
-					pBUserBaseData.BuyMoneyTimes = input.ReadInt32();
+					_this.BuyMoneyTimes = input.ReadInt32();
 					break;
 				case 208u:
-					pBUserBaseData.BuyPowerTimes = input.ReadInt32();
+					_this.BuyPowerTimes = input.ReadInt32();
 					break;
 				case 216u:
-					pBUserBaseData.GGLTimes = input.ReadInt32();
+					_this.GGLTimes = input.ReadInt32();
 					break;
 				case 226u:
 				{
 					FengshuiInfo fengshui = new FengshuiInfo();
 					input.ReadMessage(fengshui);
-					pBUserBaseData.FengshuiInfo = fengshui;
+					_this.FengshuiInfo = fengshui;
 					break;
 				}
 				case 232u:
-					pBUserBaseData.BBZTimes = input.ReadInt32();
+					_this.BBZTimes = input.ReadInt32();
 					break;
 				case 240u:
-					pBUserBaseData.BBZFlag = input.ReadInt32();
+					_this.BBZFlag = input.ReadInt32();
 					break;
 				case 248u:
-					pBUserBaseData.MonthCardFlag = input.ReadInt32();
+					_this.MonthCardFlag = input.ReadInt32();
 					break;
 				case 256u:
-					pBUserBaseData.GglLastRewardID = input.ReadInt32();
+					_this.GglLastRewardID = input.ReadInt32();
 					break;
 				case 264u:
-					pBUserBaseData.PataTimes = input.ReadInt32();
+					_this.PataTimes = input.ReadInt32();
 					break;
 				case 272u:
-					pBUserBaseData.PataNum = input.ReadInt32();
+					_this.PataNum = input.ReadInt32();
 					break;
 				case 280u:
-					pBUserBaseData.VipLev = input.ReadInt32();
+					_this.VipLev = input.ReadInt32();
 					break;
 				case 288u:
-					pBUserBaseData.PataMaxNum = input.ReadInt32();
+					_this.PataMaxNum = input.ReadInt32();
 					break;
 				default:
 					input.SkipField();

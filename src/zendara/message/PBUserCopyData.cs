@@ -111,7 +111,7 @@ namespace zendara.message
 
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
-            PBUserCopyData thiz = (PBUserCopyData) _base;
+            PBUserCopyData _this = (PBUserCopyData) _base;
             uint tag;
             // ReadTag returns 0 at the end of the input, which ends the loop.
             while ((tag = input.ReadTag()) != 0)
@@ -127,14 +127,14 @@ namespace zendara.message
                         // ReadMessage reads the length prefix and fills subBuilder with only that
                         // many bytes.
                         input.ReadMessage(subBuilder);
-                        thiz.AddActivityCopy(subBuilder);
+                        _this.AddActivityCopy(subBuilder);
                         break;
                     }
                     case 18:
                     {
                         MissionInfo subBuilder = new MissionInfo();
                         input.ReadMessage(subBuilder);
-                        thiz.AddNormalCopy(subBuilder);
+                        _this.AddNormalCopy(subBuilder);
                         break;
                     }
                     default:
@@ -145,7 +145,7 @@ namespace zendara.message
                 }
             }
             // Merging appends to the lists in _base rather than replacing them.
-            return thiz;
+            return _this;
         }
         public override bool IsInitialized()
         {

@@ -385,7 +385,7 @@ namespace zendara.message
 
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
-            PVPUserBaseData thiz = (PVPUserBaseData) _base;
+            PVPUserBaseData _this = (PVPUserBaseData) _base;
             uint tag;
             // Reading stops when ReadTag returns 0 at the end of the input.
             while ((tag = input.ReadTag()) != 0)
@@ -400,62 +400,62 @@ namespace zendara.message
                     // the earlier value.
                     case 8:
                     {
-                        thiz.NGuid = input.ReadInt64();
+                        _this.NGuid = input.ReadInt64();
                         break;
                     }
                     case 18:
                     {
-                        thiz.Name = input.ReadString();
+                        _this.Name = input.ReadString();
                         break;
                     }
                     case 24:
                     {
-                        thiz.NTempleID = input.ReadInt32();
+                        _this.NTempleID = input.ReadInt32();
                         break;
                     }
                     case 32:
                     {
-                        thiz.NLevel = input.ReadInt32();
+                        _this.NLevel = input.ReadInt32();
                         break;
                     }
                     case 40:
                     {
-                        thiz.NRank = input.ReadInt32();
+                        _this.NRank = input.ReadInt32();
                         break;
                     }
                     case 48:
                     {
-                        thiz.NFight = input.ReadInt32();
+                        _this.NFight = input.ReadInt32();
                         break;
                     }
                     case 56:
                     {
-                        thiz.Skill_level = input.ReadInt32();
+                        _this.Skill_level = input.ReadInt32();
                         break;
                     }
                     case 64:
                     {
-                        thiz.Add_quality_att = input.ReadInt32();
+                        _this.Add_quality_att = input.ReadInt32();
                         break;
                     }
                     case 72:
                     {
-                        thiz.Add_quality_hp = input.ReadInt32();
+                        _this.Add_quality_hp = input.ReadInt32();
                         break;
                     }
                     case 80:
                     {
-                        thiz.StudySkillLev = input.ReadInt32();
+                        _this.StudySkillLev = input.ReadInt32();
                         break;
                     }
                     case 88:
                     {
-                        thiz.StudySkillID = input.ReadInt32();
+                        _this.StudySkillID = input.ReadInt32();
                         break;
                     }
                     case 96:
                     {
-                        thiz.SurpassLv = input.ReadInt32();
+                        _this.SurpassLv = input.ReadInt32();
                         break;
                     }
                     default:
@@ -466,7 +466,7 @@ namespace zendara.message
                 }
             }
             // Returns the same object that was passed as _base, now filled.
-            return thiz;
+            return _this;
         }
         public override bool IsInitialized()
         {

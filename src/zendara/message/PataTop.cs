@@ -239,7 +239,7 @@ namespace zendara.message
 
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
-            PataTop thiz = (PataTop)_base;
+            PataTop _this = (PataTop)_base;
             uint tag;
             // ReadTag yields 0 at the end of the input, which finishes the merge.
             while ((tag = input.ReadTag()) != 0)
@@ -252,37 +252,37 @@ namespace zendara.message
                     // their values skipped.
                     case 8:
                         {
-                            thiz.PlayerId = input.ReadInt32();
+                            _this.PlayerId = input.ReadInt32();
                             break;
                         }
                     case 18:
                         {
-                            thiz.Name = input.ReadString();
+                            _this.Name = input.ReadString();
                             break;
                         }
                     case 24:
                         {
-                            thiz.Level = input.ReadInt32();
+                            _this.Level = input.ReadInt32();
                             break;
                         }
                     case 32:
                         {
-                            thiz.CombatPower = input.ReadInt32();
+                            _this.CombatPower = input.ReadInt32();
                             break;
                         }
                     case 40:
                         {
-                            thiz.CardId = input.ReadInt32();
+                            _this.CardId = input.ReadInt32();
                             break;
                         }
                     case 48:
                         {
-                            thiz.Floor = input.ReadInt32();
+                            _this.Floor = input.ReadInt32();
                             break;
                         }
                     case 56:
                         {
-                            thiz.Rank = input.ReadInt32();
+                            _this.Rank = input.ReadInt32();
                             break;
                         }
                     default:
@@ -292,7 +292,7 @@ namespace zendara.message
                         }
                 }
             }
-            return thiz;
+            return _this;
         }
         /// <summary>
         /// Fails if any of the seven fields was never set, including after a read where the sender

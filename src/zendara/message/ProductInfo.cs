@@ -242,7 +242,7 @@ namespace zendara.message
 
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
-            ProductInfo thiz = (ProductInfo)_base;
+            ProductInfo _this = (ProductInfo)_base;
             uint tag;
             // The loop exits when ReadTag returns 0 at the end of the input.
             while ((tag = input.ReadTag()) != 0)
@@ -254,37 +254,37 @@ namespace zendara.message
                     // Tags not listed here have their values skipped. A repeated tag replaces the earlier value.
                     case 8:
                         {
-                            thiz.GoodsId = input.ReadInt32();
+                            _this.GoodsId = input.ReadInt32();
                             break;
                         }
                     case 18:
                         {
-                            thiz.ProductId = input.ReadString();
+                            _this.ProductId = input.ReadString();
                             break;
                         }
                     case 26:
                         {
-                            thiz.GoodsIcon = input.ReadString();
+                            _this.GoodsIcon = input.ReadString();
                             break;
                         }
                     case 32:
                         {
-                            thiz.GoodsNumber = input.ReadInt32();
+                            _this.GoodsNumber = input.ReadInt32();
                             break;
                         }
                     case 42:
                         {
-                            thiz.GoodsPrice = input.ReadString();
+                            _this.GoodsPrice = input.ReadString();
                             break;
                         }
                     case 50:
                         {
-                            thiz.GoodsName = input.ReadString();
+                            _this.GoodsName = input.ReadString();
                             break;
                         }
                     case 58:
                         {
-                            thiz.GoodDec = input.ReadString();
+                            _this.GoodDec = input.ReadString();
                             break;
                         }
                     default:
@@ -294,7 +294,7 @@ namespace zendara.message
                         }
                 }
             }
-            return thiz;
+            return _this;
         }
         /// <summary>
         /// Fields 1 to 6 must be present. Field 7 (goodDec) is not checked.

@@ -76,7 +76,7 @@ namespace zendara.message
 
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
-            SC30038 thiz = (SC30038)_base;
+            SC30038 _this = (SC30038)_base;
             uint tag;
             while ((tag = input.ReadTag()) != 0)
             {
@@ -88,7 +88,7 @@ namespace zendara.message
                         {
                             ProductInfo subBuilder = new ProductInfo();
                             input.ReadMessage(subBuilder);
-                            thiz.AddProduct(subBuilder);
+                            _this.AddProduct(subBuilder);
                             break;
                         }
                     default:
@@ -98,7 +98,7 @@ namespace zendara.message
                         }
                 }
             }
-            return thiz;
+            return _this;
         }
         /// <summary>
         /// True when the list is empty. Otherwise every product must have its required fields set.

@@ -153,7 +153,7 @@ namespace zendara.message
 
         public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
         {
-            SC30039 thiz = (SC30039)_base;
+            SC30039 _this = (SC30039)_base;
             uint tag;
             // ReadTag returns 0 at the end of the input, which ends the loop.
             while ((tag = input.ReadTag()) != 0)
@@ -166,22 +166,22 @@ namespace zendara.message
                     // their values skipped.
                     case 8:
                         {
-                            thiz.Result = input.ReadInt32();
+                            _this.Result = input.ReadInt32();
                             break;
                         }
                     case 16:
                         {
-                            thiz.GoodsId = input.ReadInt32();
+                            _this.GoodsId = input.ReadInt32();
                             break;
                         }
                     case 24:
                         {
-                            thiz.PlayerDollar = input.ReadInt32();
+                            _this.PlayerDollar = input.ReadInt32();
                             break;
                         }
                     case 34:
                         {
-                            thiz.OrderId = input.ReadString();
+                            _this.OrderId = input.ReadString();
                             break;
                         }
                     default:
@@ -191,7 +191,7 @@ namespace zendara.message
                         }
                 }
             }
-            return thiz;
+            return _this;
         }
         /// <summary>
         /// False if any of result, goodsId, playerDollar or orderId was never set, for example when

@@ -168,19 +168,19 @@ namespace zendara.message {
     /// skipped.
     /// </summary>
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
-      SCGuide _rmessage = (SCGuide)_base;
+      SCGuide _this = (SCGuide)_base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return _rmessage;
+            return _this;
           }
           case 8: {
-            _rmessage.Player_guid = input.ReadInt32();
+            _this.Player_guid = input.ReadInt32();
             break;
           }
           case 16: {
-            _rmessage.Finish_step = input.ReadInt32();
+            _this.Finish_step = input.ReadInt32();
             break;
           }
           case 26: {
@@ -188,13 +188,13 @@ namespace zendara.message {
             // data instead of merging into it.
             global::zendara.message.PBUserBaseData subMessage = new global::zendara.message.PBUserBaseData();
             input.ReadMessage(subMessage);
-            _rmessage.BaseData = subMessage;
+            _this.BaseData = subMessage;
             break;
           }
           case 34: {
             global::zendara.message.PBUserBagData subMessage = new global::zendara.message.PBUserBagData();
             input.ReadMessage(subMessage);
-            _rmessage.BagData = subMessage;
+            _this.BagData = subMessage;
             break;
           }
           default: {

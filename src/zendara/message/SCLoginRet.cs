@@ -286,43 +286,43 @@ namespace zendara.message {
     /// read.
     /// </summary>
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
-      SCLoginRet _rmessage = (SCLoginRet)_base;
+      SCLoginRet _this = (SCLoginRet)_base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return _rmessage;
+            return _this;
           }
           case 8: {
-            _rmessage.State = input.ReadInt32();
+            _this.State = input.ReadInt32();
             break;
           }
           case 16: {
-            _rmessage.AccountId = input.ReadInt64();
+            _this.AccountId = input.ReadInt64();
             break;
           }
           case 24: {
-            _rmessage.Guide_finished_step = input.ReadInt32();
+            _this.Guide_finished_step = input.ReadInt32();
             break;
           }
           case 32: {
-            _rmessage.RetCode = input.ReadInt32();
+            _this.RetCode = input.ReadInt32();
             break;
           }
           case 40: {
-            _rmessage.Type = input.ReadInt32();
+            _this.Type = input.ReadInt32();
             break;
           }
           case 50: {
-            _rmessage.Uid = input.ReadString();
+            _this.Uid = input.ReadString();
             break;
           }
           case 58: {
-            _rmessage.Username = input.ReadString();
+            _this.Username = input.ReadString();
             break;
           }
           case 64: {
-            _rmessage.Giftison = input.ReadInt32();
+            _this.Giftison = input.ReadInt32();
             break;
           }
           default: {

@@ -467,67 +467,67 @@ namespace zendara.message {
     /// has its payload skipped.
     /// </summary>
     public override PacketDistributed MergeFrom(pb::CodedInputStream input, PacketDistributed _base) {
-      SCLoginThirdPlatformRet _rmessage = (SCLoginThirdPlatformRet)_base;
+      SCLoginThirdPlatformRet _this = (SCLoginThirdPlatformRet)_base;
       while (true) {
         uint tag = input.ReadTag();
         switch (tag) {
           case 0: {
-            return _rmessage;
+            return _this;
           }
           case 8: {
-            _rmessage.State = input.ReadInt32();
+            _this.State = input.ReadInt32();
             break;
           }
           case 18: {
-            _rmessage.UcAccount = input.ReadString();
+            _this.UcAccount = input.ReadString();
             break;
           }
           case 26: {
-            _rmessage.NickName = input.ReadString();
+            _this.NickName = input.ReadString();
             break;
           }
           case 32: {
-            _rmessage.Guide_finished_step = input.ReadInt32();
+            _this.Guide_finished_step = input.ReadInt32();
             break;
           }
           case 40: {
-            _rmessage.RetCode = input.ReadInt32();
+            _this.RetCode = input.ReadInt32();
             break;
           }
           case 48: {
-            _rmessage.GameId = input.ReadInt32();
+            _this.GameId = input.ReadInt32();
             break;
           }
           case 56: {
-            _rmessage.ServerId = input.ReadInt32();
+            _this.ServerId = input.ReadInt32();
             break;
           }
           case 66: {
-            _rmessage.Appkey = input.ReadString();
+            _this.Appkey = input.ReadString();
             break;
           }
           case 74: {
-            _rmessage.Appsecret = input.ReadString();
+            _this.Appsecret = input.ReadString();
             break;
           }
           case 80: {
-            _rmessage.CpId = input.ReadInt32();
+            _this.CpId = input.ReadInt32();
             break;
           }
           case 90: {
-            _rmessage.ApiKey = input.ReadString();
+            _this.ApiKey = input.ReadString();
             break;
           }
           case 96: {
-            _rmessage.UcchannelId = input.ReadInt32();
+            _this.UcchannelId = input.ReadInt32();
             break;
           }
           case 104: {
-            _rmessage.AccountId = input.ReadInt64();
+            _this.AccountId = input.ReadInt64();
             break;
           }
           case 112: {
-            _rmessage.Giftison = input.ReadInt32();
+            _this.Giftison = input.ReadInt32();
             break;
           }
           default: {

@@ -606,7 +606,7 @@ namespace zendara.message
 			// The cast throws InvalidCastException if _base is not a PBMail. A field read twice
 			// keeps the later value, and fields absent from the input keep whatever _base already
 			// held.
-			PBMail _prototype = (PBMail)_base;
+			PBMail _this = (PBMail)_base;
 			uint tag;
 			while (true) {
 				tag = input.ReadTag ();
@@ -614,7 +614,7 @@ namespace zendara.message
 				// ReadTag gives 0 once the input is used up. This is the loop's only exit, and it
 				// returns the very object passed in as _base, now filled.
 				case 0:
-					return _prototype;
+					return _this;
 				default: {
 					input.SkipField();
 					break;
@@ -623,93 +623,93 @@ namespace zendara.message
 				// with the wire type. For example 8 is field 1 as varint (1<<3|0) and 34 is field
 				// 4 as a length-delimited string (4<<3|2).
 				case 8: {
-					_prototype.Mail_id = input.ReadInt64 ();
+					_this.Mail_id = input.ReadInt64 ();
 					break;
 				}
 				case 16: {
-					_prototype.Type = input.ReadInt32 ();
+					_this.Type = input.ReadInt32 ();
 					break;
 				}
 				case 24: {
-					_prototype.Icon_id = input.ReadInt32 ();
+					_this.Icon_id = input.ReadInt32 ();
 					break;
 				}
 				case 34: {
-					_prototype.From = input.ReadString ();
+					_this.From = input.ReadString ();
 					break;
 				}
 				case 40: {
-					_prototype.Level = input.ReadInt32 ();
+					_this.Level = input.ReadInt32 ();
 					break;
 				}
 				case 48: {
-					_prototype.Friend_id = input.ReadInt64 ();
+					_this.Friend_id = input.ReadInt64 ();
 					break;
 				}
 				case 58: {
-					_prototype.Content = input.ReadString ();
+					_this.Content = input.ReadString ();
 					break;
 				}
 				case 64: {
-					_prototype.From_time = input.ReadInt64 ();
+					_this.From_time = input.ReadInt64 ();
 					break;
 				}
 				case 72: {
-					_prototype.Item_type = input.ReadInt32 ();
+					_this.Item_type = input.ReadInt32 ();
 					break;
 				}
 				case 80: {
-					_prototype.Item_value = input.ReadInt32 ();
+					_this.Item_value = input.ReadInt32 ();
 					break;
 				}
 				case 88: {
-					_prototype.State = input.ReadInt32 ();
+					_this.State = input.ReadInt32 ();
 					break;
 				}
 				case 96: {
-					_prototype.Assist_card_guid = input.ReadInt64 ();
+					_this.Assist_card_guid = input.ReadInt64 ();
 					break;
 				}
 				case 104: {
-					_prototype.Assist_card_templet_id = input.ReadInt32 ();
+					_this.Assist_card_templet_id = input.ReadInt32 ();
 					break;
 				}
 				case 112: {
-					_prototype.Assist_card_level = input.ReadInt32 ();
+					_this.Assist_card_level = input.ReadInt32 ();
 					break;
 				}
 				case 120: {
-					_prototype.Assist_card_skill_id = input.ReadInt32 ();
+					_this.Assist_card_skill_id = input.ReadInt32 ();
 					break;
 				}
 				// From field 16 on, the tag no longer fits in one varint byte. 16<<3 = 128 needs
 				// two bytes, so each of these fields costs one byte more than fields 1 to 15.
 				case 128: {
-					_prototype.Assist_card_att_times = input.ReadInt32 ();
+					_this.Assist_card_att_times = input.ReadInt32 ();
 					break;
 				}
 				case 136: {
-					_prototype.Assist_card_hp_times = input.ReadInt32 ();
+					_this.Assist_card_hp_times = input.ReadInt32 ();
 					break;
 				}
 				case 144: {
-					_prototype.Assist_card_skill_lev = input.ReadInt32 ();
+					_this.Assist_card_skill_lev = input.ReadInt32 ();
 					break;
 				}
 				case 152: {
-					_prototype.Last_online_hours = input.ReadInt32 ();
+					_this.Last_online_hours = input.ReadInt32 ();
 					break;
 				}
 				case 160: {
-					_prototype.Item_num = input.ReadInt32 ();
+					_this.Item_num = input.ReadInt32 ();
 					break;
 				}
 				case 168: {
-					_prototype.StudySkillLev = input.ReadInt32 ();
+					_this.StudySkillLev = input.ReadInt32 ();
 					break;
 				}
 				case 176: {
-					_prototype.StudySkillID = input.ReadInt32 ();
+					_this.StudySkillID = input.ReadInt32 ();
 					break;
 				}
 				}
@@ -840,27 +840,27 @@ namespace zendara.message
 		{
 			// Throws InvalidCastException if _base is not a PBTask. A repeated field overwrites
 			// the earlier value.
-			PBTask _prototype = (PBTask)_base;
+			PBTask _this = (PBTask)_base;
 			uint tag;
 			while (true) {
 				tag = input.ReadTag ();
 				switch (tag) {
 				case 0:
-					return _prototype;
+					return _this;
 				default: {
 					input.SkipField();
 					break;
 				}
 				case 8: {
-					_prototype.Templet_id = input.ReadInt32 ();
+					_this.Templet_id = input.ReadInt32 ();
 					break;
 				}
 				case 16: {
-					_prototype.Process = input.ReadInt32 ();
+					_this.Process = input.ReadInt32 ();
 					break;
 				}
 				case 24: {
-					_prototype.State = input.ReadInt32 ();
+					_this.State = input.ReadInt32 ();
 					break;
 				}
 				}
@@ -1008,19 +1008,19 @@ namespace zendara.message
 		public override PacketDistributed MergeFrom(CodedInputStream input, PacketDistributed _base)
 		{
 			// Throws InvalidCastException if _base is not a PBUserBagData.
-			PBUserBagData _prototype = (PBUserBagData)_base;
+			PBUserBagData _this = (PBUserBagData)_base;
 			uint tag;
 			while (true) {
 				tag = input.ReadTag ();
 				switch (tag) {
 				case 0:
-					return _prototype;
+					return _this;
 				default: {
 					input.SkipField();
 					break;
 				}
 				case 8: {
-					_prototype.BagCapacity = input.ReadInt32 ();
+					_this.BagCapacity = input.ReadInt32 ();
 					break;
 				}
 				// Every occurrence appends a new entry, so merging the same bytes twice into one
@@ -1029,14 +1029,14 @@ namespace zendara.message
 					// A fresh sub-message per occurrence keeps entries from sharing state.
 					global::zendara.message.CardInfo subMessage = new global::zendara.message.CardInfo ();
 					input.ReadMessage (subMessage);
-					_prototype.AddCardInfo (subMessage);
+					_this.AddCardInfo (subMessage);
 					break;
 				}
 				// Like the cards, items are appended, never replaced.
 				case 26: {
 					global::zendara.message.ItemInfo subMessage = new global::zendara.message.ItemInfo ();
 					input.ReadMessage (subMessage);
-					_prototype.AddItemInfo (subMessage);
+					_this.AddItemInfo (subMessage);
 					break;
 				}
 				}

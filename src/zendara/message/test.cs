@@ -297,7 +297,7 @@ namespace zendara.message
 		{
 			// _base must be a CardInfo, or the cast throws InvalidCastException. Fields read here
 			// overwrite any values already set in it.
-			CardInfo _builder = (CardInfo)_base;
+			CardInfo _this = (CardInfo)_base;
 			while (true) {
 				// Each tag is (field number << 3) | wire type. Varint fields use wire type 0, so
 				// field 1 gives 8 and field 14 gives 14 * 8 = 112.
@@ -307,7 +307,7 @@ namespace zendara.message
 					// the merged message.
 					case 0:
 						{
-							return _builder;
+							return _this;
 						}
 					default:
 						{
@@ -318,72 +318,72 @@ namespace zendara.message
 						{
 							// Field 1 is read as a 64-bit varint to match WriteInt64. Reading it
 							// as Int32 would truncate card ids above int.MaxValue.
-							_builder.CardId = input.ReadInt64();
+							_this.CardId = input.ReadInt64();
 							break;
 						}
 					case 16:
 						{
-							_builder.TemplateId = input.ReadInt32();
+							_this.TemplateId = input.ReadInt32();
 							break;
 						}
 					case 24:
 						{
-							_builder.Level = input.ReadInt32();
+							_this.Level = input.ReadInt32();
 							break;
 						}
 					case 32:
 						{
-							_builder.Skill_level = input.ReadInt32();
+							_this.Skill_level = input.ReadInt32();
 							break;
 						}
 					case 40:
 						{
-							_builder.Add_quality_att = input.ReadInt32();
+							_this.Add_quality_att = input.ReadInt32();
 							break;
 						}
 					case 48:
 						{
-							_builder.Add_quality_hp = input.ReadInt32();
+							_this.Add_quality_hp = input.ReadInt32();
 							break;
 						}
 					case 56:
 						{
-							_builder.FightIndex = input.ReadInt32();
+							_this.FightIndex = input.ReadInt32();
 							break;
 						}
 					case 64:
 						{
-							_builder.CurLevExp = input.ReadInt32();
+							_this.CurLevExp = input.ReadInt32();
 							break;
 						}
 					case 72:
 						{
-							_builder.MemberID = input.ReadInt32();
+							_this.MemberID = input.ReadInt32();
 							break;
 						}
 					case 80:
 						{
-							_builder.StudySkillID = input.ReadInt32();
+							_this.StudySkillID = input.ReadInt32();
 							break;
 						}
 					case 88:
 						{
-							_builder.StudySkillLev = input.ReadInt32();
+							_this.StudySkillLev = input.ReadInt32();
 							break;
 						}
 					case 96:
 						{
-							_builder.StudySkillcurLevExp = input.ReadInt32();
+							_this.StudySkillcurLevExp = input.ReadInt32();
 							break;
 						}
 					case 104:
 						{
-							_builder.QxzbFightIndex = input.ReadInt32();
+							_this.QxzbFightIndex = input.ReadInt32();
 							break;
 						}
 					case 112:
 						{
-							_builder.SurpassLv = input.ReadInt32();
+							_this.SurpassLv = input.ReadInt32();
 							break;
 						}
 				}
@@ -609,13 +609,13 @@ namespace zendara.message
 		{
 			// _base must be a ChangeCardInfo. A field that appears more than once on the wire
 			// keeps its last value.
-			ChangeCardInfo _builder = (ChangeCardInfo)_base;
+			ChangeCardInfo _this = (ChangeCardInfo)_base;
 			while (true) {
 				uint tag = input.ReadTag();
 				switch (tag) {
 					case 0:
 						{
-							return _builder;
+							return _this;
 						}
 					default:
 						{
@@ -624,47 +624,47 @@ namespace zendara.message
 						}
 					case 8:
 						{
-							_builder.ChangeType_1 = input.ReadInt32();
+							_this.ChangeType_1 = input.ReadInt32();
 							break;
 						}
 					case 16:
 						{
-							_builder.ChangeNum_1 = input.ReadInt32();
+							_this.ChangeNum_1 = input.ReadInt32();
 							break;
 						}
 					case 24:
 						{
-							_builder.ChangeType_2 = input.ReadInt32();
+							_this.ChangeType_2 = input.ReadInt32();
 							break;
 						}
 					case 32:
 						{
-							_builder.ChangeNum_2 = input.ReadInt32();
+							_this.ChangeNum_2 = input.ReadInt32();
 							break;
 						}
 					case 40:
 						{
-							_builder.ChangeType_3 = input.ReadInt32();
+							_this.ChangeType_3 = input.ReadInt32();
 							break;
 						}
 					case 48:
 						{
-							_builder.ChangeNum_3 = input.ReadInt32();
+							_this.ChangeNum_3 = input.ReadInt32();
 							break;
 						}
 					case 56:
 						{
-							_builder.ResultID = input.ReadInt32();
+							_this.ResultID = input.ReadInt32();
 							break;
 						}
 					case 64:
 						{
-							_builder.CardInfoID = input.ReadInt32();
+							_this.CardInfoID = input.ReadInt32();
 							break;
 						}
 					case 72:
 						{
-							_builder.Times = input.ReadInt32();
+							_this.Times = input.ReadInt32();
 							break;
 						}
 				}
@@ -806,13 +806,13 @@ namespace zendara.message
 		public override PacketDistributed MergeFrom(Google.ProtocolBuffers.CodedInputStream input, PacketDistributed _base)
 		{
 			// _base must be a CopyInfo. Sub-missions are added after any that _base already holds.
-			CopyInfo _builder = (CopyInfo)_base;
+			CopyInfo _this = (CopyInfo)_base;
 			while (true) {
 				uint tag = input.ReadTag();
 				switch (tag) {
 					case 0:
 						{
-							return _builder;
+							return _this;
 						}
 					default:
 						{
@@ -821,17 +821,17 @@ namespace zendara.message
 						}
 					case 8:
 						{
-							_builder.CopyId = input.ReadInt32();
+							_this.CopyId = input.ReadInt32();
 							break;
 						}
 					case 16:
 						{
-							_builder.Start_rest_time = input.ReadInt32();
+							_this.Start_rest_time = input.ReadInt32();
 							break;
 						}
 					case 24:
 						{
-							_builder.Close_rest_time = input.ReadInt32();
+							_this.Close_rest_time = input.ReadInt32();
 							break;
 						}
 					// Field 4 with wire type 2 (length-delimited) gives the tag 4 * 8 + 2 = 34. A
@@ -843,7 +843,7 @@ namespace zendara.message
 							// sub-mission on the wire becomes its own list entry in arrival order.
 							zendara.message.MissionInfo subBuilder = new zendara.message.MissionInfo();
 							input.ReadMessage(subBuilder);
-							_builder.AddSubcopys(subBuilder);
+							_this.AddSubcopys(subBuilder);
 							break;
 						}
 				}
@@ -957,13 +957,13 @@ namespace zendara.message
 		{
 			// _base must be a DataAction. Actions read here are added after the ones already
 			// present in each list.
-			DataAction _builder = (DataAction)_base;
+			DataAction _this = (DataAction)_base;
 			while (true) {
 				uint tag = input.ReadTag();
 				switch (tag) {
 					case 0:
 						{
-							return _builder;
+							return _this;
 						}
 					default:
 						{
@@ -976,14 +976,14 @@ namespace zendara.message
 						{
 							zendara.message.DataSingleAction subBuilder = new zendara.message.DataSingleAction();
 							input.ReadMessage(subBuilder);
-							_builder.AddAttacker_actions(subBuilder);
+							_this.AddAttacker_actions(subBuilder);
 							break;
 						}
 					case 18:
 						{
 							zendara.message.DataSingleAction subBuilder = new zendara.message.DataSingleAction();
 							input.ReadMessage(subBuilder);
-							_builder.AddBe_attacker_actions(subBuilder);
+							_this.AddBe_attacker_actions(subBuilder);
 							break;
 						}
 				}
