@@ -278,9 +278,10 @@ public class VIPShopController : MonoBehaviour {
         VIPShopInfoClass shopItem0 = new VIPShopInfoClass();
         shopItem0.type = info.ExpID;
         shopItem0.count = info.ExpNum;
+        shopItem0.price = info.ExpSale;
         // sale is the price of the next purchase (tier count+1). Once the limit is used up, it
         // shows the last tier bought instead.
-        shopItem0.price = info.ExpSale;if (info.ExpTimes - expCount <= 0)
+        if (info.ExpTimes - expCount <= 0)
             shopItem0.sale = CalcPrice(BuyType.EXP, expCount);
         else
             shopItem0.sale = CalcPrice(BuyType.EXP, expCount + 1);
